@@ -1,0 +1,4 @@
+using EngineInterface.GoInterface;
+
+namespace ClientInterfaceDefinition.Service;
+public partial class ClientScenePoint : IScenePoint, IApproachableTarget;

@@ -1,0 +1,91 @@
+using System;
+using System.Runtime.InteropServices;
+using CodeGenerator;
+using UrhoClientInterfaceDefinition;
+
+namespace UrhoClientInterfaceDefinition
+{
+    /// <summary>
+    /// Wasm host imports for mouse pointer capture.
+    /// </summary>
+    [WasmImport(Module = "BELRAVELImportPointerCapture")]
+    internal class BELRAVELImportPointerCapture
+    {
+        /// <summary>
+        /// These imports take and return nothing. Arguments and results pass through the shared
+        /// unmanaged memory stack instead.
+        /// </summary>
+        [DllImport("BELRAVELImportPointerCapture", EntryPoint = "PointerCapture_GetState_Import")]
+        [WasmImportLinkage]
+        private static extern void PointerCapture_GetState_Import();
+        [DllImport("BELRAVELImportPointerCapture", EntryPoint = "PointerCapture_Release_Import")]
+        [WasmImportLinkage]
+        private static extern void PointerCapture_Release_Import();
+        [DllImport("BELRAVELImportPointerCapture", EntryPoint = "PointerCapture_Request_Import")]
+        [WasmImportLinkage]
+        private static extern void PointerCapture_Request_Import();
+
+        /// <summary>
+        /// Requests pointer capture from the host.
+        /// </summary>
+        [CppManual]
+        public static bool PointerCapture_Request()
+        {
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            // Top is recorded before the call so the frame can be unwound to exactly this depth
+            // afterwards.
+            int position = stack.Top;
+            try
+            {
+                stack.Call((Action)PointerCapture_Request_Import, position);
+                bool ok = false;
+                // The host's answer is read back from the frame that starts at the recorded
+                // position.
+                stack.Pop(out ok, position);
+                return ok;
+            }
+            finally
+            {
+                // Restored in finally, so a throwing call still leaves the shared stack at its
+                // earlier depth for the next binding.
+                stack.Top = position;
+            }
+        }
+
+        [CppManual]
+        public static void PointerCapture_Release()
+        {
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int position = stack.Top;
+            try
+            {
+                stack.Call((Action)PointerCapture_Release_Import, position);
+            }
+            finally
+            {
+                stack.Top = position;
+            }
+        }
+
+        /// <summary>
+        /// Returns the host's lock-state code as an int, unchanged.
+        /// </summary>
+        [CppManual]
+        public static int PointerCapture_GetState()
+        {
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int position = stack.Top;
+            try
+            {
+                stack.Call((Action)PointerCapture_GetState_Import, position);
+                int code = 0;
+                stack.Pop(out code, position);
+                return code;
+            }
+            finally
+            {
+                stack.Top = position;
+            }
+        }
+    }
+}

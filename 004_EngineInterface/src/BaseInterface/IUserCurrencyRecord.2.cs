@@ -1,0 +1,7 @@
+namespace EngineInterface.BaseInterface
+{
+    public interface IUserCurrencyRecord : IUserKeyRecord<IUserCurrencyRecord>
+    {
+        long Value { get; }
+    }
+}

@@ -1,0 +1,6 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+
+namespace EngineInterface.Enum
+{
+}

@@ -7,11 +7,11 @@ namespace CodeGenerator;
 /// 指定为wasm接口导出类
 /// <para><b><see cref="Prefix"/></b>为前缀，例如Engine_</para>
 /// </summary>
-[AttributeUsage(AttributeTargets.Class)]
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
 public class WasmExportAttribute : Attribute
 {
     /// <summary>
-    /// Prefix put before each exported name, e.g. Engine_; only classes can carry this attribute.
+    /// Prefix put before each exported name, e.g. Engine_.
     /// </summary>
     public string Prefix { get; set; }
 }

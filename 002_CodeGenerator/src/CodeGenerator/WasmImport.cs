@@ -13,6 +13,9 @@ internal class WasmImportAttribute : Attribute
     /// attribute.
     /// </summary>
     public string Module { get; set; }
+
+    public WasmImportAttribute() { }
+    public WasmImportAttribute(string module) => Module = module;
 }
 
 /// <summary>
@@ -264,10 +267,11 @@ internal class CppBindAttribute : Attribute
 /// <summary>
 /// Overrides the c++ type written for one parameter or for the return value.
 /// </summary>
-[AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
+[AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue, AllowMultiple = true)]
 internal class CppTypeAttribute : Attribute
 {
     public string Type { get; }
+    public bool Manual { get; set; }
     /// <summary>
     /// The type string is stored as given; it is not checked here.
     /// </summary>
@@ -289,6 +293,13 @@ internal enum CppFieldRead
     AsSharedPtrMap = 4,
     AsLinkName = 5,
     Ignore = 6,
+    Optional = 7,
+    ParentUniqueUTF8String = 8,
+    ByDefault = 9,
+    AsResource = 10,
+    ArrayViewFull = 11,
+    UTF8StringViewPairArray = 12,
+    OptionalString = 13,
 }
 
 /// <summary>
@@ -303,4 +314,19 @@ internal enum CppReturnKind
     Value = 1,
     Reference = 2,
     Pointer = 3,
+    Array = 4,
+    StdVector = 5,
+    JSON = 6,
+    Temporary = 7,
+    Data = 8,
+    Struct = 9,
+    PopByteView = 10,
+    VectorToArray = 11,
+    UTF8String = 12,
+    Structured = 13,
+    UniquePtrVectorOfRawPtr = 14,
+    StdString = 15,
+    Ptr = 16,
+    Object = 17,
+    TypeWithoutCppReturnAttribute = 18,
 }

@@ -51,7 +51,7 @@ public interface ICoreActor
     /// <summary>
     /// 通过哈希获取冷却数据
     /// </summary>
-    byte[] GetCooldownDataWithHash(long propertyHash);
+    byte[]? GetCooldownDataWithHash(long propertyHash);
 
     /// <summary>
     /// ActorId

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Numerics;
 using System.Runtime.InteropServices;
-using BELRAVEL.Utility;
-using static BELRAVEL.Utility.DynamicLinkLibrary;
 using BELRAVEL.Extension;
 namespace UrhoSharedInterfaceDefinition
 {

@@ -1,7 +1,5 @@
 #pragma warning disable CS8019
 
-namespace UrhoSharedInterfaceDefinition
-{
 	using global::System;
 	using global::System.Collections;
 	using global::System.Collections.Generic;
@@ -13,7 +11,6 @@ namespace UrhoSharedInterfaceDefinition
 	using global::BELRAVEL.Extension;
 	// コードジェネレータが出力するLitJsonに対する警告を避けるためにスコープに入れる
 	using global::LitJson;
-}
 namespace LitJson.Generated
 {
 	using global::CodeGenerator;

@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using BELRAVEL.Extension;
-using Urho;
 using System.Numerics;
 using CodeGenerator;
 using EngineCommon;

@@ -1,5 +1,4 @@
 using EngineCommon;
-using UrhoCommon;
 using CodeGenerator;
 using BELRAVEL.Extension;
 using System.Runtime.InteropServices;
@@ -200,7 +199,7 @@ namespace UrhoSharedInterfaceDefinition
         /// or its fields come back shifted.
         /// </summary>
         [CppManual]
-        public static UrhoCommon.Color StringUtils_ToColor (UTF8String source)
+        public static Color StringUtils_ToColor (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
             int callCachedTopOfStackPointer = stack.Top;
@@ -209,9 +208,9 @@ namespace UrhoSharedInterfaceDefinition
             {
                 stack.Push(source);
                 stack.Call(StringUtils_ToColor_Import, callCachedTopOfStackPointer);
-                UrhoCommon.Color ret_result = default;
+                Color ret_result = default;
                 stack.Pop(out ret_result, callCachedTopOfStackPointer);
-                return (UrhoCommon.Color)ret_result;
+                return (Color)ret_result;
             }
             finally
             {
@@ -224,7 +223,7 @@ namespace UrhoSharedInterfaceDefinition
         /// resets the top.
         /// </summary>
         [CppManual]
-        public static UrhoCommon.IntRect StringUtils_ToIntRect (UTF8String source)
+        public static IntRect StringUtils_ToIntRect (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
             int callCachedTopOfStackPointer = stack.Top;
@@ -233,9 +232,9 @@ namespace UrhoSharedInterfaceDefinition
             {
                 stack.Push(source);
                 stack.Call(StringUtils_ToIntRect_Import, callCachedTopOfStackPointer);
-                UrhoCommon.IntRect ret_result = default;
+                IntRect ret_result = default;
                 stack.Pop(out ret_result, callCachedTopOfStackPointer);
-                return (UrhoCommon.IntRect)ret_result;
+                return (IntRect)ret_result;
             }
             finally
             {
@@ -244,7 +243,7 @@ namespace UrhoSharedInterfaceDefinition
         }
         
         [CppManual]
-        public static UrhoCommon.IntVector2 StringUtils_ToIntVector2 (UTF8String source)
+        public static IntVector2 StringUtils_ToIntVector2 (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
             int callCachedTopOfStackPointer = stack.Top;
@@ -253,9 +252,9 @@ namespace UrhoSharedInterfaceDefinition
             {
                 stack.Push(source);
                 stack.Call(StringUtils_ToIntVector2_Import, callCachedTopOfStackPointer);
-                UrhoCommon.IntVector2 ret_result = default;
+                IntVector2 ret_result = default;
                 stack.Pop(out ret_result, callCachedTopOfStackPointer);
-                return (UrhoCommon.IntVector2)ret_result;
+                return (IntVector2)ret_result;
             }
             finally
             {
@@ -264,7 +263,7 @@ namespace UrhoSharedInterfaceDefinition
         }
         
         [CppManual]
-        public static UrhoCommon.IntVector3 StringUtils_ToIntVector3 (UTF8String source)
+        public static IntVector3 StringUtils_ToIntVector3 (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
             int callCachedTopOfStackPointer = stack.Top;
@@ -273,9 +272,9 @@ namespace UrhoSharedInterfaceDefinition
             {
                 stack.Push(source);
                 stack.Call(StringUtils_ToIntVector3_Import, callCachedTopOfStackPointer);
-                UrhoCommon.IntVector3 ret_result = default;
+                IntVector3 ret_result = default;
                 stack.Pop(out ret_result, callCachedTopOfStackPointer);
-                return (UrhoCommon.IntVector3)ret_result;
+                return (IntVector3)ret_result;
             }
             finally
             {
@@ -308,7 +307,7 @@ namespace UrhoSharedInterfaceDefinition
         }
         
         [CppManual]
-        public static UrhoCommon.Rect StringUtils_ToRect (UTF8String source)
+        public static Rect StringUtils_ToRect (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
             int callCachedTopOfStackPointer = stack.Top;
@@ -317,9 +316,9 @@ namespace UrhoSharedInterfaceDefinition
             {
                 stack.Push(source);
                 stack.Call(StringUtils_ToRect_Import, callCachedTopOfStackPointer);
-                UrhoCommon.Rect ret_result = default;
+                Rect ret_result = default;
                 stack.Pop(out ret_result, callCachedTopOfStackPointer);
-                return (UrhoCommon.Rect)ret_result;
+                return (Rect)ret_result;
             }
             finally
             {
@@ -399,7 +398,7 @@ namespace UrhoSharedInterfaceDefinition
         /// of the host's layout.
         /// </summary>
         [CppManual]
-        public static UrhoCommon.Matrix3 StringUtils_ToMatrix3 (UTF8String source)
+        public static Matrix3 StringUtils_ToMatrix3 (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
             int callCachedTopOfStackPointer = stack.Top;
@@ -408,9 +407,9 @@ namespace UrhoSharedInterfaceDefinition
             {
                 stack.Push(source);
                 stack.Call(StringUtils_ToMatrix3_Import, callCachedTopOfStackPointer);
-                UrhoCommon.Matrix3 ret_result = default;
+                Matrix3 ret_result = default;
                 stack.Pop(out ret_result, callCachedTopOfStackPointer);
-                return (UrhoCommon.Matrix3)ret_result;
+                return (Matrix3)ret_result;
             }
             finally
             {
@@ -419,7 +418,7 @@ namespace UrhoSharedInterfaceDefinition
         }
         
         [CppManual]
-        public static UrhoCommon.Matrix3x4 StringUtils_ToMatrix3x4 (UTF8String source)
+        public static Matrix3x4 StringUtils_ToMatrix3x4 (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
             int callCachedTopOfStackPointer = stack.Top;
@@ -428,9 +427,9 @@ namespace UrhoSharedInterfaceDefinition
             {
                 stack.Push(source);
                 stack.Call(StringUtils_ToMatrix3x4_Import, callCachedTopOfStackPointer);
-                UrhoCommon.Matrix3x4 ret_result = default;
+                Matrix3x4 ret_result = default;
                 stack.Pop(out ret_result, callCachedTopOfStackPointer);
-                return (UrhoCommon.Matrix3x4)ret_result;
+                return (Matrix3x4)ret_result;
             }
             finally
             {
@@ -439,7 +438,7 @@ namespace UrhoSharedInterfaceDefinition
         }
         
         [CppManual]
-        public static UrhoCommon.Matrix4 StringUtils_ToMatrix4 (UTF8String source)
+        public static Matrix4 StringUtils_ToMatrix4 (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
             int callCachedTopOfStackPointer = stack.Top;
@@ -448,9 +447,9 @@ namespace UrhoSharedInterfaceDefinition
             {
                 stack.Push(source);
                 stack.Call(StringUtils_ToMatrix4_Import, callCachedTopOfStackPointer);
-                UrhoCommon.Matrix4 ret_result = default;
+                Matrix4 ret_result = default;
                 stack.Pop(out ret_result, callCachedTopOfStackPointer);
-                return (UrhoCommon.Matrix4)ret_result;
+                return (Matrix4)ret_result;
             }
             finally
             {

@@ -1,5 +1,4 @@
 using EngineCommon;
-using UrhoCommon;
 using CodeGenerator;
 using BELRAVEL.Extension;
 using System.Runtime.InteropServices;

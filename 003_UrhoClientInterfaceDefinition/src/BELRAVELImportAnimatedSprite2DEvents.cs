@@ -35,7 +35,7 @@ public class WasmAnimatedSprite2DEvents_Export
         catch (Exception e)
         {
             // Exceptions stop here because this method is entered from native code.
-            BELRAVELImportLog.log((int)LOG_TYPE.ERROR,$"BELRAVELImportAnimatedSprite2D_AnimationState_Listener_export(animatedSprite={(animatedSprite)}, eventType={eventType}, trackEntryPtr={trackEntryPtr}, eventPtr={eventPtr}) error: {e}");
+            BELRAVELImportLog.log(4,$"BELRAVELImportAnimatedSprite2D_AnimationState_Listener_export(animatedSprite={(animatedSprite)}, eventType={eventType}, trackEntryPtr={trackEntryPtr}, eventPtr={eventPtr}) error: {e}");
         }
     }
 }

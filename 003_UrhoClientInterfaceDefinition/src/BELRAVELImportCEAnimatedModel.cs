@@ -2,7 +2,6 @@ using BELRAVEL.Extension;
 using System.Runtime.InteropServices;
 using CodeGenerator;
 using EngineCommon;
-using Urho3D;
 
 namespace UrhoClientInterfaceDefinition
 {

@@ -22,7 +22,7 @@ internal partial class BELRAVELImportParticleEffect
     /// </summary>
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetMaterial_Import();
+    static extern void ParticleEffect_GetMaterial_Import();
 
     /// <summary>
     /// The CppType annotation gives the native type behind the opaque NativePtr, so the binding
@@ -67,7 +67,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetMaterial_Import();
+    static extern void ParticleEffect_SetMaterial_Import();
 
     /// <summary>
     /// Material is annotated as a Material* for the generator. It is pushed after the effect to
@@ -95,7 +95,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetNumParticles_Import();
+    static extern void ParticleEffect_GetNumParticles_Import();
 
     /// <summary>
     /// The particle count comes back as an unsigned 32-bit value. The pop type has to match what
@@ -127,7 +127,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetNumParticles_Import();
+    static extern void ParticleEffect_SetNumParticles_Import();
 
     /// <summary>
     /// num is pushed as uint, so the native side receives an unsigned count and negative values
@@ -153,7 +153,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetUpdateInvisible_Import();
+    static extern void ParticleEffect_GetUpdateInvisible_Import();
 
     /// <summary>
     /// Booleans cross the boundary through the stack's bool overloads, and the getter and setter
@@ -183,7 +183,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetUpdateInvisible_Import();
+    static extern void ParticleEffect_SetUpdateInvisible_Import();
 
     public static void ParticleEffect_SetUpdateInvisible(NativePtr effect, bool enable)
     {
@@ -207,7 +207,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_IsRelative_Import();
+    static extern void ParticleEffect_IsRelative_Import();
 
     public static bool ParticleEffect_IsRelative(NativePtr effect)
     {
@@ -233,7 +233,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetRelative_Import();
+    static extern void ParticleEffect_SetRelative_Import();
 
     public static void ParticleEffect_SetRelative(NativePtr effect, bool enable)
     {
@@ -255,7 +255,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_IsScaled_Import();
+    static extern void ParticleEffect_IsScaled_Import();
 
     public static bool ParticleEffect_IsScaled(NativePtr effect)
     {
@@ -281,7 +281,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetScaled_Import();
+    static extern void ParticleEffect_SetScaled_Import();
 
     public static void ParticleEffect_SetScaled(NativePtr effect, bool enable)
     {
@@ -303,7 +303,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_IsSorted_Import();
+    static extern void ParticleEffect_IsSorted_Import();
 
     public static bool ParticleEffect_IsSorted(NativePtr effect)
     {
@@ -329,7 +329,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetSorted_Import();
+    static extern void ParticleEffect_SetSorted_Import();
 
     public static void ParticleEffect_SetSorted(NativePtr effect, bool enable)
     {
@@ -351,7 +351,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_IsFixedScreenSize_Import();
+    static extern void ParticleEffect_IsFixedScreenSize_Import();
 
     public static bool ParticleEffect_IsFixedScreenSize(NativePtr effect)
     {
@@ -377,7 +377,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetFixedScreenSize_Import();
+    static extern void ParticleEffect_SetFixedScreenSize_Import();
 
     public static void ParticleEffect_SetFixedScreenSize(NativePtr effect, bool enable)
     {
@@ -399,7 +399,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetAnimationLodBias_Import();
+    static extern void ParticleEffect_GetAnimationLodBias_Import();
 
     public static float ParticleEffect_GetAnimationLodBias(NativePtr effect)
     {
@@ -425,7 +425,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetAnimationLodBias_Import();
+    static extern void ParticleEffect_SetAnimationLodBias_Import();
 
     public static void ParticleEffect_SetAnimationLodBias(NativePtr effect, float lodBias)
     {
@@ -447,7 +447,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetEmitterType_Import();
+    static extern void ParticleEffect_GetEmitterType_Import();
 
     /// <summary>
     /// The emitter type is carried as the EmitterType enum. Its numeric values must line up with
@@ -479,7 +479,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetEmitterType_Import();
+    static extern void ParticleEffect_SetEmitterType_Import();
 
     /// <summary>
     /// The enum is pushed by value. Any value passed here reaches the native setter as is, because
@@ -505,7 +505,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetEmitterSize_Import();
+    static extern void ParticleEffect_GetEmitterSize_Import();
 
     /// <summary>
     /// Vector3 is popped as one value, so its layout (three floats) has to match the native vector
@@ -535,7 +535,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetEmitterSize_Import();
+    static extern void ParticleEffect_SetEmitterSize_Import();
 
     /// <summary>
     /// The whole Vector3 is pushed as a single stack value after the effect.
@@ -560,7 +560,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetMinDirection_Import();
+    static extern void ParticleEffect_GetMinDirection_Import();
 
     public static Vector3 ParticleEffect_GetMinDirection(NativePtr effect)
     {
@@ -586,7 +586,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetMinDirection_Import();
+    static extern void ParticleEffect_SetMinDirection_Import();
 
     /// <summary>
     /// Minimum and maximum direction are set through separate calls. This wrapper does not check
@@ -612,7 +612,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetMaxDirection_Import();
+    static extern void ParticleEffect_GetMaxDirection_Import();
 
     public static Vector3 ParticleEffect_GetMaxDirection(NativePtr effect)
     {
@@ -638,7 +638,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetMaxDirection_Import();
+    static extern void ParticleEffect_SetMaxDirection_Import();
 
     public static void ParticleEffect_SetMaxDirection(NativePtr effect, Vector3 direction)
     {
@@ -660,7 +660,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetConstantForce_Import();
+    static extern void ParticleEffect_GetConstantForce_Import();
 
     public static Vector3 ParticleEffect_GetConstantForce(NativePtr effect)
     {
@@ -686,7 +686,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetConstantForce_Import();
+    static extern void ParticleEffect_SetConstantForce_Import();
 
     /// <summary>
     /// The constant force is pushed as one Vector3. Damping, by contrast, is a single float.
@@ -711,7 +711,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetDampingForce_Import();
+    static extern void ParticleEffect_GetDampingForce_Import();
 
     public static float ParticleEffect_GetDampingForce(NativePtr effect)
     {
@@ -737,7 +737,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetDampingForce_Import();
+    static extern void ParticleEffect_SetDampingForce_Import();
 
     public static void ParticleEffect_SetDampingForce(NativePtr effect, float force)
     {
@@ -759,7 +759,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetActiveTime_Import();
+    static extern void ParticleEffect_GetActiveTime_Import();
 
     public static float ParticleEffect_GetActiveTime(NativePtr effect)
     {
@@ -785,7 +785,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetActiveTime_Import();
+    static extern void ParticleEffect_SetActiveTime_Import();
 
     /// <summary>
     /// Active and inactive times are independent setters. Each call changes only its own value.
@@ -810,7 +810,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetInactiveTime_Import();
+    static extern void ParticleEffect_GetInactiveTime_Import();
 
     public static float ParticleEffect_GetInactiveTime(NativePtr effect)
     {
@@ -836,7 +836,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetInactiveTime_Import();
+    static extern void ParticleEffect_SetInactiveTime_Import();
 
     public static void ParticleEffect_SetInactiveTime(NativePtr effect, float time)
     {
@@ -858,7 +858,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetMinEmissionRate_Import();
+    static extern void ParticleEffect_GetMinEmissionRate_Import();
 
     public static float ParticleEffect_GetMinEmissionRate(NativePtr effect)
     {
@@ -884,7 +884,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetMinEmissionRate_Import();
+    static extern void ParticleEffect_SetMinEmissionRate_Import();
 
     /// <summary>
     /// The minimum and maximum emission rates are separate native calls with no ordering check
@@ -910,7 +910,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetMaxEmissionRate_Import();
+    static extern void ParticleEffect_GetMaxEmissionRate_Import();
 
     public static float ParticleEffect_GetMaxEmissionRate(NativePtr effect)
     {
@@ -936,7 +936,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetMaxEmissionRate_Import();
+    static extern void ParticleEffect_SetMaxEmissionRate_Import();
 
     public static void ParticleEffect_SetMaxEmissionRate(NativePtr effect, float rate)
     {
@@ -958,7 +958,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetMinParticleSize_Import();
+    static extern void ParticleEffect_GetMinParticleSize_Import();
 
     /// <summary>
     /// Particle size is a Vector2 (width and height), popped as a single value.
@@ -987,7 +987,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetMinParticleSize_Import();
+    static extern void ParticleEffect_SetMinParticleSize_Import();
 
     /// <summary>
     /// The Vector2 is pushed after the effect as one value.
@@ -1012,7 +1012,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetMaxParticleSize_Import();
+    static extern void ParticleEffect_GetMaxParticleSize_Import();
 
     public static Vector2 ParticleEffect_GetMaxParticleSize(NativePtr effect)
     {
@@ -1038,7 +1038,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetMaxParticleSize_Import();
+    static extern void ParticleEffect_SetMaxParticleSize_Import();
 
     public static void ParticleEffect_SetMaxParticleSize(NativePtr effect, Vector2 size)
     {
@@ -1060,7 +1060,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetMinTimeToLive_Import();
+    static extern void ParticleEffect_GetMinTimeToLive_Import();
 
     public static float ParticleEffect_GetMinTimeToLive(NativePtr effect)
     {
@@ -1086,7 +1086,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetMinTimeToLive_Import();
+    static extern void ParticleEffect_SetMinTimeToLive_Import();
 
     /// <summary>
     /// The minimum and maximum time to live are set independently. This wrapper does not enforce
@@ -1112,7 +1112,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetMaxTimeToLive_Import();
+    static extern void ParticleEffect_GetMaxTimeToLive_Import();
 
     public static float ParticleEffect_GetMaxTimeToLive(NativePtr effect)
     {
@@ -1138,7 +1138,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetMaxTimeToLive_Import();
+    static extern void ParticleEffect_SetMaxTimeToLive_Import();
 
     public static void ParticleEffect_SetMaxTimeToLive(NativePtr effect, float time)
     {
@@ -1160,7 +1160,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetMinVelocity_Import();
+    static extern void ParticleEffect_GetMinVelocity_Import();
 
     public static float ParticleEffect_GetMinVelocity(NativePtr effect)
     {
@@ -1186,7 +1186,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetMinVelocity_Import();
+    static extern void ParticleEffect_SetMinVelocity_Import();
 
     public static void ParticleEffect_SetMinVelocity(NativePtr effect, float velocity)
     {
@@ -1208,7 +1208,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetMaxVelocity_Import();
+    static extern void ParticleEffect_GetMaxVelocity_Import();
 
     public static float ParticleEffect_GetMaxVelocity(NativePtr effect)
     {
@@ -1234,7 +1234,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetMaxVelocity_Import();
+    static extern void ParticleEffect_SetMaxVelocity_Import();
 
     public static void ParticleEffect_SetMaxVelocity(NativePtr effect, float velocity)
     {
@@ -1256,7 +1256,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetMinRotation_Import();
+    static extern void ParticleEffect_GetMinRotation_Import();
 
     public static float ParticleEffect_GetMinRotation(NativePtr effect)
     {
@@ -1282,7 +1282,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetMinRotation_Import();
+    static extern void ParticleEffect_SetMinRotation_Import();
 
     public static void ParticleEffect_SetMinRotation(NativePtr effect, float rotation)
     {
@@ -1304,7 +1304,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetMaxRotation_Import();
+    static extern void ParticleEffect_GetMaxRotation_Import();
 
     public static float ParticleEffect_GetMaxRotation(NativePtr effect)
     {
@@ -1330,7 +1330,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetMaxRotation_Import();
+    static extern void ParticleEffect_SetMaxRotation_Import();
 
     public static void ParticleEffect_SetMaxRotation(NativePtr effect, float rotation)
     {
@@ -1352,7 +1352,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetMinRotationSpeed_Import();
+    static extern void ParticleEffect_GetMinRotationSpeed_Import();
 
     public static float ParticleEffect_GetMinRotationSpeed(NativePtr effect)
     {
@@ -1378,7 +1378,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetMinRotationSpeed_Import();
+    static extern void ParticleEffect_SetMinRotationSpeed_Import();
 
     public static void ParticleEffect_SetMinRotationSpeed(NativePtr effect, float speed)
     {
@@ -1400,7 +1400,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetMaxRotationSpeed_Import();
+    static extern void ParticleEffect_GetMaxRotationSpeed_Import();
 
     public static float ParticleEffect_GetMaxRotationSpeed(NativePtr effect)
     {
@@ -1426,7 +1426,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetMaxRotationSpeed_Import();
+    static extern void ParticleEffect_SetMaxRotationSpeed_Import();
 
     public static void ParticleEffect_SetMaxRotationSpeed(NativePtr effect, float speed)
     {
@@ -1448,7 +1448,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetSizeAdd_Import();
+    static extern void ParticleEffect_GetSizeAdd_Import();
 
     public static float ParticleEffect_GetSizeAdd(NativePtr effect)
     {
@@ -1474,7 +1474,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetSizeAdd_Import();
+    static extern void ParticleEffect_SetSizeAdd_Import();
 
     public static void ParticleEffect_SetSizeAdd(NativePtr effect, float sizeAdd)
     {
@@ -1496,7 +1496,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetSizeMul_Import();
+    static extern void ParticleEffect_GetSizeMul_Import();
 
     public static float ParticleEffect_GetSizeMul(NativePtr effect)
     {
@@ -1522,7 +1522,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetSizeMul_Import();
+    static extern void ParticleEffect_SetSizeMul_Import();
 
     public static void ParticleEffect_SetSizeMul(NativePtr effect, float sizeMul)
     {
@@ -1544,7 +1544,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetFaceCameraMode_Import();
+    static extern void ParticleEffect_GetFaceCameraMode_Import();
 
     /// <summary>
     /// FC_NONE is only the local's initial value. The Pop always replaces it with the value the
@@ -1574,7 +1574,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetFaceCameraMode_Import();
+    static extern void ParticleEffect_SetFaceCameraMode_Import();
 
     /// <summary>
     /// The mode is pushed as the FaceCameraMode enum, whose values must correspond to the native
@@ -1600,7 +1600,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetNumColorFrames_Import();
+    static extern void ParticleEffect_GetNumColorFrames_Import();
 
     public static uint ParticleEffect_GetNumColorFrames(NativePtr effect)
     {
@@ -1626,7 +1626,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetNumColorFrames_Import();
+    static extern void ParticleEffect_SetNumColorFrames_Import();
 
     /// <summary>
     /// number is a uint frame count handed straight to the native side. Any resizing of the frame
@@ -1652,7 +1652,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_AddColorTime_Import();
+    static extern void ParticleEffect_AddColorTime_Import();
 
     /// <summary>
     /// Three values are pushed in order: effect, color, time. The native side reads them in that
@@ -1680,7 +1680,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_RemoveColorFrame_Import();
+    static extern void ParticleEffect_RemoveColorFrame_Import();
 
     /// <summary>
     /// index is an unsigned frame index passed through unchecked. Any range handling happens
@@ -1706,7 +1706,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SortColorFrames_Import();
+    static extern void ParticleEffect_SortColorFrames_Import();
 
     /// <summary>
     /// Only the receiver is pushed. Sorting happens entirely on the native side, and nothing is
@@ -1731,7 +1731,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_GetNumTextureFrames_Import();
+    static extern void ParticleEffect_GetNumTextureFrames_Import();
 
     public static uint ParticleEffect_GetNumTextureFrames(NativePtr effect)
     {
@@ -1757,7 +1757,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SetNumTextureFrames_Import();
+    static extern void ParticleEffect_SetNumTextureFrames_Import();
 
     public static void ParticleEffect_SetNumTextureFrames(NativePtr effect, uint number)
     {
@@ -1779,7 +1779,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_AddTextureTime_Import();
+    static extern void ParticleEffect_AddTextureTime_Import();
 
     /// <summary>
     /// Three values are pushed in order: effect, uv rectangle, time. Keep uv before time to match
@@ -1807,7 +1807,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_RemoveTextureFrame_Import();
+    static extern void ParticleEffect_RemoveTextureFrame_Import();
 
     /// <summary>
     /// As with color frames, the index is pushed unchecked as uint.
@@ -1832,7 +1832,7 @@ internal partial class BELRAVELImportParticleEffect
 
     [DllImport(nameof(BELRAVELImportParticleEffect))]
     [WasmImportLinkage]
-    static partial void ParticleEffect_SortTextureFrames_Import();
+    static extern void ParticleEffect_SortTextureFrames_Import();
 
     /// <summary>
     /// Only the receiver is pushed. The texture frames are reordered natively, and nothing comes

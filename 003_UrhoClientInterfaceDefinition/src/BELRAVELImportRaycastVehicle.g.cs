@@ -216,7 +216,7 @@ namespace UrhoClientInterfaceDefinition
 		private static extern void RaycastVehicle_WheelIsGrounded_Import();
 		
 		[global::CodeGenerator.CppManualAttribute]
-		public static void RaycastVehicle_AddWheel(global::EngineCommon.NativePtr raycastVehicle, ulong wheelNode, global::Vector3 wheelDirection, global::Vector3 wheelAxle, float restLength, float wheelRadius, bool frontWheel)
+		public static void RaycastVehicle_AddWheel(global::EngineCommon.NativePtr raycastVehicle, ulong wheelNode, Vector3 wheelDirection, Vector3 wheelAxle, float restLength, float wheelRadius, bool frontWheel)
 		{
 			global::BELRAVEL.Extension.UnmanagedMemoryStack stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
 			int saveTop = stack.Top;
@@ -224,8 +224,8 @@ namespace UrhoClientInterfaceDefinition
 			{
 				stack.Push<global::EngineCommon.NativePtr>(ref raycastVehicle);
 				stack.Push<ulong>(ref wheelNode);
-				stack.Push<global::Vector3>(ref wheelDirection);
-				stack.Push<global::Vector3>(ref wheelAxle);
+				stack.Push<Vector3>(ref wheelDirection);
+				stack.Push<Vector3>(ref wheelAxle);
 				stack.Push<float>(ref restLength);
 				stack.Push<float>(ref wheelRadius);
 				stack.Push<bool>(ref frontWheel);
@@ -268,7 +268,7 @@ namespace UrhoClientInterfaceDefinition
 				stack.Top = saveTop;
 			}
 		}
-		public static global::Vector3 RaycastVehicle_GetContactNormal(global::EngineCommon.NativePtr raycastVehicle, int wheel)
+		public static Vector3 RaycastVehicle_GetContactNormal(global::EngineCommon.NativePtr raycastVehicle, int wheel)
 		{
 			global::BELRAVEL.Extension.UnmanagedMemoryStack stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
 			int saveTop = stack.Top;
@@ -277,8 +277,8 @@ namespace UrhoClientInterfaceDefinition
 				stack.Push<global::EngineCommon.NativePtr>(ref raycastVehicle);
 				stack.Push<int>(ref wheel);
 				stack.Call(RaycastVehicle_GetContactNormal_Import, saveTop);
-				global::Vector3 returnValue = default(global::Vector3);
-				stack.Pop<global::Vector3>(out returnValue, saveTop);
+				Vector3 returnValue = default(Vector3);
+				stack.Pop<Vector3>(out returnValue, saveTop);
 				return returnValue;
 			}
 			finally
@@ -286,7 +286,7 @@ namespace UrhoClientInterfaceDefinition
 				stack.Top = saveTop;
 			}
 		}
-		public static global::Vector3 RaycastVehicle_GetContactPosition(global::EngineCommon.NativePtr raycastVehicle, int wheel)
+		public static Vector3 RaycastVehicle_GetContactPosition(global::EngineCommon.NativePtr raycastVehicle, int wheel)
 		{
 			global::BELRAVEL.Extension.UnmanagedMemoryStack stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
 			int saveTop = stack.Top;
@@ -295,8 +295,8 @@ namespace UrhoClientInterfaceDefinition
 				stack.Push<global::EngineCommon.NativePtr>(ref raycastVehicle);
 				stack.Push<int>(ref wheel);
 				stack.Call(RaycastVehicle_GetContactPosition_Import, saveTop);
-				global::Vector3 returnValue = default(global::Vector3);
-				stack.Pop<global::Vector3>(out returnValue, saveTop);
+				Vector3 returnValue = default(Vector3);
+				stack.Pop<Vector3>(out returnValue, saveTop);
 				return returnValue;
 			}
 			finally
@@ -304,7 +304,7 @@ namespace UrhoClientInterfaceDefinition
 				stack.Top = saveTop;
 			}
 		}
-		public static global::IntVector3 RaycastVehicle_GetCoordinateSystem(global::EngineCommon.NativePtr raycastVehicle)
+		public static IntVector3 RaycastVehicle_GetCoordinateSystem(global::EngineCommon.NativePtr raycastVehicle)
 		{
 			global::BELRAVEL.Extension.UnmanagedMemoryStack stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
 			int saveTop = stack.Top;
@@ -312,8 +312,8 @@ namespace UrhoClientInterfaceDefinition
 			{
 				stack.Push<global::EngineCommon.NativePtr>(ref raycastVehicle);
 				stack.Call(RaycastVehicle_GetCoordinateSystem_Import, saveTop);
-				global::IntVector3 returnValue = default(global::IntVector3);
-				stack.Pop<global::IntVector3>(out returnValue, saveTop);
+				IntVector3 returnValue = default(IntVector3);
+				stack.Pop<IntVector3>(out returnValue, saveTop);
 				return returnValue;
 			}
 			finally
@@ -426,7 +426,7 @@ namespace UrhoClientInterfaceDefinition
 				stack.Top = saveTop;
 			}
 		}
-		public static global::Vector3 RaycastVehicle_GetWheelAxle(global::EngineCommon.NativePtr raycastVehicle, int wheel)
+		public static Vector3 RaycastVehicle_GetWheelAxle(global::EngineCommon.NativePtr raycastVehicle, int wheel)
 		{
 			global::BELRAVEL.Extension.UnmanagedMemoryStack stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
 			int saveTop = stack.Top;
@@ -435,8 +435,8 @@ namespace UrhoClientInterfaceDefinition
 				stack.Push<global::EngineCommon.NativePtr>(ref raycastVehicle);
 				stack.Push<int>(ref wheel);
 				stack.Call(RaycastVehicle_GetWheelAxle_Import, saveTop);
-				global::Vector3 returnValue = default(global::Vector3);
-				stack.Pop<global::Vector3>(out returnValue, saveTop);
+				Vector3 returnValue = default(Vector3);
+				stack.Pop<Vector3>(out returnValue, saveTop);
 				return returnValue;
 			}
 			finally
@@ -444,7 +444,7 @@ namespace UrhoClientInterfaceDefinition
 				stack.Top = saveTop;
 			}
 		}
-		public static global::Vector3 RaycastVehicle_GetWheelConnectionPoint(global::EngineCommon.NativePtr raycastVehicle, int wheel)
+		public static Vector3 RaycastVehicle_GetWheelConnectionPoint(global::EngineCommon.NativePtr raycastVehicle, int wheel)
 		{
 			global::BELRAVEL.Extension.UnmanagedMemoryStack stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
 			int saveTop = stack.Top;
@@ -453,8 +453,8 @@ namespace UrhoClientInterfaceDefinition
 				stack.Push<global::EngineCommon.NativePtr>(ref raycastVehicle);
 				stack.Push<int>(ref wheel);
 				stack.Call(RaycastVehicle_GetWheelConnectionPoint_Import, saveTop);
-				global::Vector3 returnValue = default(global::Vector3);
-				stack.Pop<global::Vector3>(out returnValue, saveTop);
+				Vector3 returnValue = default(Vector3);
+				stack.Pop<Vector3>(out returnValue, saveTop);
 				return returnValue;
 			}
 			finally
@@ -498,7 +498,7 @@ namespace UrhoClientInterfaceDefinition
 				stack.Top = saveTop;
 			}
 		}
-		public static global::Vector3 RaycastVehicle_GetWheelDirection(global::EngineCommon.NativePtr raycastVehicle, int wheel)
+		public static Vector3 RaycastVehicle_GetWheelDirection(global::EngineCommon.NativePtr raycastVehicle, int wheel)
 		{
 			global::BELRAVEL.Extension.UnmanagedMemoryStack stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
 			int saveTop = stack.Top;
@@ -507,8 +507,8 @@ namespace UrhoClientInterfaceDefinition
 				stack.Push<global::EngineCommon.NativePtr>(ref raycastVehicle);
 				stack.Push<int>(ref wheel);
 				stack.Call(RaycastVehicle_GetWheelDirection_Import, saveTop);
-				global::Vector3 returnValue = default(global::Vector3);
-				stack.Pop<global::Vector3>(out returnValue, saveTop);
+				Vector3 returnValue = default(Vector3);
+				stack.Pop<Vector3>(out returnValue, saveTop);
 				return returnValue;
 			}
 			finally
@@ -553,7 +553,7 @@ namespace UrhoClientInterfaceDefinition
 				stack.Top = saveTop;
 			}
 		}
-		public static global::Vector3 RaycastVehicle_GetWheelPosition(global::EngineCommon.NativePtr raycastVehicle, int wheel)
+		public static Vector3 RaycastVehicle_GetWheelPosition(global::EngineCommon.NativePtr raycastVehicle, int wheel)
 		{
 			global::BELRAVEL.Extension.UnmanagedMemoryStack stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
 			int saveTop = stack.Top;
@@ -562,8 +562,8 @@ namespace UrhoClientInterfaceDefinition
 				stack.Push<global::EngineCommon.NativePtr>(ref raycastVehicle);
 				stack.Push<int>(ref wheel);
 				stack.Call(RaycastVehicle_GetWheelPosition_Import, saveTop);
-				global::Vector3 returnValue = default(global::Vector3);
-				stack.Pop<global::Vector3>(out returnValue, saveTop);
+				Vector3 returnValue = default(Vector3);
+				stack.Pop<Vector3>(out returnValue, saveTop);
 				return returnValue;
 			}
 			finally
@@ -625,7 +625,7 @@ namespace UrhoClientInterfaceDefinition
 				stack.Top = saveTop;
 			}
 		}
-		public static global::Quaternion RaycastVehicle_GetWheelRotation(global::EngineCommon.NativePtr raycastVehicle, int wheel)
+		public static Quaternion RaycastVehicle_GetWheelRotation(global::EngineCommon.NativePtr raycastVehicle, int wheel)
 		{
 			global::BELRAVEL.Extension.UnmanagedMemoryStack stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
 			int saveTop = stack.Top;
@@ -634,8 +634,8 @@ namespace UrhoClientInterfaceDefinition
 				stack.Push<global::EngineCommon.NativePtr>(ref raycastVehicle);
 				stack.Push<int>(ref wheel);
 				stack.Call(RaycastVehicle_GetWheelRotation_Import, saveTop);
-				global::Quaternion returnValue = default(global::Quaternion);
-				stack.Pop<global::Quaternion>(out returnValue, saveTop);
+				Quaternion returnValue = default(Quaternion);
+				stack.Pop<Quaternion>(out returnValue, saveTop);
 				return returnValue;
 			}
 			finally
@@ -791,14 +791,14 @@ namespace UrhoClientInterfaceDefinition
 				stack.Top = saveTop;
 			}
 		}
-		public static void RaycastVehicle_SetCoordinateSystem(global::EngineCommon.NativePtr raycastVehicle, global::IntVector3 coordinateSystem)
+		public static void RaycastVehicle_SetCoordinateSystem(global::EngineCommon.NativePtr raycastVehicle, IntVector3 coordinateSystem)
 		{
 			global::BELRAVEL.Extension.UnmanagedMemoryStack stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
 			int saveTop = stack.Top;
 			try
 			{
 				stack.Push<global::EngineCommon.NativePtr>(ref raycastVehicle);
-				stack.Push<global::IntVector3>(ref coordinateSystem);
+				stack.Push<IntVector3>(ref coordinateSystem);
 				stack.Call(RaycastVehicle_SetCoordinateSystem_Import, saveTop);
 			}
 			finally
@@ -884,7 +884,7 @@ namespace UrhoClientInterfaceDefinition
 				stack.Top = saveTop;
 			}
 		}
-		public static void RaycastVehicle_SetWheelAxle(global::EngineCommon.NativePtr raycastVehicle, int wheel, global::Vector3 axle)
+		public static void RaycastVehicle_SetWheelAxle(global::EngineCommon.NativePtr raycastVehicle, int wheel, Vector3 axle)
 		{
 			global::BELRAVEL.Extension.UnmanagedMemoryStack stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
 			int saveTop = stack.Top;
@@ -892,7 +892,7 @@ namespace UrhoClientInterfaceDefinition
 			{
 				stack.Push<global::EngineCommon.NativePtr>(ref raycastVehicle);
 				stack.Push<int>(ref wheel);
-				stack.Push<global::Vector3>(ref axle);
+				stack.Push<Vector3>(ref axle);
 				stack.Call(RaycastVehicle_SetWheelAxle_Import, saveTop);
 			}
 			finally
@@ -932,7 +932,7 @@ namespace UrhoClientInterfaceDefinition
 				stack.Top = saveTop;
 			}
 		}
-		public static void RaycastVehicle_SetWheelDirection(global::EngineCommon.NativePtr raycastVehicle, int wheel, global::Vector3 direction)
+		public static void RaycastVehicle_SetWheelDirection(global::EngineCommon.NativePtr raycastVehicle, int wheel, Vector3 direction)
 		{
 			global::BELRAVEL.Extension.UnmanagedMemoryStack stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
 			int saveTop = stack.Top;
@@ -940,7 +940,7 @@ namespace UrhoClientInterfaceDefinition
 			{
 				stack.Push<global::EngineCommon.NativePtr>(ref raycastVehicle);
 				stack.Push<int>(ref wheel);
-				stack.Push<global::Vector3>(ref direction);
+				stack.Push<Vector3>(ref direction);
 				stack.Call(RaycastVehicle_SetWheelDirection_Import, saveTop);
 			}
 			finally

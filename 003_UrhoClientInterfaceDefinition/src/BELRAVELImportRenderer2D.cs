@@ -5,7 +5,6 @@ using BELRAVEL.Extension;
 using System;
 using System.Runtime.InteropServices;
 using static System.Net.Mime.MediaTypeNames;
-using CppHeaderSnapshotConverter;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 

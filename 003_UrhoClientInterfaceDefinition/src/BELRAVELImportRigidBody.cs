@@ -1,9 +1,6 @@
 using System.Runtime.InteropServices;
 using System.Numerics;
 using BELRAVEL.Extension;
-using Storage;
-using Data;
-using Render;
 using EngineCommon;
 using CodeGenerator;
 

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using CodeGenerator;
 using EngineCommon;
 using EngineInterface;
-using static EngineInterface.EngineInterface;
 using BELRAVEL.Extension;
 
 namespace UrhoClientInterfaceDefinition

@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using BELRAVEL.Extension;
-using BELRAVEL.InterfaceDefinition;
 using EngineCommon;
 using EngineInterface;
 using CodeGenerator;

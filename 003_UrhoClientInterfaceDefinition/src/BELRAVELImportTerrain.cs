@@ -136,7 +136,7 @@ namespace UrhoClientInterfaceDefinition{
 		/// out-of-range handling is up to the native side.
 		/// </summary>
 		[CppManual]
-		public static UrhoBind.CsMath.Vector4 Terrain_GetTextureIndices(int x, int y)
+		public static Vector4 Terrain_GetTextureIndices(int x, int y)
 		{
 			var memStack = UnmanagedMemoryStack.Instance;
 			var top = memStack.Top;
@@ -147,7 +147,7 @@ namespace UrhoClientInterfaceDefinition{
 
 				memStack.Call(Terrain_GetTextureIndices_Import, top);
 
-				UrhoBind.CsMath.Vector4 ret = default(UrhoBind.CsMath.Vector4);
+				Vector4 ret = default(Vector4);
 				memStack.Pop(out ret, top);
 				return ret;
 			}
@@ -157,7 +157,7 @@ namespace UrhoClientInterfaceDefinition{
 			}
 		}
 		[CppManual]
-		public static UrhoBind.CsMath.Vector4 Terrain_GetTextureWeights(int x, int y)
+		public static Vector4 Terrain_GetTextureWeights(int x, int y)
 		{
 			var memStack = UnmanagedMemoryStack.Instance;
 			var top = memStack.Top;
@@ -168,7 +168,7 @@ namespace UrhoClientInterfaceDefinition{
 
 				memStack.Call(Terrain_GetTextureWeights_Import, top);
 
-				UrhoBind.CsMath.Vector4 ret = default(UrhoBind.CsMath.Vector4);
+				Vector4 ret = default(Vector4);
 				memStack.Pop(out ret, top);
 				return ret;
 			}
@@ -178,7 +178,7 @@ namespace UrhoClientInterfaceDefinition{
 			}
 		}
 		[CppManual]
-		public static UrhoBind.CsMath.Vector4 Terrain_GetTextureWeightsEx(int x, int y)
+		public static Vector4 Terrain_GetTextureWeightsEx(int x, int y)
 		{
 			var memStack = UnmanagedMemoryStack.Instance;
 			var top = memStack.Top;
@@ -189,7 +189,7 @@ namespace UrhoClientInterfaceDefinition{
 
 				memStack.Call(Terrain_GetTextureWeightsEx_Import, top);
 
-				UrhoBind.CsMath.Vector4 ret = default(UrhoBind.CsMath.Vector4);
+				Vector4 ret = default(Vector4);
 				memStack.Pop(out ret, top);
 				return ret;
 			}
@@ -204,7 +204,7 @@ namespace UrhoClientInterfaceDefinition{
 		/// order must not change.
 		/// </summary>
 		[CppManual]
-		public static bool Terrain_SetTextureWeights(int x, int y, UrhoBind.CsMath.Vector4 textureIndices, UrhoBind.CsMath.Vector4 weights, UrhoBind.CsMath.Vector4 weightsEx, bool refresh)
+		public static bool Terrain_SetTextureWeights(int x, int y, Vector4 textureIndices, Vector4 weights, Vector4 weightsEx, bool refresh)
 		{
 			var memStack = UnmanagedMemoryStack.Instance;
 			var top = memStack.Top;
@@ -233,7 +233,7 @@ namespace UrhoClientInterfaceDefinition{
 		/// cell that the x, y parameters of the other cell methods take.
 		/// </summary>
 		[CppManual]
-		public static UrhoBind.CsMath.IntVector2 Terrain_WorldPositionToTextureWeightPoint(UrhoBind.CsMath.Vector2 position)
+		public static IntVector2 Terrain_WorldPositionToTextureWeightPoint(Vector2 position)
 		{
 			var memStack = UnmanagedMemoryStack.Instance;
 			var top = memStack.Top;
@@ -243,7 +243,7 @@ namespace UrhoClientInterfaceDefinition{
 
 				memStack.Call(Terrain_WorldPositionToTextureWeightPoint_Import, top);
 
-				UrhoBind.CsMath.IntVector2 ret = default(UrhoBind.CsMath.IntVector2);
+				IntVector2 ret = default(IntVector2);
 				memStack.Pop(out ret, top);
 				return ret;
 			}
@@ -363,7 +363,7 @@ namespace UrhoClientInterfaceDefinition{
 			}
 		}
 		[CppManual]
-		public static UrhoBind.CsMath.IntVector2 Terrain_GetTileStyleMapSize()
+		public static IntVector2 Terrain_GetTileStyleMapSize()
 		{
 			var memStack = UnmanagedMemoryStack.Instance;
 			var top = memStack.Top;
@@ -371,7 +371,7 @@ namespace UrhoClientInterfaceDefinition{
 			{
 				memStack.Call(Terrain_GetTileStyleMapSize_Import, top);
 
-				UrhoBind.CsMath.IntVector2 ret = default(UrhoBind.CsMath.IntVector2);
+				IntVector2 ret = default(IntVector2);
 				memStack.Pop(out ret, top);
 				return ret;
 			}
@@ -425,7 +425,7 @@ namespace UrhoClientInterfaceDefinition{
 		/// patchY arguments of the patch methods below.
 		/// </summary>
 		[CppManual]
-		public static UrhoBind.CsMath.IntVector2 Terrain_GetLandscapePatchCount()
+		public static IntVector2 Terrain_GetLandscapePatchCount()
 		{
 			var memStack = UnmanagedMemoryStack.Instance;
 			var top = memStack.Top;
@@ -434,7 +434,7 @@ namespace UrhoClientInterfaceDefinition{
 
 				memStack.Call(Terrain_GetLandscapePatchCount_Import, top);
 
-				UrhoBind.CsMath.IntVector2 ret = default(UrhoBind.CsMath.IntVector2);
+				IntVector2 ret = default(IntVector2);
 				memStack.Pop(out ret, top);
 				return ret;
 			}
@@ -465,7 +465,7 @@ namespace UrhoClientInterfaceDefinition{
 			}
 		}
 		[CppManual]
-		public static UrhoBind.CsMath.Vector4 Terrain_GetLandscapePatchBlend(int patchX, int patchY)
+		public static Vector4 Terrain_GetLandscapePatchBlend(int patchX, int patchY)
 		{
 			var memStack = UnmanagedMemoryStack.Instance;
 			var top = memStack.Top;
@@ -476,7 +476,7 @@ namespace UrhoClientInterfaceDefinition{
 
 				memStack.Call(Terrain_GetLandscapePatchBlend_Import, top);
 
-				UrhoBind.CsMath.Vector4 ret = default(UrhoBind.CsMath.Vector4);
+				Vector4 ret = default(Vector4);
 				memStack.Pop(out ret, top);
 				return ret;
 			}
@@ -512,7 +512,7 @@ namespace UrhoClientInterfaceDefinition{
 			}
 		}
 		[CppManual]
-		public static UrhoBind.CsMath.Vector4 Terrain_GetLandscapePatchBlend2(int patchX, int patchY)
+		public static Vector4 Terrain_GetLandscapePatchBlend2(int patchX, int patchY)
 		{
 			var memStack = UnmanagedMemoryStack.Instance;
 			var top = memStack.Top;
@@ -523,7 +523,7 @@ namespace UrhoClientInterfaceDefinition{
 
 				memStack.Call(Terrain_GetLandscapePatchBlend2_Import, top);
 
-				UrhoBind.CsMath.Vector4 ret = default(UrhoBind.CsMath.Vector4);
+				Vector4 ret = default(Vector4);
 				memStack.Pop(out ret, top);
 				return ret;
 			}
@@ -533,7 +533,7 @@ namespace UrhoClientInterfaceDefinition{
 			}
 		}
 		[CppManual]
-		public static bool Terrain_SetLandscapePatchBlend(int patchX, int patchY, UrhoBind.CsMath.Vector4 blend)
+		public static bool Terrain_SetLandscapePatchBlend(int patchX, int patchY, Vector4 blend)
 		{
 			var memStack = UnmanagedMemoryStack.Instance;
 			var top = memStack.Top;
@@ -559,7 +559,7 @@ namespace UrhoClientInterfaceDefinition{
 		/// when only the second is being changed.
 		/// </summary>
 		[CppManual]
-		public static bool Terrain_SetLandscapePatchBlend2(int patchX, int patchY, UrhoBind.CsMath.Vector4 blend, UrhoBind.CsMath.Vector4 blend2)
+		public static bool Terrain_SetLandscapePatchBlend2(int patchX, int patchY, Vector4 blend, Vector4 blend2)
 		{
 			var memStack = UnmanagedMemoryStack.Instance;
 			var top = memStack.Top;
@@ -586,7 +586,7 @@ namespace UrhoClientInterfaceDefinition{
 		/// rectangle painted by Terrain_PaintLandscapeWeightMap.
 		/// </summary>
 		[CppManual]
-		public static UrhoBind.CsMath.IntVector2 Terrain_GetLandscapeWeightMapSize()
+		public static IntVector2 Terrain_GetLandscapeWeightMapSize()
 		{
 			var memStack = UnmanagedMemoryStack.Instance;
 			var top = memStack.Top;
@@ -595,7 +595,7 @@ namespace UrhoClientInterfaceDefinition{
 
 				memStack.Call(Terrain_GetLandscapeWeightMapSize_Import, top);
 
-				UrhoBind.CsMath.IntVector2 ret = default(UrhoBind.CsMath.IntVector2);
+				IntVector2 ret = default(IntVector2);
 				memStack.Pop(out ret, top);
 				return ret;
 			}
@@ -605,7 +605,7 @@ namespace UrhoClientInterfaceDefinition{
 			}
 		}
 		[CppManual]
-		public static UrhoBind.CsMath.Vector4 Terrain_GetLandscapeWeightMapPixel(int x, int y)
+		public static Vector4 Terrain_GetLandscapeWeightMapPixel(int x, int y)
 		{
 			var memStack = UnmanagedMemoryStack.Instance;
 			var top = memStack.Top;
@@ -616,7 +616,7 @@ namespace UrhoClientInterfaceDefinition{
 
 				memStack.Call(Terrain_GetLandscapeWeightMapPixel_Import, top);
 
-				UrhoBind.CsMath.Vector4 ret = default(UrhoBind.CsMath.Vector4);
+				Vector4 ret = default(Vector4);
 				memStack.Pop(out ret, top);
 				return ret;
 			}
@@ -626,7 +626,7 @@ namespace UrhoClientInterfaceDefinition{
 			}
 		}
 		[CppManual]
-		public static bool Terrain_SetLandscapeWeightMapPixel(int x, int y, UrhoBind.CsMath.Vector4 weights)
+		public static bool Terrain_SetLandscapeWeightMapPixel(int x, int y, Vector4 weights)
 		{
 			var memStack = UnmanagedMemoryStack.Instance;
 			var top = memStack.Top;
@@ -648,7 +648,7 @@ namespace UrhoClientInterfaceDefinition{
 			}
 		}
 		[CppManual]
-		public static bool Terrain_PaintLandscapeWeightMap(int x, int y, int width, int height, UrhoBind.CsMath.Vector4 weights, float opacity)
+		public static bool Terrain_PaintLandscapeWeightMap(int x, int y, int width, int height, Vector4 weights, float opacity)
 		{
 			var memStack = UnmanagedMemoryStack.Instance;
 			var top = memStack.Top;

@@ -3,8 +3,6 @@ using EngineCommon;
 using System.Drawing;
 using System.Numerics;
 using System.Runtime.InteropServices;
-using static EngineInterface.CSharpBind.Interface;
-using static BELRAVEL.UrhoSharp.Text;
 
 namespace UrhoClientInterfaceDefinition
 {

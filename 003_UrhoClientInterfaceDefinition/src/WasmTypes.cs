@@ -251,9 +251,9 @@ namespace UrhoClientInterfaceDefinition
             return new EngineInterface.Urho3DInterface.Graphics.StencilState()
             {
                 StencilTest = stencilState.stencilTest_,
-                StencilCompare = stencilState.stencilCompare_,
+                StencilCompare = (EngineInterface.Urho3DInterface.Graphics.CompareMode)stencilState.stencilCompare_,
                 StencilRef = stencilState.stencilRef_,
-                PassOp = stencilState.passOp_,
+                PassOp = (EngineInterface.Urho3DInterface.Graphics.StencilOp)stencilState.passOp_,
                 StencilReadMask = stencilState.stencilReadMask_,
                 StencilWriteMask = stencilState.stencilWriteMask_
             };
@@ -263,9 +263,9 @@ namespace UrhoClientInterfaceDefinition
             return new StencilState()
             {
                 stencilTest_ = stencilState.StencilTest,
-                stencilCompare_ = stencilState.StencilCompare,
+                stencilCompare_ = (CompareMode)stencilState.StencilCompare,
                 stencilRef_ = stencilState.StencilRef,
-                passOp_ = stencilState.PassOp,
+                passOp_ = (StencilOp)stencilState.PassOp,
                 stencilReadMask_ = stencilState.StencilReadMask,
                 stencilWriteMask_ = stencilState.StencilWriteMask,
             };

@@ -18,5 +18,8 @@ namespace EngineInterface.Urho3DInterface.Graphics
         PBRRadianceMap = EnvironmentSpecular,
         PBRAmbientOcclusionMap = 14,
         LightMap = 16,
+        // Slot depends on the platform; 003 Util.TextureUnitToUint gives it.
+        TU_ALBEDOBUFFER,
+        TU_ENVIRONMENT,
     }
 }

@@ -2,14 +2,12 @@ using System;
 using BELRAVEL.Extension;
 using ClientInterfaceDefinition;
 using ClientCaller;
-using SceneCommon;
 using EngineCommon;
-using UrhoCommon;
 using EngineInterface;
 using ClientCaller.GameConfig;
 using System.Runtime.InteropServices;
 using static System.Runtime.InteropServices.JavaScript.JSType;
-using LogLevel = EngineInterface.Constant.LogLevel;
+using LogLevel = ClientCaller.BELRAVELImportLog.LogLevel;
 
 /// <summary>
 /// Each method here is an entry point the script host calls with no parameters. Inputs and the

@@ -2,11 +2,10 @@ using System;
 using BELRAVEL.Extension;
 using ClientInterfaceDefinition;
 using ClientCaller;
-using SceneCommon;
 using EngineCommon;
 using System.Runtime.InteropServices;
 using static System.Runtime.InteropServices.JavaScript.JSType;
-using LogLevel = EngineInterface.Constant.LogLevel;
+using LogLevel = ClientCaller.BELRAVELImportLog.LogLevel;
 
 /// <summary>
 /// Forwards platform changes, passed as JSON text, to WasmClientPlatformEvents.changed. Nothing is

@@ -4,12 +4,9 @@ using ClientInterfaceDefinition;
 using ClientCaller;
 using EngineCommon;
 using EngineInterface;
-using UrhoCommon;
-using SceneCommon;
-using EngineInterface.Constant;
 using System.Runtime.InteropServices;
 using static System.Runtime.InteropServices.JavaScript.JSType;
-using LogLevel = EngineInterface.Constant.LogLevel;
+using LogLevel = ClientCaller.BELRAVELImportLog.LogLevel;
 
 /// <summary>
 /// Input, screen and tooling events passed in from the host. Only

@@ -12,10 +12,7 @@ namespace ClientCaller
     using EngineCommon;
     using EngineInterface;
     using BELRAVEL;
-    using BELRAVEL.Diagnostics;
     using BELRAVEL.Extension;
-    using BELRAVEL.Interop;
-    using BELRAVEL.Platform;
     using System.Runtime.InteropServices;
 
     /// <summary>

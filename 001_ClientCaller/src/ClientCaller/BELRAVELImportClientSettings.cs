@@ -1,19 +1,11 @@
 using System.Runtime.InteropServices;
 using BELRAVEL;
-using BELRAVEL.MonoBehaviours;
 using EngineInterface;
-using EngineInterface.Debugger;
-using EngineInterface.DistributedDatabase;
-using EngineInterface.ScriptCall;
-using EngineInterface.ReflectionBinder;
-using ScriptAssetManager;
-using InterfaceDefinitionManaged;
 using CodeGenerator;
 using EngineCommon;
 using InterfaceDefinitionCommon;
 using ClientInterfaceDefinition;
 using System.Numerics;
-using InterfaceDefinition;
 
 #nullable enable
 #pragma warning disable 612

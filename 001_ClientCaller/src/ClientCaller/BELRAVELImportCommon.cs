@@ -983,5 +983,25 @@ namespace ClientCaller
 				stack.Top = methodStackTop;
 			}
 		}
+
+		[DllImport("BELRAVELImportCommon", EntryPoint = "request_client_log_upload_Import")]
+		[WasmImportLinkage]
+		private static extern void request_client_log_upload_Import();
+		public static bool request_client_log_upload(UTF8String projectId)
+		{
+			BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+			int methodStackTop = stack.Top;
+			try
+			{
+				stack.Push(projectId);
+				stack.Call(request_client_log_upload_Import, methodStackTop);
+				stack.Pop(out bool __returnValue, methodStackTop);
+				return __returnValue;
+			}
+			finally
+			{
+				stack.Top = methodStackTop;
+			}
+		}
 	}
 }

@@ -288,7 +288,7 @@ namespace ClientCaller
                     return;
                 }
             }
-            animation.OnStateChanged(eventData.eventType);
+            animation.OnStateChanged((EngineInterface.Enum.AnimationStateEvent)eventData.eventType);
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using CodeGenerator;
 using EngineCommon;
+using LogLevel = ClientCaller.BELRAVELImportLog.LogLevel;
 
 namespace ClientCaller;
 

@@ -6,6 +6,7 @@ using ClientCaller;
 using CodeGenerator;
 using EngineCommon;
 using BELRAVEL.Extension;
+using PhysicsRaycastResult = EngineInterface.BaseType.PhysicsRaycastResult;
 
 namespace EngineCaller
 {
@@ -4746,10 +4747,10 @@ namespace EngineCaller
 		[WasmImportLinkage]
 		private static extern void material_set_stencil_state_Import();
 		/// <summary>
-		/// Qualified to pin the ClientCaller struct. Its field layout is what the native side reads
+		/// Qualified to pin the native-layout struct of 003. Its field layout is what the native side reads
 		/// from the stack, so fields must not be reordered or resized on one side only.
 		/// </summary>
-		public static void material_set_stencil_state(NativePtr material, ClientCaller.StencilState stencil_state)
+		public static void material_set_stencil_state(NativePtr material, UrhoClientInterfaceDefinition.StencilState stencil_state)
 		{
 			var stack = UnmanagedMemoryStack.Instance;
 			int checkTop = stack.Top;
@@ -4770,9 +4771,9 @@ namespace EngineCaller
 		[WasmImportLinkage]
 		private static extern void material_get_stencil_state_Import();
 		/// <summary>
-		/// Returns the stencil state as the ClientCaller struct read from the stack.
+		/// Returns the stencil state as 003's native-layout struct read from the stack.
 		/// </summary>
-		public static ClientCaller.StencilState material_get_stencil_state(NativePtr material)
+		public static UrhoClientInterfaceDefinition.StencilState material_get_stencil_state(NativePtr material)
 		{
 			var stack = UnmanagedMemoryStack.Instance;
 			int checkTop = stack.Top;
@@ -4781,7 +4782,7 @@ namespace EngineCaller
 				stack.Push(ref material);
 				// The material is the only argument.
 				stack.Call(material_get_stencil_state_Import, checkTop);
-				ClientCaller.StencilState result = default;
+				UrhoClientInterfaceDefinition.StencilState result = default;
 				stack.Pop(out result, checkTop);
 
 				return result;

@@ -26,5 +26,10 @@ namespace EngineInterface.BaseInterface
         /// 成功播放影片而可以得到獎勵
         /// </summary>
         Completed,
+
+        /// <summary>
+        /// Shown but closed before the end: no reward.
+        /// </summary>
+        Dismissed,
     }
 }

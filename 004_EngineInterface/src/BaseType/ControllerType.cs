@@ -6,6 +6,7 @@ namespace EngineInterface.BaseType
     public enum ControllerType
     {
         User = 0,
-        Computer = 1
+        Computer = 1,
+        NotInGame = 2
     }
 }

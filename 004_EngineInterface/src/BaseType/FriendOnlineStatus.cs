@@ -27,6 +27,11 @@ namespace EngineInterface.BaseType
         Offline = 5,
 
         /// <summary> 偏好設定: 自訂 </summary>
-        Custom = 6
+        Custom = 6,
+
+        Online = 7,
+        Play = 8,
+        InGame = 9,
+        Streaming = 10
     }
 }

@@ -1,17 +1,11 @@
 using System;
 using CodeGenerator;
 using EngineCommon;
-using EngineCommon.Interfaces;
-using EngineCommon.NativeMemory;
-using NativeEngine;
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel.Design;
-using BELRAVEL.Interface;
 using ClientCaller;
 using System.Text.Json;
-using BELRAVEL.EngineExtension;
-using BELRAVEL.Pdb;
 
 namespace ClientCaller.GameConfig {
     #pragma warning disable 1591

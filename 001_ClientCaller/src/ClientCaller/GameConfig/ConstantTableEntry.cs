@@ -1,5 +1,6 @@
 using CodeGenerator;
 using EngineCommon;
+using StringHash = UrhoClientInterfaceDefinition.StringHash;
 
 namespace ClientCaller.GameConfig
 {

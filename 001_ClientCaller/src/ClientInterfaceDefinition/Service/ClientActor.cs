@@ -122,7 +122,7 @@ public class ClientActor : ClientCoreActor, IViewActor
     public bool Detach(bool resetBearings)
     {
         // resetBearings is inverted here: true drops the world transform, false keeps it.
-        return BELRAVELImportActor.actor_detach(ActorId, keepWorldTransform: !resetBearings);
+        return BELRAVELImportActor.actor_detach(ActorId, !resetBearings);
     }
 
     public bool AttachTo(IViewAsyncActor parent, UTF8String socket)
@@ -172,7 +172,7 @@ public class ClientActor : ClientCoreActor, IViewActor
 
     void IViewAsyncActor.Kill()
     {
-        BELRAVELImportActor.remove_actor(ActorId);
+        BELRAVELImportActor.remove_actor(ActorId, false);
     }
 
     void IViewAsyncActor.Destroy(bool ForceNoFade)
@@ -304,7 +304,7 @@ public class ClientActor : ClientCoreActor, IViewActor
         BELRAVELImportActor.actor_reset_material_instance_parameters(ActorId);
     }
 
-    public int[] AnimationIds => BELRAVELImportActor.actor_get_anims(ActorId);
+    public int[] AnimationIds => BELRAVELImportActor.actor_get_anims(ActorId, false);
 
     public IEnumerable<IViewAnimation> GetAnimationInstances()
     {
@@ -537,7 +537,7 @@ public class ClientActor : ClientCoreActor, IViewActor
 
     public bool StopAnimation()
     {
-        return BELRAVELImportActor.actor_stop_animation(ActorId);
+        return BELRAVELImportActor.actor_stop_animation(ActorId, false);
     }
 
     public bool StopAnimationBracket(IViewAnimation viewAnimation, bool destroy = false)

@@ -15,7 +15,7 @@ internal class ClientAdPlaybackProvider : IAdPlaybackProvider
         {
             1 => RewardedVideoAdPlaybackResult.Completed,
             2 => RewardedVideoAdPlaybackResult.Dismissed,
-            _ => RewardedVideoAdPlaybackResult.Unavailable
+            _ => RewardedVideoAdPlaybackResult.RequestFailed
         };
     }
 }

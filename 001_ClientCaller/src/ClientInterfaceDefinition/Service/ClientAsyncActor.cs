@@ -6,12 +6,12 @@ using EngineCommon;
 using EngineInterface.BaseType;
 using EngineInterface.Enum;
 using EngineInterface.GoInterface;
+using LogLevel = ClientCaller.BELRAVELImportLog.LogLevel;
 
 namespace ClientInterfaceDefinition.Service;
 
 using System;
 
-using UgcInterfaceBase;
 
 /// <summary>
 /// Handle over a native actor identified by ActorId. Most members forward to the engine and return

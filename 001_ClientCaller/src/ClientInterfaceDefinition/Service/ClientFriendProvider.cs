@@ -128,8 +128,8 @@ internal sealed class ClientFriendProvider : IFriendProvider
                 4 => FriendOnlineStatus.InGame,
                 5 => FriendOnlineStatus.Streaming,
                 6 => FriendOnlineStatus.Offline,
-                _ => FriendOnlineStatus.Undefined,
+                _ => FriendOnlineStatus.Unknown,
             }
-            : FriendOnlineStatus.Undefined;
+            : FriendOnlineStatus.Unknown;
     }
 }

@@ -46,7 +46,7 @@ internal class ClientGame : IViewGame
                 // only consulted on the first read.
                 if (ClientCaller.BELRAVELImportCommon.get_debug_game_mobile())
                 {
-                    platform = Platform.WinMobile;
+                    platform = Platform.EditorMobileSimulation;
                     return platform.Value;
                 }
                 UTF8String platformStr = ClientCaller.BELRAVELImportCommon.get_platform();
@@ -54,12 +54,12 @@ internal class ClientGame : IViewGame
                 platform = platformStr.ToString() switch
                 {
                     @"Android" => Platform.Android,
-                    @"iOS" => Platform.IOS,
-                    @"Windows" => Platform.Win,
-                    @"macOS" => Platform.Mac,
+                    @"iOS" => Platform.iOS,
+                    @"Windows" => Platform.Windows,
+                    @"macOS" => Platform.macOS,
                     @"Linux" => Platform.Linux,
                     @"Browser" => Platform.Browser,
-                    @"tvOS" => Platform.TvOS,
+                    @"tvOS" => Platform.tvOS,
                     @"RaspberryPi" => Platform.RaspberryPi,
                     @"WeChatMiniProgram" => Platform.WeChatMiniProgram,
                     _ => Platform.Unknown,

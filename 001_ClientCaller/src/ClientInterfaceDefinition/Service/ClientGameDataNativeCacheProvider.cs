@@ -1,5 +1,6 @@
 using ClientCaller;
 using EngineInterface.BaseInterface;
+using GameConfig = ClientCaller.GameConfig;
 
 namespace ClientInterfaceDefinition.Service;
 
@@ -25,12 +26,12 @@ internal sealed class ClientGameDataNativeCacheProvider : IGameDataNativeCachePr
     {
         return kind switch
         {
-            GameDataNativeCacheKind.UnitTable => GameConfig.ETableType.UnitTable,
-            GameDataNativeCacheKind.ActorTable => GameConfig.ETableType.ActorTable,
-            GameDataNativeCacheKind.ActorModelTable => GameConfig.ETableType.ActorModelTable,
-            GameDataNativeCacheKind.ActorSoundTable => GameConfig.ETableType.ActorSoundTable,
-            GameDataNativeCacheKind.ActorEffectTable => GameConfig.ETableType.ActorEffectTable,
-            GameDataNativeCacheKind.AdvancedAnimationTable => GameConfig.ETableType.AdvancedAnimationTable,
+            GameDataNativeCacheKind.Unit => GameConfig.ETableType.UnitTable,
+            GameDataNativeCacheKind.Actor => GameConfig.ETableType.ActorTable,
+            GameDataNativeCacheKind.ActorModel => GameConfig.ETableType.ActorModelTable,
+            GameDataNativeCacheKind.ActorSound => GameConfig.ETableType.ActorSoundTable,
+            GameDataNativeCacheKind.ActorEffect => GameConfig.ETableType.ActorEffectTable,
+            GameDataNativeCacheKind.AdvancedAnimation => GameConfig.ETableType.AdvancedAnimationTable,
             _ => throw new ArgumentOutOfRangeException(nameof(kind), kind, null),
         };
     }

@@ -37,7 +37,7 @@ internal class ClientLobbyProvider : ILobbyProvider, IQuitCurrentGameProvider
             mapName,
             joinKey,
             sessionId > 0 ? sessionId : null,
-            JoinPolicy.OpenSessionOnly);
+            JoinPolicy.Open);
         return true;
     }
 }

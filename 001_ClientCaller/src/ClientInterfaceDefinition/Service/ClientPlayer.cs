@@ -5,7 +5,6 @@ using EngineInterface.GoInterface;
 using GameCore.Struct;
 using BELRAVEL.Extension;
 using System.Numerics;
-using static ClientInterfaceDefinition.ClientCaller;
 
 namespace ClientInterfaceDefinition.Service;
 
@@ -81,10 +80,10 @@ public class ClientPlayer : IViewPlayer
         get
         {
             var info = ClientCaller.BELRAVELImportPlayer.get_player_info(playerId);
-            // Only playerType 1 maps to OpLocal. Missing info or any other type reports NotInGame.
+            // Only playerType 1 maps to User. Missing info or any other type reports NotInGame.
             if (info?.playerType_ == 1)
             {
-                return ControllerType.OpLocal;
+                return ControllerType.User;
             }
             return ControllerType.NotInGame;
         }

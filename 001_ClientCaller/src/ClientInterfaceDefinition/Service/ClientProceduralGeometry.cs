@@ -252,7 +252,7 @@ internal sealed class ProceduralGeometryProvider : IProceduralGeometryProvider, 
             // Reached when the codec finds no error, for example a zero status with a null model.
             // A false return therefore never carries ProceduralGeometryError.None.
             error = ProceduralGeometryError.Create(
-                ProceduralGeometryErrorCode.InvalidModel,
+                ProceduralGeometryErrorCode.NativeFailure,
                 "Model",
                 "null",
                 "valid Model",

@@ -8,5 +8,10 @@ namespace ClientInterfaceDefinition.Service
     public class ClientScenePoint : IScenePoint, IApproachableTarget
     {
     public ClientScenePoint() { }
+
+    public float X { get; set; }
+    public float Y { get; set; }
+    public float Z { get; set; }
+    public IViewScene Scene { get; set; }
     }   
 } // namespace ClientInterfaceDefinition.Service

@@ -27,7 +27,7 @@ internal class ClientStatusBarWidget(int unitId, int widgetHash) : IViewWidget
     {
         // Color converted to the native layout and passed by reference.
         var nativeColor = (ClientCaller.Color)color;
-        return ClientCaller.BELRAVELImportActor.unit_set_status_bar_widget_color(UnitId, WidgetHash, in nativeColor);
+        return ClientCaller.BELRAVELImportActor.unit_set_status_bar_widget_color(UnitId, WidgetHash, nativeColor);
     }
 }
 

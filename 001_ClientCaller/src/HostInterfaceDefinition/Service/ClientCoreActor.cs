@@ -124,6 +124,15 @@ public class ClientCoreActor : ICoreActor
     }
 
     /// <summary>
+    /// Reads the numeric attribute and converts it to T (e.g. int for the core actor type).
+    /// </summary>
+    public T GetPropertyWithHash<T>(long propertyHash)
+    {
+        var value = ClientCaller.BELRAVELImportActor.unit_get_attribute_number(ActorId, propertyHash);
+        return (T)Convert.ChangeType(value, typeof(T));
+    }
+
+    /// <summary>
     /// Starts empty, and IsValid is true only for ids added here.
     /// </summary>
     internal static readonly HashSet<int> validActorIds = [

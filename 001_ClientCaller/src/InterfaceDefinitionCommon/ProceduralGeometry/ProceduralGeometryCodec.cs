@@ -32,7 +32,7 @@ public static class ProceduralGeometryCodec
         error = ProceduralGeometryError.None;
         if (source.Length < ResultSize)
         {
-            error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.MalformedRequest, "result", source.Length.ToString(System.Globalization.CultureInfo.InvariantCulture), ResultSize.ToString(System.Globalization.CultureInfo.InvariantCulture), "native result buffer too small");
+            error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InvalidRequest, "result", source.Length.ToString(System.Globalization.CultureInfo.InvariantCulture), ResultSize.ToString(System.Globalization.CultureInfo.InvariantCulture), "native result buffer too small");
             return false;
         }
         // Reads the raw struct bytes in host layout. A buffer longer than ResultSize is accepted.
@@ -41,17 +41,17 @@ public static class ProceduralGeometryCodec
         // mismatch, nothing else is parsed.
         if (native.Status != reportedStatus)
         {
-            error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InternalOperationFailed, "status", native.Status.ToString(System.Globalization.CultureInfo.InvariantCulture), reportedStatus.ToString(System.Globalization.CultureInfo.InvariantCulture), "native status mismatch between return value and result payload");
+            error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InternalInvariant, "status", native.Status.ToString(System.Globalization.CultureInfo.InvariantCulture), reportedStatus.ToString(System.Globalization.CultureInfo.InvariantCulture), "native status mismatch between return value and result payload");
             return false;
         }
         // The bounds flag must be exactly 0 or 1; any other value fails instead of being read as
         // true.
         if (native.BoundsValid != 0 && native.BoundsValid != 1)
         {
-            error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InternalOperationFailed, nameof(ProceduralGeometryNativeResult.BoundsValid), native.BoundsValid.ToString(System.Globalization.CultureInfo.InvariantCulture), "0|1", "native BoundsValid flag is not 0/1");
+            error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InternalInvariant, nameof(ProceduralGeometryNativeResult.BoundsValid), native.BoundsValid.ToString(System.Globalization.CultureInfo.InvariantCulture), "0|1", "native BoundsValid flag is not 0/1");
             return false;
         }
-        if (native.Status == (int)ProceduralGeometryErrorCode.Ok)
+        if (native.Status == (int)ProceduralGeometryErrorCode.None)
         {
             info = new ProceduralGeometryInfo(native.VertexCount, native.IndexCount, native.CpuBytes, native.DegeneratedTangentVertices, native.GroupCount, native.GroupIndexStart, native.GroupIndexCount, native.BoundsValid != 0, native.MinX, native.MinY, native.MinZ, native.MaxX, native.MaxY, native.MaxZ);
             return true;
@@ -67,12 +67,12 @@ public static class ProceduralGeometryCodec
     private static ProceduralGeometryError ToError(in ProceduralGeometryNativeResult native)
     {
         if (native.ErrorField == -2) throw new OutOfMemoryException($"procedural geometry native allocation failed (request={native.ErrorActual.ToString(System.Globalization.CultureInfo.InvariantCulture)}, capacity={native.ErrorExpected.ToString(System.Globalization.CultureInfo.InvariantCulture)})");
-        if (native.ErrorField == -3) return ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InternalOperationFailed, "Upload", "failed", "success", "native model upload failed");
-        if (native.ErrorField == -4) return ProceduralGeometryError.Create(ProceduralGeometryErrorCode.LimitExceeded, "UploadPeakBytes", native.ErrorActual.ToString(System.Globalization.CultureInfo.InvariantCulture), native.ErrorExpected.ToString(System.Globalization.CultureInfo.InvariantCulture), "upload peak budget exceeded");
+        if (native.ErrorField == -3) return ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InternalInvariant, "Upload", "failed", "success", "native model upload failed");
+        if (native.ErrorField == -4) return ProceduralGeometryError.Create(ProceduralGeometryErrorCode.MemoryBudgetExceeded, "UploadPeakBytes", native.ErrorActual.ToString(System.Globalization.CultureInfo.InvariantCulture), native.ErrorExpected.ToString(System.Globalization.CultureInfo.InvariantCulture), "upload peak budget exceeded");
         // An unknown status becomes an internal failure instead of being cast to an undefined enum
         // value.
         if (!Enum.IsDefined(typeof(ProceduralGeometryErrorCode), native.Status))
-            return ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InternalOperationFailed, nameof(ProceduralGeometryNativeResult.Status), native.Status.ToString(System.Globalization.CultureInfo.InvariantCulture), "defined ProceduralGeometryErrorCode", "native returned an unknown status code");
+            return ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InternalInvariant, nameof(ProceduralGeometryNativeResult.Status), native.Status.ToString(System.Globalization.CultureInfo.InvariantCulture), "defined ProceduralGeometryErrorCode", "native returned an unknown status code");
         // Only fields 0 to 13 are named here. Any other value leaves the field empty, and the
         // message then omits its field part.
         string field = native.ErrorField is >= 0 and <= 13 ? FieldName(native.ErrorField) : string.Empty;
@@ -126,7 +126,7 @@ public static class ProceduralGeometryBatchCodec
         if (source.Length == 0) return true;
         if (source.Length != LimitsSize)
         {
-            error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.MalformedRequest,
+            error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InvalidRequest,
                 "Request", source.Length.ToString(System.Globalization.CultureInfo.InvariantCulture),
                 LimitsSize.ToString(System.Globalization.CultureInfo.InvariantCulture), "limits view must be empty or exactly 56 bytes");
             return false;
@@ -135,7 +135,7 @@ public static class ProceduralGeometryBatchCodec
         // A nonzero reserved word fails the parse, and limits stays at Default.
         if (value.Reserved0 != 0)
         {
-            error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.MalformedRequest, "InputSection0", "reserved", "0", "limits reserved0 must be zero");
+            error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InvalidRequest, "InputSection0", "reserved", "0", "limits reserved0 must be zero");
             return false;
         }
         limits = value;
@@ -149,7 +149,7 @@ public static class ProceduralGeometryBatchCodec
         error = ProceduralGeometryError.None;
         if (source.Length < ResultSize)
         {
-            error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.MalformedRequest,
+            error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InvalidRequest,
                 "Result", source.Length.ToString(System.Globalization.CultureInfo.InvariantCulture),
                 ResultSize.ToString(System.Globalization.CultureInfo.InvariantCulture), "native batch result buffer too small");
             return false;
@@ -158,51 +158,51 @@ public static class ProceduralGeometryBatchCodec
         // Reserved words must be zero before any other field is examined.
         if (native.Reserved0 != 0 || native.Reserved1 != 0)
         {
-            return Fail(ProceduralGeometryErrorCode.InternalOperationFailed, "Result", "reserved", "0", out error);
+            return Fail(ProceduralGeometryErrorCode.InternalInvariant, "Result", "reserved", "0", out error);
         }
         if (native.Status != reportedStatus)
         {
-            return Fail(ProceduralGeometryErrorCode.InternalOperationFailed, nameof(ProceduralGeometryNativeBatchResult.Status),
+            return Fail(ProceduralGeometryErrorCode.InternalInvariant, nameof(ProceduralGeometryNativeBatchResult.Status),
                 native.Status.ToString(System.Globalization.CultureInfo.InvariantCulture), reportedStatus.ToString(System.Globalization.CultureInfo.InvariantCulture), out error);
         }
         if (!Enum.IsDefined(typeof(ProceduralGeometryErrorCode), native.Status))
         {
-            return Fail(ProceduralGeometryErrorCode.InternalOperationFailed, nameof(ProceduralGeometryNativeBatchResult.Status),
+            return Fail(ProceduralGeometryErrorCode.InternalInvariant, nameof(ProceduralGeometryNativeBatchResult.Status),
                 native.Status.ToString(System.Globalization.CultureInfo.InvariantCulture), "defined code", out error);
         }
         // Each status may report only the ErrorField values listed in StatusFields. A status
-        // missing from the table rejects every field, and Ok allows only field 0.
+        // missing from the table rejects every field, and None allows only field 0.
         if (!FieldAllowed(native.Status, native.ErrorField))
         {
-            return Fail(ProceduralGeometryErrorCode.InternalOperationFailed, "Result",
+            return Fail(ProceduralGeometryErrorCode.InternalInvariant, "Result",
                 native.ErrorField.ToString(System.Globalization.CultureInfo.InvariantCulture), "allowed field for status", out error);
         }
         // Only six stream bits exist, so any value above 0x3F is rejected.
         if (native.StreamMask > 0x3f)
         {
-            return Fail(ProceduralGeometryErrorCode.InternalOperationFailed, "Groups", "mask", "bits0..5", out error);
+            return Fail(ProceduralGeometryErrorCode.InternalInvariant, "Groups", "mask", "bits0..5", out error);
         }
         if (native.Topology is not (0 or 1))
         {
-            return Fail(ProceduralGeometryErrorCode.InternalOperationFailed, "Indices", "topology", "0|1", out error);
+            return Fail(ProceduralGeometryErrorCode.InternalInvariant, "Indices", "topology", "0|1", out error);
         }
         if (native.BoundsValid is not (0 or 1))
         {
-            return Fail(ProceduralGeometryErrorCode.InternalOperationFailed, "Positions", "boundsValid", "0|1", out error);
+            return Fail(ProceduralGeometryErrorCode.InternalInvariant, "Positions", "boundsValid", "0|1", out error);
         }
         // Info is filled before the status and the later checks, so a caller still sees the native
         // metadata when false is returned.
         info = new ProceduralGeometryBatchInfo(native.VertexCount, native.IndexCount, native.CpuBytes, native.ScratchBytes,
             native.DegeneratedNormalVertices, native.DegeneratedTangentVertices, native.GroupCount, (ProceduralGeometryTopology)native.Topology,
             native.BoundsValid != 0, native.MinX, native.MinY, native.MinZ, native.MaxX, native.MaxY, native.MaxZ, native.StreamMask);
-        if (native.Status != (int)ProceduralGeometryErrorCode.Ok)
+        if (native.Status != (int)ProceduralGeometryErrorCode.None)
         {
             error = ToError(in native);
             return false;
         }
         if (native.VertexCount < 0 || native.IndexCount < 0 || native.GroupCount < 0)
         {
-            return Fail(ProceduralGeometryErrorCode.InternalOperationFailed, "Result", "counts", ">=0", out error);
+            return Fail(ProceduralGeometryErrorCode.InternalInvariant, "Result", "counts", ">=0", out error);
         }
         // If either count is zero, the result must be fully empty: every count, CpuBytes, the
         // groups bit and the bounds flag must be zero. A triangle result must still list the five
@@ -210,11 +210,11 @@ public static class ProceduralGeometryBatchCodec
         if (native.VertexCount == 0 || native.IndexCount == 0)
         {
             if (native.VertexCount != 0 || native.IndexCount != 0 || native.GroupCount != 0 || (native.StreamMask & 0x20) != 0 || native.CpuBytes != 0 || native.BoundsValid != 0)
-                return Fail(ProceduralGeometryErrorCode.InternalOperationFailed, "Result", "empty", "zero counts/mask-groups", out error);
+                return Fail(ProceduralGeometryErrorCode.InternalInvariant, "Result", "empty", "zero counts/mask-groups", out error);
             if (native.Topology == 1 && (native.StreamMask & 0x0e) != 0)
-                return Fail(ProceduralGeometryErrorCode.InternalOperationFailed, "Groups", "line mask", "0x11", out error);
+                return Fail(ProceduralGeometryErrorCode.InternalInvariant, "Groups", "line mask", "0x11", out error);
             if (native.Topology == 0 && (native.StreamMask & 0x1f) != 0x1f)
-                return Fail(ProceduralGeometryErrorCode.InternalOperationFailed, "Groups", "triangle mask", "0x1F", out error);
+                return Fail(ProceduralGeometryErrorCode.InternalInvariant, "Groups", "triangle mask", "0x1F", out error);
         }
         else
         {
@@ -222,36 +222,36 @@ public static class ProceduralGeometryBatchCodec
             // group. Triangles must also carry normals, uv and tangents, and lines must carry none
             // of them.
             if ((native.StreamMask & 0x11) != 0x11 || (native.StreamMask & 0x20) == 0 || native.GroupCount < 1)
-                return Fail(ProceduralGeometryErrorCode.InternalOperationFailed, "Groups", "mask", "positions+indices+groups", out error);
+                return Fail(ProceduralGeometryErrorCode.InternalInvariant, "Groups", "mask", "positions+indices+groups", out error);
             if (native.Topology == 1 && (native.StreamMask & 0x0e) != 0)
-                return Fail(ProceduralGeometryErrorCode.InternalOperationFailed, "Groups", "line mask", "no normals/uv/tangents", out error);
+                return Fail(ProceduralGeometryErrorCode.InternalInvariant, "Groups", "line mask", "no normals/uv/tangents", out error);
             if (native.Topology == 0 && (native.StreamMask & 0x0e) != 0x0e)
-                return Fail(ProceduralGeometryErrorCode.InternalOperationFailed, "Groups", "triangle mask", "N/UV/T required", out error);
+                return Fail(ProceduralGeometryErrorCode.InternalInvariant, "Groups", "triangle mask", "N/UV/T required", out error);
         }
-        // Counts above the caller's limits fail with CountLimitExceeded even though the native
+        // Counts above the caller's limits fail with VertexCountExceedsLimit even though the native
         // side reported Ok.
         if (native.VertexCount > (long)limits.MaxVertexCount || native.IndexCount > (long)limits.MaxIndexCount)
         {
-            return Fail(ProceduralGeometryErrorCode.CountLimitExceeded, "Request", "count", "limit", out error);
+            return Fail(ProceduralGeometryErrorCode.VertexCountExceedsLimit, "Request", "count", "limit", out error);
         }
         // CpuBytes must equal the exact total implied by the counts and the mask. Counts are
         // already known to be non-negative here.
         long expectedCpu = ExpectedCpuBytes(native.VertexCount, native.IndexCount, native.GroupCount, native.StreamMask);
         if (native.CpuBytes != expectedCpu)
         {
-            return Fail(ProceduralGeometryErrorCode.InternalOperationFailed, "Result", "cpuBytes", expectedCpu.ToString(System.Globalization.CultureInfo.InvariantCulture), out error);
+            return Fail(ProceduralGeometryErrorCode.InternalInvariant, "Result", "cpuBytes", expectedCpu.ToString(System.Globalization.CultureInfo.InvariantCulture), out error);
         }
         // Negative scratch is clamped to zero before the unsigned compare. CpuBytes equals a
         // non-negative total at this point, so the cast keeps its value.
         if ((ulong)native.CpuBytes > limits.MaxCpuBytes || (ulong)Math.Max(native.ScratchBytes, 0L) > limits.MaxScratchBytes)
         {
-            return Fail(ProceduralGeometryErrorCode.LimitExceeded, nameof(ProceduralGeometryNativeBatchResult.ScratchBytes), "bytes", "limit", out error);
+            return Fail(ProceduralGeometryErrorCode.MemoryBudgetExceeded, nameof(ProceduralGeometryNativeBatchResult.ScratchBytes), "bytes", "limit", out error);
         }
         // The sign check must come first, because a negative value cast to ulong wraps to a huge
         // number.
         if (native.InputBytesConsumed < 0 || (ulong)native.InputBytesConsumed > limits.MaxInputBytes)
         {
-            return Fail(ProceduralGeometryErrorCode.InputLimitExceeded, "InputBytes", "consumed", "limit", out error);
+            return Fail(ProceduralGeometryErrorCode.InputBudgetExceeded, "InputBytes", "consumed", "limit", out error);
         }
         // Bounds are checked only when flagged valid. Each must then be finite, with min no
         // greater than max on every axis, so a single point with min equal to max passes.
@@ -261,7 +261,7 @@ public static class ProceduralGeometryBatchCodec
                 !float.IsFinite(native.MaxX) || !float.IsFinite(native.MaxY) || !float.IsFinite(native.MaxZ) ||
                 native.MinX > native.MaxX || native.MinY > native.MaxY || native.MinZ > native.MaxZ)
             {
-                return Fail(ProceduralGeometryErrorCode.NonFiniteAttribute, "Positions", "bounds", "finite min<=max", out error);
+                return Fail(ProceduralGeometryErrorCode.NonFiniteBounds, "Positions", "bounds", "finite min<=max", out error);
             }
         }
         return true;
@@ -279,14 +279,14 @@ public static class ProceduralGeometryBatchCodec
             error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.EmptyGeometry, "Model", "0", ">0", "empty geometry has no Model");
             return false;
         }
-        if (info.VertexCount <= 0 || info.IndexCount <= 0 || info.GroupCount < 1 || info.Topology is not (ProceduralGeometryTopology.Triangle or ProceduralGeometryTopology.Line) || !info.BoundsValid)
+        if (info.VertexCount <= 0 || info.IndexCount <= 0 || info.GroupCount < 1 || info.Topology is not (ProceduralGeometryTopology.TriangleList or ProceduralGeometryTopology.LineList) || !info.BoundsValid)
         {
-            error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InternalOperationFailed, "Model", "metadata", "non-empty triangle/line geometry with groups and bounds", "native model metadata is invalid");
+            error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InternalInvariant, "Model", "metadata", "non-empty triangle/line geometry with groups and bounds", "native model metadata is invalid");
             return false;
         }
         if (pointerIsNull)
         {
-            error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InternalOperationFailed, "Model", "null", "valid Model", "native returned a null Model");
+            error = ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InternalInvariant, "Model", "null", "valid Model", "native returned a null Model");
             return false;
         }
         error = ProceduralGeometryError.None;
@@ -381,8 +381,8 @@ public static class ProceduralGeometryBatchCodec
     private static ProceduralGeometryError ToError(in ProceduralGeometryNativeBatchResult native)
     {
         if (native.ErrorField == -2) throw new OutOfMemoryException($"procedural geometry native allocation failed (request={native.ErrorActual.ToString(System.Globalization.CultureInfo.InvariantCulture)}, capacity={native.ErrorExpected.ToString(System.Globalization.CultureInfo.InvariantCulture)})");
-        if (native.ErrorField == -3) return ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InternalOperationFailed, "Upload", "failed", "success", "native model upload failed");
-        if (native.ErrorField == -4) return ProceduralGeometryError.Create(ProceduralGeometryErrorCode.LimitExceeded, "UploadPeakBytes", native.ErrorActual.ToString(System.Globalization.CultureInfo.InvariantCulture), native.ErrorExpected.ToString(System.Globalization.CultureInfo.InvariantCulture), "upload peak budget exceeded");
+        if (native.ErrorField == -3) return ProceduralGeometryError.Create(ProceduralGeometryErrorCode.InternalInvariant, "Upload", "failed", "success", "native model upload failed");
+        if (native.ErrorField == -4) return ProceduralGeometryError.Create(ProceduralGeometryErrorCode.MemoryBudgetExceeded, "UploadPeakBytes", native.ErrorActual.ToString(System.Globalization.CultureInfo.InvariantCulture), native.ErrorExpected.ToString(System.Globalization.CultureInfo.InvariantCulture), "upload peak budget exceeded");
         int rawStatus = native.Status;
         string field = FieldName(native.ErrorField);
         // Fields 1 to 8 use the float slots formatted with "R"; every other field uses the integer

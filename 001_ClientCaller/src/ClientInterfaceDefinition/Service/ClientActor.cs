@@ -6,6 +6,7 @@ using EngineInterface.GoInterface;
 using HostInterfaceDefinition.Service;
 using UrhoClientInterfaceDefinition;
 using Vector3 = System.Numerics.Vector3;
+using Color = ClientCaller.Color;
 
 namespace ClientInterfaceDefinition.Service;
 

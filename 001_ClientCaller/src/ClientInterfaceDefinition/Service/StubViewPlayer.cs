@@ -5,6 +5,7 @@ using EngineCommon;
 using EngineInterface.BaseType;
 using EngineInterface.GoInterface;
 using UrhoClientInterfaceDefinition;
+using Vector3 = System.Numerics.Vector3;
 
 namespace ClientInterfaceDefinition.Service
 {

@@ -728,7 +728,7 @@ public class GameDataProvider : IGameClass
             ref var file = ref view.Data;
             // The actor's own link hash fills the unit type id field.
             file.unitTypeID_    = (uint) linkId;
-            file.actorType_     = model.ViewActorAsyncType;
+            file.actorType_     = (GameConfig.ActorType) model.ViewActorAsyncType;
             file.followRotation_ = model.InheritRotation;
             if (model.Offset is { } offset)
                 file.position_ = offset;
@@ -737,7 +737,7 @@ public class GameDataProvider : IGameClass
             if (model.Scale is { } scale)
                 file.scale_ = scale;
             file.traceLatency_ = model.TraceLatency;
-            file.removeFlagWithParent_ = model.ParentRemovalProcedure;
+            file.removeFlagWithParent_ = (GameConfig.ActorRemoveFlagWithParent) model.ParentRemovalProcedure;
             if (model.MiniMapIcon is not null)
             {
                 file.miniMap_ = Get(model.MiniMapIcon, pinner);
@@ -911,7 +911,7 @@ public class GameDataProvider : IGameClass
         file.dieMode_                = 0;
         file.deadSinkHeight_         = 0;
         file.selectable_             = false;
-        file.shadowType_             = GameConfig.ActorShadowType.None;
+        file.shadowType_             = GameConfig.ActorShadowType.NO_SHADOW;
 
         return view;
     }
@@ -989,14 +989,14 @@ public class GameDataProvider : IGameClass
         }
         if (modelData.ShadowSetting is { } shadowSetting)
         {
-            file.shadowType_              = shadowSetting.ShadowType;
+            file.shadowType_              = (GameConfig.ActorShadowType) shadowSetting.ShadowType;
             file.unitShadowScaleFactor_   = shadowSetting.ShadowScaleFactor;
             // The same factor fills both the unit shadow scale and the fake shadow scale.
             file.fakeShadowScale_         = shadowSetting.ShadowScaleFactor;
         }
         else
         {
-            file.shadowType_              = GameConfig.ActorShadowType.None;
+            file.shadowType_              = GameConfig.ActorShadowType.NO_SHADOW;
         }
         return view;
     }

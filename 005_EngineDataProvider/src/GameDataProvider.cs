@@ -361,7 +361,7 @@ public class GameDataProvider : IGameClass
             file.fadeTime_               = (float) model.FadeTime.TotalSeconds;
             // The category enum goes over by its name text, so renaming an enum member changes the
             // value the client gets.
-            file.soundType_              = new(new(model.Category.ToString()), pinner);
+            file.soundType_              = new(new UTF8String(model.Category.ToString()), pinner);
             if (model.Events is not null)
             {
                 var evts = new List<GameConfig.ActorEvent>();

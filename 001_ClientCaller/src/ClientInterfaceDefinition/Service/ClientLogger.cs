@@ -61,7 +61,7 @@ namespace ClientInterfaceDefinition.Service
             if (exception != null)
             {
                 // The exception text goes on its own line after the formatted message.
-                logString += Environment.NewLine+exception;
+                logString += System.Environment.NewLine+exception;
             }
 
             ClientCaller.BELRAVELImportLog.log((int)logLevel, logString);

@@ -5,7 +5,7 @@
 import glob, os, re, sys
 
 root, out = sys.argv[1], sys.argv[2]
-dll = re.compile(r'\bDllImport(?:Attribute)?\s*\(([^\]]*)\)\s*\]')
+dll = re.compile(r'\bDllImport(?:Attribute)?\s*\(([^\]]*)\)\s*[\],]')
 decl = re.compile(r'(?:\b(?:static|extern|unsafe|partial|private|internal|public)\s+)+([\w.<>\[\]*?]+)\s+(\w+)\s*\(([^)]*)\)\s*;')
 names = set()
 for f in glob.glob(os.path.join(root, '00[1-6]_*', '**', '*.cs'), recursive=True):

@@ -48,7 +48,7 @@ public class ClientAnimationSequence : IViewAnimationSequence
 
     internal void OnAnimationEvent(int eventId, float time, int index, IViewAnimation? animHandle)
     {
-        EventTriggered?.Invoke(eventId, time, index, animHandle);
+        EventTriggered?.Invoke(index, time, eventId, animHandle);
     }
     
     internal void OnIndexChanged(int index)

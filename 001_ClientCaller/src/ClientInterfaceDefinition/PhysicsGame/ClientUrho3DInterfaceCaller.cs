@@ -130,12 +130,9 @@ namespace ClientInterfaceDefinition.PhysicsGame
             return BELRAVELImportEngine.node_get_position(node);
         }
 
-        /// <summary>
-        /// This forwards to the same native setter as NodeSetPosition.
-        /// </summary>
         public void NodeSetWorldPosition(ulong node, Vector3 position)
         {
-            BELRAVELImportEngine.node_set_position(node, position);
+            BELRAVELImportEngine.node_set_world_position(node, position);
         }
 
         public Vector3 NodeGetWorldPosition(ulong node)

@@ -18,13 +18,15 @@ public unsafe struct StructView<T> where T : unmanaged
     public StructView(ref T value, GCPinner? pinner) => ptr_ = (ulong)Unsafe.AsPointer(ref value);
 
     /// <summary>
-    /// Zeroed storage of its own. The engine copies the entry after the callback returns, so the
-    /// storage is not tied to the pinner and stays valid after it is disposed.
+    /// Storage of its own holding new T(), so an entry starts at its constructor's defaults. The
+    /// engine copies the entry after the callback returns, so the storage is not tied to the pinner
+    /// and stays valid after it is disposed.
     /// </summary>
     public static StructView<T> Create(GCPinner? pinner)
     {
         StructView<T> view;
-        view.ptr_ = (ulong)NativeMemory.AllocZeroed((nuint)sizeof(T));
+        view.ptr_ = (ulong)NativeMemory.Alloc((nuint)sizeof(T));
+        *(T*)view.ptr_ = new T();
         return view;
     }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using EngineCommon;
 using GameCore.ActorSystem.Data;
 using GameCore.BaseInterface;
 using GameCore.ModelAnimation.Data.Struct;
@@ -66,7 +67,7 @@ namespace GameCore.ModelAnimation.Data.Struct
     public class SequenceEvent
     {
         public TimeSpan Offset { get; set; }
-        public string EventKey { get; set; }
+        public UTF8String EventKey { get; set; }
         public bool PauseSequence { get; set; }
     }
 }

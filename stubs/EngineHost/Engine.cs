@@ -67,7 +67,7 @@ public static unsafe class Engine
             Assembly asm;
             try { asm = Assembly.Load(name); } catch (FileNotFoundException) { continue; }
             Loaded.Add(asm);
-            NativeLibrary.SetDllImportResolver(asm, (lib, _, _) => lib.StartsWith("BELRAVELImport") ? shim : 0);
+            NativeLibrary.SetDllImportResolver(asm, (lib, _, _) => lib.StartsWith("BELRAVEL") ? shim : 0);
             Type?[] types;
             try { types = asm.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types; }
             foreach (Type? t in types)

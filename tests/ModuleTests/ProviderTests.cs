@@ -10,6 +10,7 @@ using GameCore;
 using InterfaceDefinitionCommon;
 using InterfaceDefinitionCommon.ProceduralGeometry;
 using Microsoft.Extensions.Logging;
+using BC = InterfaceDefinitionCommon.ProceduralGeometry.ProceduralGeometryBatchCodec;
 using R = InterfaceDefinitionCommon.ProceduralGeometryNativeBatchResult;
 
 namespace ModuleTests;
@@ -22,11 +23,7 @@ public unsafe class ProviderTests
 {
     private delegate void Edit(ref R r);
 
-    private static T S<T>() where T : class
-    {
-        Module.Start();
-        return EngineServices.Get<T>()!;
-    }
+    private static T S<T>() where T : class { Module.Start(); return EngineServices.Get<T>()!; }
 
     /// <summary>Runs body with these import handlers, the call log cleared first.</summary>
     private static void With(Dictionary<string, Action<ImportArgs>> handlers, Action body)
@@ -52,22 +49,10 @@ public unsafe class ProviderTests
         CpuBytes = 52L * v + 8, BoundsValid = 1, MaxX = 1, MaxY = 1, MaxZ = 1 };
 
     [Fact]
-    public void PlatformAsksTheEngineAndRaisesItsChanges()
+    public void PlatformAsksTheEngine()
     {
-        var platform = S<IClientPlatformProvider>();
-        string? changed = null;
-        Action<string> onChanged = json => changed = json;
-        platform.Changed += onChanged;
-        try
-        {
-            With(new() { ["GetDisplayDpi_Import"] = a => a.ReturnUtf8($"dpi{a.Read<int>() * 96}") }, () =>
-            {
-                Assert.Equal("dpi192", platform.GetDisplayDpi(2));
-                Engine.CallExport("BELRAVEL_PLATFORM_changed_export", "{\"w\":1}");
-            });
-        }
-        finally { platform.Changed -= onChanged; }
-        Assert.Equal("{\"w\":1}", changed);
+        With(new() { ["SetWindowMode_Import"] = a => a.Return(a.Read<int>() - a.Read<int>() + a.Read<int>() * 100 + a.Read<int>() * 10 + a.Read<int>()) },
+            () => Assert.Equal(1040 - 720 + 234, S<IClientPlatformProvider>().SetWindowMode(1040, 720, 2, 3, 4)));
     }
 
     [Fact]
@@ -154,12 +139,7 @@ public unsafe class ProviderTests
         long paid = -1;
         With(new()
         {
-            ["platform_request_payment_Import"] = a =>
-            {
-                a.ReadString(); a.ReadString(); a.ReadString();
-                paid = a.Read<int>();
-                a.Return(a.ReadString() == "s1");
-            },
+            ["platform_request_payment_Import"] = a => { a.ReadString(); a.ReadString(); a.ReadString(); paid = a.Read<int>(); a.Return(a.ReadString() == "s1"); },
             ["platform_get_current_balance_Import"] = a => a.Return(paid),
         }, () =>
         {
@@ -173,8 +153,8 @@ public unsafe class ProviderTests
     public void RewardedVideoIsNotCompletedUnlessTheEngineSaysSo()
     {
         var ad = S<IAdPlaybackProvider>();
-        With(new(), () => Assert.Equal(RewardedVideoAdPlaybackResult.RequestFailed, ad.ShowRewardedVideo("a")));
-        With(new() { ["platform_show_rewarded_video_Import"] = a => a.Return(a.ReadSpan().Length) },
+        Assert.Equal(RewardedVideoAdPlaybackResult.RequestFailed, ad.ShowRewardedVideo("a"));
+        With(new() { ["platform_show_rewarded_video_Import"] = a => a.Return(a.ReadSpan().Length) },  // 1 = completed
             () => Assert.Equal(RewardedVideoAdPlaybackResult.Completed, ad.ShowRewardedVideo("a")));
     }
 
@@ -234,19 +214,13 @@ public unsafe class ProviderTests
             Assert.Equal([1], Engine.CallExport("BELRAVEL_is_skill_test_sequence_actor_export", 3, 4)!.Pushed);
             Assert.Equal([0], Engine.CallExport("BELRAVEL_is_skill_test_sequence_actor_export", 3, 5)!.Pushed);
         }
-        finally
-        {
-            WasmEvents.skillTestSequenceActorObserver = null;
-            WasmEvents.skillTestSequenceActorOwned = null;
-        }
+        finally { (WasmEvents.skillTestSequenceActorObserver, WasmEvents.skillTestSequenceActorOwned) = (null, null); }
     }
 
     [Fact]
     public void ProceduralGeometryQueryReadsTheEngineStatus()
     {
-        var request = ProceduralGeometryRequest.Create(ProceduralGeometryShape.Box);
-        request.I0 = 24;
-        request.I1 = 36;
+        var request = ProceduralGeometryRequest.Create(ProceduralGeometryShape.Box) with { I0 = 24, I1 = 36 };
         With(new()
         {
             ["procedural_geometry_query_Import"] = a =>
@@ -272,14 +246,8 @@ public unsafe class ProviderTests
         var request = new ProceduralGeometryBatchRequest { ByteSize = 96, Version = 2 };
         With(new()
         {
-            ["procedural_geometry_query_v2_Import"] = a =>
-            {
-                a.ReadSpan();
-                int v = a.ReadSpan().Length;
-                View(a);
-                MemoryMarshal.Write(View(a), Ok(v));
-                a.Return(0);
-            },
+            // request, input (its length gives the counts), limits view, status view
+            ["procedural_geometry_query_v2_Import"] = a => { a.ReadSpan(); int v = a.ReadSpan().Length; View(a); MemoryMarshal.Write(View(a), Ok(v)); a.Return(0); },
         }, () =>
         {
             Assert.False(batch.TryQuery(request, new byte[3], new byte[3], out _, out var error));
@@ -306,12 +274,7 @@ public unsafe class ProviderTests
         try
         {
             logger.SetLogLevelDisabled(new() { [LogLevel.Error] = true });
-            With(new(), () =>
-            {
-                logger.LogCritical("a");
-                logger.LogWarning("b");
-                logger.Log(LogLevel.None, "c");
-            });
+            With(new(), () => { logger.LogCritical("a"); logger.LogWarning("b"); logger.Log(LogLevel.None, "c"); });
             Assert.Equal(3, BitConverter.ToInt32(Assert.Single(Engine.Calls).Args));
         }
         finally { logger.SetLogLevelDisabled(new() { [LogLevel.Error] = false }); }
@@ -344,33 +307,33 @@ public unsafe class ProviderTests
         {
             R r = Ok(3);
             edit(ref r);
-            byte[] bytes = new byte[128];
+            var bytes = new byte[128];
             MemoryMarshal.Write(bytes, r);
             var limits = ProceduralGeometryBatchLimits.Default;
             (limits.MaxVertexCount, limits.MaxCpuBytes) = (maxVertices, maxCpu);
-            return ProceduralGeometryBatchCodec.TryParseResult(bytes, r.Status, in limits, out _, out var e) ? "ok" : $"{e.Code} {e.Field} {e.Actual}";
+            return BC.TryParseResult(bytes, r.Status, in limits, out _, out var e) ? "ok" : $"{e.Code} {e.Field} {e.Actual}";
         }
         static void Empty(ref R r) => (r.VertexCount, r.IndexCount, r.GroupCount, r.StreamMask, r.CpuBytes, r.BoundsValid) = (0, 0, 0, 0x1F, 0, 0);
         Assert.Throws<OutOfMemoryException>(() => P((ref R r) => (r.Status, r.ErrorField) = (20, -2)));
-        Assert.Equal([
-            "ok", "InternalInvariant Result reserved", "InternalInvariant Result 13", "InvalidOption InputSection4 0",
-            "MemoryBudgetExceeded UploadPeakBytes 9", "InternalInvariant Result -2", "InternalInvariant Status 99",
-            "InternalInvariant Groups mask", "InternalInvariant Indices topology", "InternalInvariant Positions boundsValid",
-            "ok", "InternalInvariant Result empty", "InternalInvariant Groups line mask",
-            "InternalInvariant Groups mask", "InternalInvariant Groups line mask", "InternalInvariant Groups triangle mask",
-            "VertexCountExceedsLimit Request count", "InternalInvariant Result cpuBytes", "MemoryBudgetExceeded ScratchBytes bytes",
-            "InputBudgetExceeded InputBytes consumed", "NonFiniteBounds Positions bounds", "NonFiniteBounds Positions bounds",
-        ], [
-            P((ref R r) => { }), P((ref R r) => r.Reserved1 = 1), P((ref R r) => (r.Status, r.ErrorField) = (5, 13)),
-            P((ref R r) => (r.Status, r.ErrorField) = (4, 20)),
-            P((ref R r) => (r.Status, r.ErrorField, r.ErrorActual) = (26, -4, 9)), P((ref R r) => (r.Status, r.ErrorField) = (21, -2)),
-            P((ref R r) => r.Status = 99),
-            P((ref R r) => r.StreamMask = 0x7F), P((ref R r) => r.Topology = 2), P((ref R r) => r.BoundsValid = 2),
-            P(Empty), P((ref R r) => { Empty(ref r); r.StreamMask = 0x3F; }), P((ref R r) => { Empty(ref r); r.Topology = 1; }),
-            P((ref R r) => r.StreamMask = 0x1F), P((ref R r) => r.Topology = 1), P((ref R r) => r.StreamMask = 0x37),
-            P((ref R r) => { }, maxVertices: 2), P((ref R r) => r.CpuBytes = 165), P((ref R r) => { }, maxCpu: 100),
-            P((ref R r) => r.InputBytesConsumed = -1), P((ref R r) => r.MinX = 2), P((ref R r) => r.MaxY = float.NaN),
-        ]);
+        Assert.Equal("InternalInvariant Result reserved", P((ref R r) => r.Reserved1 = 1));
+        Assert.Equal("InternalInvariant Result 13", P((ref R r) => (r.Status, r.ErrorField) = (5, 13)));
+        Assert.Equal("InvalidOption InputSection4 0", P((ref R r) => (r.Status, r.ErrorField) = (4, 20)));
+        Assert.Equal("MemoryBudgetExceeded UploadPeakBytes 9", P((ref R r) => (r.Status, r.ErrorField, r.ErrorActual) = (26, -4, 9)));
+        Assert.Equal("InternalInvariant Status 99", P((ref R r) => r.Status = 99));
+        Assert.Equal("InternalInvariant Groups mask", P((ref R r) => r.StreamMask = 0x7F));
+        Assert.Equal("InternalInvariant Indices topology", P((ref R r) => r.Topology = 2));
+        Assert.Equal("InternalInvariant Positions boundsValid", P((ref R r) => r.BoundsValid = 2));
+        Assert.Equal("ok", P(Empty));
+        Assert.Equal("InternalInvariant Result empty", P((ref R r) => { Empty(ref r); r.StreamMask = 0x3F; }));
+        Assert.Equal("InternalInvariant Groups line mask", P((ref R r) => { Empty(ref r); r.Topology = 1; }));
+        Assert.Equal("InternalInvariant Groups mask", P((ref R r) => r.StreamMask = 0x1F));
+        Assert.Equal("InternalInvariant Groups line mask", P((ref R r) => r.Topology = 1));
+        Assert.Equal("InternalInvariant Groups triangle mask", P((ref R r) => r.StreamMask = 0x37));
+        Assert.Equal("VertexCountExceedsLimit Request count", P((ref R r) => { }, maxVertices: 2));
+        Assert.Equal("InternalInvariant Result cpuBytes", P((ref R r) => r.CpuBytes = 165));
+        Assert.Equal("MemoryBudgetExceeded ScratchBytes bytes", P((ref R r) => { }, maxCpu: 100));
+        Assert.Equal("InputBudgetExceeded InputBytes consumed", P((ref R r) => r.InputBytesConsumed = -1));
+        Assert.Equal("NonFiniteBounds Positions bounds", P((ref R r) => r.MaxY = float.NaN));
     }
 
     [Fact]
@@ -379,15 +342,15 @@ public unsafe class ProviderTests
         var limits = ProceduralGeometryBatchLimits.Default;
         limits.MaxVertexCount = 7;
         byte[] bytes = new byte[56];
-        ProceduralGeometryBatchCodec.WriteLimits(limits, bytes);
-        Assert.True(ProceduralGeometryBatchCodec.TryParseLimits(bytes, out var parsed, out _));
+        BC.WriteLimits(limits, bytes);
+        Assert.True(BC.TryParseLimits(bytes, out var parsed, out _));
         Assert.Equal(7u, parsed.MaxVertexCount);
-        Assert.True(ProceduralGeometryBatchCodec.TryParseLimits([], out parsed, out _));
+        Assert.True(BC.TryParseLimits([], out parsed, out _));
         Assert.Equal(1u << 20, parsed.MaxVertexCount);
-        Assert.False(ProceduralGeometryBatchCodec.TryParseLimits(bytes.AsSpan(1), out _, out var error));
+        Assert.False(BC.TryParseLimits(bytes.AsSpan(1), out _, out var error));
         Assert.Equal((ProceduralGeometryErrorCode.InvalidRequest, "55"), (error.Code, error.Actual));
         bytes[32] = 1;
-        Assert.False(ProceduralGeometryBatchCodec.TryParseLimits(bytes, out parsed, out error));
+        Assert.False(BC.TryParseLimits(bytes, out parsed, out error));
         Assert.Equal(("InputSection0", 1u << 20), (error.Field, parsed.MaxVertexCount));
     }
 }

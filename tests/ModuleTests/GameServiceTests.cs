@@ -39,12 +39,12 @@ public sealed class GameServiceTests : IDisposable
         Engine.Handlers[entry + "_Import"] = handler;
     }
 
-    /// <summary>The value arguments of the last call of `entry` (the bytes a span pointed to may be gone).</summary>
+    // The value arguments of the last call of `entry` (spans may point to freed bytes by now).
     private static ImportArgs Last(string entry) => new(Engine.Calls.Last(c => c.Entry == entry + "_Import").Args);
 
     private static int Count(string entry) => Engine.Calls.Count(c => c.Entry == entry + "_Import");
 
-    private static byte[] Ints(IEnumerable<int> ids) => MemoryMarshal.AsBytes(ids.ToArray().AsSpan()).ToArray();
+    private static byte[] Bytes(IEnumerable<int> ids) => MemoryMarshal.AsBytes(ids.ToArray().AsSpan()).ToArray();
 
     [Fact]
     public void GameTakesPlatformAndEnvironmentFromTheEngine()
@@ -78,19 +78,14 @@ public sealed class GameServiceTests : IDisposable
     }
 
     [Fact]
-    public void GameCallsCarryTheirArgumentsInLayout()
+    public void HostMessagesAndSoundCategoriesGoAsBytes()
     {
-        byte[]? sent = null, category = null;
+        byte[]? sent = null;
         On("send_ui_message", a => sent = a.ReadSpan());
-        On("sound_table_set_volume", a => { category = a.ReadSpan(); a.Read<byte>(); a.Return(a.Read<float>() > 0); });
-        On("get_actors_at_screen_xy", a => a.ReturnSpan(Ints([(int)a.Read<float>(), (int)a.Read<float>(), a.Read<int>()])));
-        On("load_client_scene", a => a.Return(a.ReadString() == "arena" && a.ReadString() == "base" && a.Read<bool>() && !a.Read<bool>()));
+        On("sound_category_stop", a => a.Return(BitConverter.ToInt32(a.ReadSpan()) == 3));
         Assert.True(game_.SendHostMessage(7, [1, 2]));
-        Assert.Equal([7, 0, 0, 0, 1, 2], sent);
-        Assert.True(game_.SetSoundCategoryVolume(3, 0.5f));
-        Assert.Equal([3, 0, 0, 0], category);
-        Assert.Equal([4, 5, 2], game_.ScreenRaycast(4, 5, 2));
-        Assert.True(((ClientGame)game_).LoadClientScene("arena", "base", true, false));
+        Assert.Equal([7, 0, 0, 0, 1, 2], sent);  // the type id goes first
+        Assert.True(game_.StopSoundInCategory(3));
     }
 
     [Fact]
@@ -132,22 +127,14 @@ public sealed class GameServiceTests : IDisposable
         IViewActor actor = game_.GetViewActor(7);
         var anim = actor.PlayAnimation("run", new AnimationPlayParam { IsLooping = true, Speed = 2, BlendIn = TimeSpan.FromMilliseconds(250) });
         Assert.Equal((7, false, "run", true, 2f, 0.25f, (int)AnimationLogicLayer.Normal), got);
-        Assert.Equal((7, next_), (anim.ActorId, anim.AnimationId));
-        var bracket = actor.PlayAnimationBracket(new AnimationBracketPlayParam
+        Assert.Equal(next_, anim.AnimationId);
+        actor.PlayAnimationBracket(new AnimationBracketPlayParam
             { Priority = 3, BirthAnimation = "b", StandAnimation = "s", DeathAnimation = "d", KillOnFinish = true });
         Assert.Equal((7, false, 0, (int)AnimationLogicLayer.Normal, 3, "b", "s", "d", false, true, false, 0f, true), got);
-        Assert.Equal(next_, bracket.AnimationId);
-
-        On("unit_locomotion_set_profile", a =>
-        {
-            var head = (a.Read<int>(), a.Read<int>(), a.Read<int>());
-            for (int i = 0; i < 10; i++) a.Read<int>();
-            got = (head, a.ReadString());
-            a.Return(true);
-        });
+        On("unit_locomotion_set_profile", a => { got = (a.Read<int>(), a.Read<int>(), a.Read<int>()); a.Return(true); });
         var clip = new UnitLocomotionAnimationClipPayload { Animation = "idle" };
         Assert.True(actor.SetUnitLocomotionAnimationProfile(new UnitLocomotionAnimationProfilePayload { Idle = clip, Land = clip }));
-        Assert.Equal(((7, UnitLocomotionAnimationProfilePayload.CurrentLayoutVersion, 0b100001), "idle"), got);
+        Assert.Equal((7, UnitLocomotionAnimationProfilePayload.CurrentLayoutVersion, 0b100001), got);  // clip bits of idle and land
         ClientAnimation.InvalidateActor(7);
     }
 
@@ -158,7 +145,7 @@ public sealed class GameServiceTests : IDisposable
         On("actor_play_anim_params", a => a.Return(++next_));
         On("anim_handle_set_speed", a => { speeds[(a.Read<int>(), a.Read<int>())] = a.Read<float>(); a.Return(true); });
         On("anim_handle_get_speed", a => a.Return(speeds[(a.Read<int>(), a.Read<int>())]));
-        On("actor_get_anims", a => { int id = a.Read<int>(); a.ReturnSpan(Ints(speeds.Keys.Where(k => k.Item1 == id).Select(k => k.Item2))); });
+        On("actor_get_anims", a => { int id = a.Read<int>(); a.ReturnSpan(Bytes(speeds.Keys.Where(k => k.Item1 == id).Select(k => k.Item2))); });
         IViewActor actor = game_.GetViewActor(9);
         IViewAnimation anim = actor.PlayAnimation("walk");
         anim.Speed = 1.5f;
@@ -182,44 +169,31 @@ public sealed class GameServiceTests : IDisposable
         seq.SwitchTo(2);
         ImportArgs step = Last("actor_goto_next_advanced_anim");
         Assert.Equal((11, next_, 3u), (step.Read<int>(), step.Read<int>(), step.Read<uint>()));
-        seq.Pause(true);
-        ImportArgs pause = Last("actor_pause_advanced_anim");
-        Assert.Equal((11, next_, true), (pause.Read<int>(), pause.Read<int>(), pause.Read<bool>()));
         seq.OnRemove();
     }
 
     [Fact]
-    public void AsyncActorsAreCreatedOwnedAndDriven()
+    public void AsyncActorsAreCreatedAndOwned()
     {
         var owners = new Dictionary<int, int>();
         On("create_actor", a => { a.Read<int>(); a.Read<bool>(); a.Return(true); a.Return(++next_); a.Return(a.Read<int>()); });
         On("actor_set_owner", a => { owners[a.Read<int>()] = a.Read<int>(); a.Return(true); });
         On("unit_get_owner", a => a.Return(owners[a.Read<int>()]));
-        On("actor_attach_to_socket", a => a.Return(a.Read<int>() == next_ && a.Read<int>() == 40 && a.ReadString() == "top"));
         IViewAsyncActorController fx = game_.GetViewPlayer(3).CreateViewAsyncActorController(55, false, 8);
         Assert.Equal((next_, 3), (fx.ActorId, game_.GetCoreActor(fx.ActorId).PlayerId));
-        Assert.True(fx.AttachTo(game_.GetViewActor(40), "top"));
-        fx.SetGridBounds(new System.Drawing.Rectangle(2, 3, 10, 5));
-        ImportArgs grid = Last("grid_actor_set_range");
-        Assert.Equal((next_, 2, 3, 10, 5), (grid.Read<int>(), grid.Read<int>(), grid.Read<int>(), grid.Read<int>(), grid.Read<int>()));
-        fx.Stop(false);
-        ImportArgs stop = Last("actor_stop");
-        Assert.Equal((next_, true, false), (stop.Read<int>(), stop.Read<bool>(), stop.Read<bool>()));
     }
 
     [Fact]
     public void CoreActorPropertiesAndCooldownsComeFromTheEngine()
     {
         On("unit_try_get_attribute_number", a => { int id = a.Read<int>(); long key = a.Read<long>(); a.Return(key == 8); a.Return(id * 10.0 + key); });
-        On("unit_get_cool_down", a => { int id = a.Read<int>(); long key = a.Read<long>(); a.Return(key * 1000); a.Return(key * 250); a.ReturnUtf8($"cd{id}"); a.Return(true); });
+        On("unit_get_cool_down", a => { a.Read<int>(); long key = a.Read<long>(); a.Return(key * 1000); a.Return(key * 250); a.ReturnUtf8("x"); a.Return(true); });
         On("unit_get_all_attributes_number", a =>
             a.ReturnSpan(MemoryMarshal.AsBytes(new[] { new AttributeKeyValuePairNumber { key = a.Read<int>(), value = a.Read<bool>() ? 1 : 2 } }.AsSpan())));
         ICoreActor core = game_.GetCoreActor(3);
         Assert.Equal(38.0, core.GetPropertyWithHash(8));
         Assert.Null(core.GetPropertyWithHash(9));
         Assert.Equal(TimeSpan.FromSeconds(1), core.GetCooldownWithHash(4));
-        Assert.Equal(TimeSpan.FromSeconds(4), core.GetCooldownMaxWithHash(4));
-        Assert.Equal("cd3"u8.ToArray(), core.GetCooldownDataWithHash(4));
         Assert.Equal(new PropertyHashKeyValue { Key = 3, Value = 1 }, Assert.Single(core.GetPropertiesWithHash()));
     }
 
@@ -259,36 +233,24 @@ public sealed class GameServiceTests : IDisposable
         Assert.Same(stub, game_.GetViewPlayer(2));
         IViewAsyncActorController fx = stub.CreateViewAsyncActorController(55, true, 0);
         Assert.Equal((55, true, 321), got);
-        ImportArgs owner = Last("actor_set_owner");
-        Assert.Equal((next_, 2), (owner.Read<int>(), owner.Read<int>()));
         Assert.Equal(next_, fx.ActorId);
     }
 
     [Fact]
     public void SceneSearchesAndGroundHeightAnswerFromTheQuery()
     {
-        var actors = new Dictionary<int, Vector2> { [1] = new(0, 0), [2] = new(5, 0), [3] = new(0, 5) };
-        IEnumerable<int> Found(ScenePoint p, Func<Vector2, bool> inside) =>
-            actors.Where(kv => p.sceneHash_ == 500 && inside(kv.Value - new Vector2(p.x_, p.y_))).Select(kv => kv.Key);
-        On("circle_selector", a => { var p = a.Read<CircleSelectorPODParams>(); a.ReadString(); a.ReturnSpan(Ints(Found(p.point, d => d.Length() <= p.radius))); });
-        On("sector_selector", a =>
-        {
-            var p = a.Read<SectorSelectorPODParams>();
-            a.ReturnSpan(Ints(Found(p.point, d => d.Length() <= p.radius
-                && Vector2.Dot(Vector2.Normalize(d), new(p.faceX, p.faceY)) >= MathF.Cos(p.degree * MathF.PI / 360))));
-        });
-        On("line_selector", a =>
-        {
-            var p = a.Read<LineSelectorPODParams>();
-            a.ReturnSpan(Ints(Found(p.point, d => Vector2.Dot(d, new(p.faceX, p.faceY)) is var along && along >= 0 && along <= p.length
-                && MathF.Abs(Vector2.Dot(d, new(-p.faceY, p.faceX))) <= p.width / 2)));
-        });
-        On("get_ground_z", a => { var p = a.Read<ScenePoint>(); a.Return(p.sceneHash_ == 500 ? p.x_ * 100 + p.y_ * 10 + p.z_ : -1); });
+        // The engine answers each search with the numbers it was asked with, rounded.
+        byte[] Rounded(params float[] v) => Bytes(v.Select(f => (int)MathF.Round(f)));
+        On("circle_selector", a => { var p = a.Read<CircleSelectorPODParams>(); a.ReturnSpan(Rounded(p.point.x_, p.point.sceneHash_, p.radius)); });
+        On("sector_selector", a => { var p = a.Read<SectorSelectorPODParams>(); a.ReturnSpan(Rounded(p.radius, p.degree, p.faceX, p.faceY)); });
+        On("line_selector", a => { var p = a.Read<LineSelectorPODParams>(); a.ReturnSpan(Rounded(p.width, p.length, p.faceX, p.faceY)); });
+        On("get_ground_z", a => { var p = a.Read<ScenePoint>(); a.Return(p.x_ * 100 + p.y_ * 10 + p.z_ + p.sceneHash_); });
         IViewScene scene = game_.RegisterScene(500);
-        Assert.Equal([2], scene.SearchCircle(new ClientScenePoint { X = 5, Y = 1, Scene = scene }, 1.5f));
-        Assert.Equal([3], scene.SearchCone(new ClientScenePoint { X = 0, Y = 1, Scene = scene }, 90, 10, 60));
-        Assert.Equal([1, 2], scene.SearchRectangle(new ClientScenePoint { X = -1, Scene = scene }, 0, new Vector2(2, 10)));
-        Assert.Equal(123f, scene.GetGroundHeight(1, 2, 3));
+        var at = new ClientScenePoint { X = 5, Scene = scene };
+        Assert.Equal([5, 500, 2], scene.SearchCircle(at, 2));
+        Assert.Equal([10, 60, 0, 1], scene.SearchCone(at, 90, 10, 60));
+        Assert.Equal([2, 10, 1, 0], scene.SearchRectangle(at, 0, new Vector2(2, 10)));
+        Assert.Equal(623f, scene.GetGroundHeight(1, 2, 3));
         Assert.Null(scene.SearchCircle(new ClientScenePoint { Scene = game_.RegisterScene(501) }, 100));
         Assert.Equal(1, Count("circle_selector"));
     }

@@ -24,13 +24,14 @@ public sealed class GameServiceTests : IDisposable
     {
         Module.Start();
         game_ = EngineServices.Get<IViewGame>();
-        Engine.Calls.Clear();
+        Dispose();
     }
 
-    public void Dispose()
+    public void Dispose()  // also run first: no cached platform, no old calls
     {
         handled_.ForEach(e => Engine.Handlers.Remove(e));
         ((ClientGame)game_).platform = null;
+        Engine.Calls.Clear();
     }
 
     private void On(string entry, Action<ImportArgs> handler)

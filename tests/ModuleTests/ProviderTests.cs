@@ -64,12 +64,16 @@ public unsafe class ProviderTests
             ["set_localization_language_Import"] = a => lang = a.ReadString(),
             ["get_localization_language_Import"] = a => a.ReturnUtf8(lang),
             ["request_client_log_upload_Import"] = a => a.Return(a.ReadString() == "p7"),
+            // The engine leaves power state, seconds left and percent, the percent on top.
+            ["get_power_info_Import"] = a => { a.Return((int)ClientPowerState.Charging); a.Return(90); a.Return(40); },
         }, () =>
         {
             var env = S<IClientEnvironmentProvider>();
             env.SetLocalizationCulture(CultureInfo.GetCultureInfo("zh-CN"));
             Assert.Equal(("zh_CN", "zh-CN"), (lang, env.GetLocalizationCulture().Name));
             Assert.True(env.RequestClientLogUpload("p7"));
+            var power = env.GetPowerInfo();
+            Assert.Equal((40, TimeSpan.FromSeconds(90), ClientPowerState.Charging), (power.BatteryPercent, power.TimeRemaining, power.State));
         });
     }
 

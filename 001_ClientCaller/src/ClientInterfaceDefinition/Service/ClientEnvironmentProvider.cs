@@ -55,7 +55,7 @@ internal sealed class ClientEnvironmentProvider : EngineInterface.BaseInterface.
 
     public EngineInterface.BaseType.ClientPowerInfo GetPowerInfo()
     {
-        (int batteryLevel, int remainingSeconds, int state) = ClientCaller.BELRAVELImportCommon.get_power_info();
+        (int state, int remainingSeconds, int batteryLevel) = ClientCaller.BELRAVELImportCommon.get_power_info();
         // Remaining time is reported only when positive. Zero or a negative value becomes null.
         return new EngineInterface.BaseType.ClientPowerInfo(
             NormalizePercent(batteryLevel),

@@ -25,6 +25,41 @@ public static class Module
         ModuleStart.Start();
         Engine.CallExport("BELRAVEL_game_init_export");
     }
+
+    /// <summary>
+    /// Runs body after the start with these import handlers answering, the call log cleared first;
+    /// removes the handlers afterwards.
+    /// </summary>
+    public static void With(Dictionary<string, Action<ImportArgs>> handlers, Action body)
+    {
+        Start();
+        foreach (var (entry, handler) in handlers) Engine.Handlers[entry] = handler;
+        Engine.Calls.Clear();
+        try { body(); }
+        finally { foreach (string entry in handlers.Keys) Engine.Handlers.Remove(entry); }
+    }
+
+    /// <summary>
+    /// Runs a wrapper with a handler on its import (touching Engine first registers the import
+    /// resolver), checks the stand-in saw that import once with argBytes bytes of arguments, and
+    /// returns the wrapper's result.
+    /// </summary>
+    public static T Run<T>(string entry, int argBytes, Action<ImportArgs> handler, Func<T> wrapper)
+    {
+        Engine.Handlers[entry] = handler;
+        Engine.Calls.Clear();
+        try
+        {
+            T result = wrapper();
+            ImportCall call = Assert.Single(Engine.Calls);
+            Assert.Equal((entry, argBytes), (call.Entry, call.Args.Length));
+            return result;
+        }
+        finally
+        {
+            Engine.Handlers.Remove(entry);
+        }
+    }
 }
 
 public class ModuleStartTests

@@ -25,16 +25,6 @@ public unsafe class ProviderTests
 
     private static T S<T>() where T : class { Module.Start(); return EngineServices.Get<T>()!; }
 
-    /// <summary>Runs body with these import handlers, the call log cleared first.</summary>
-    private static void With(Dictionary<string, Action<ImportArgs>> handlers, Action body)
-    {
-        Module.Start();
-        foreach (var (entry, handler) in handlers) Engine.Handlers[entry] = handler;
-        Engine.Calls.Clear();
-        try { body(); }
-        finally { foreach (string entry in handlers.Keys) Engine.Handlers.Remove(entry); }
-    }
-
     /// <summary>An ArrayView&lt;byte&gt; argument (address, count, padding) as the bytes it points at.</summary>
     private static Span<byte> View(ImportArgs a)
     {
@@ -51,7 +41,7 @@ public unsafe class ProviderTests
     [Fact]
     public void PlatformAsksTheEngine()
     {
-        With(new() { ["SetWindowMode_Import"] = a => a.Return(a.Read<int>() - a.Read<int>() + a.Read<int>() * 100 + a.Read<int>() * 10 + a.Read<int>()) },
+        Module.With(new() { ["SetWindowMode_Import"] = a => a.Return(a.Read<int>() - a.Read<int>() + a.Read<int>() * 100 + a.Read<int>() * 10 + a.Read<int>()) },
             () => Assert.Equal(1040 - 720 + 234, S<IClientPlatformProvider>().SetWindowMode(1040, 720, 2, 3, 4)));
     }
 
@@ -59,7 +49,7 @@ public unsafe class ProviderTests
     public void EnvironmentSendsNativeCultureNamesAndLogUploads()
     {
         string lang = "";
-        With(new()
+        Module.With(new()
         {
             ["set_localization_language_Import"] = a => lang = a.ReadString(),
             ["get_localization_language_Import"] = a => a.ReturnUtf8(lang),
@@ -82,7 +72,7 @@ public unsafe class ProviderTests
     {
         var store = new Dictionary<string, string>();
         string Key(ImportArgs a) => $"{a.ReadString()}/{a.Read<bool>()}";
-        With(new()
+        Module.With(new()
         {
             ["settings_set_string_Import"] = a => { string k = a.ReadString(), v = a.ReadString(); store[$"{k}/{a.Read<bool>()}"] = v; },
             ["settings_has_string_Import"] = a => a.Return(store.ContainsKey(Key(a))),
@@ -100,7 +90,7 @@ public unsafe class ProviderTests
     [Fact]
     public void ArgsAnswerTheCapabilityVersionThemselves()
     {
-        With(new() { ["get_argv_Import"] = a => a.ReturnUtf8("v:" + a.ReadString()) }, () =>
+        Module.With(new() { ["get_argv_Import"] = a => a.ReturnUtf8("v:" + a.ReadString()) }, () =>
         {
             var args = S<IClientArgProvider>();
             const string capability = "belravel_client_capability_version";
@@ -114,7 +104,7 @@ public unsafe class ProviderTests
     public void LobbyJoinsReadsBackAndQuitsTheOpenGame()
     {
         (string map, string key) game = ("", "");
-        With(new()
+        Module.With(new()
         {
             ["lobby_leave_and_join_open_game_Import"] = a => { game = (a.ReadString(), a.ReadString()); a.Return(true); },
             ["lobby_get_current_open_game_map_name_Import"] = a => a.ReturnUtf8(game.map),
@@ -135,13 +125,13 @@ public unsafe class ProviderTests
     public void PaymentIsUnpaidUnlessTheEngineAnswers()
     {
         var pay = S<IPaymentProvider>();
-        With(new(), () =>
+        Module.With(new(), () =>
         {
             Assert.False(pay.RequestPayment("gem", "Gem", "d", 100, "s1", ""));
             Assert.Equal(0, pay.GetCurrentBalance());
         });
         long paid = -1;
-        With(new()
+        Module.With(new()
         {
             ["platform_request_payment_Import"] = a => { a.ReadString(); a.ReadString(); a.ReadString(); paid = a.Read<int>(); a.Return(a.ReadString() == "s1"); },
             ["platform_get_current_balance_Import"] = a => a.Return(paid),
@@ -158,7 +148,7 @@ public unsafe class ProviderTests
     {
         var ad = S<IAdPlaybackProvider>();
         Assert.Equal(RewardedVideoAdPlaybackResult.RequestFailed, ad.ShowRewardedVideo("a"));
-        With(new() { ["platform_show_rewarded_video_Import"] = a => a.Return(a.ReadSpan().Length) },  // 1 = completed
+        Module.With(new() { ["platform_show_rewarded_video_Import"] = a => a.Return(a.ReadSpan().Length) },  // 1 = completed
             () => Assert.Equal(RewardedVideoAdPlaybackResult.Completed, ad.ShowRewardedVideo("a")));
     }
 
@@ -172,7 +162,7 @@ public unsafe class ProviderTests
         friends.FriendListArrived += onList;
         try
         {
-            With(new() { ["im_query_friend_list_Import"] = a => a.Return(a.Read<long>() > 0 ? 0 : 2) }, () =>
+            Module.With(new() { ["im_query_friend_list_Import"] = a => a.Return(a.Read<long>() > 0 ? 0 : 2) }, () =>
             {
                 Assert.Equal(FriendQuerySendResult.Accepted, friends.QueryFriendList(7));
                 Engine.CallExport("BELRAVEL_on_friend_list_response_export", 7L, "{\"friends\":[{\"id\":\"12\",\"name\":\"Ann\",\"status\":1}]}");
@@ -186,7 +176,7 @@ public unsafe class ProviderTests
     [Fact]
     public void NativeCacheMarksTheTableDirty()
     {
-        With(new(), () =>
+        Module.With(new(), () =>
         {
             var cache = S<IGameDataNativeCacheProvider>();
             cache.SetNativeCacheRefresh(GameDataNativeCacheKind.Actor, -1, true);
@@ -201,7 +191,7 @@ public unsafe class ProviderTests
     [Fact]
     public void PieAnimationPreparationRequest()
     {
-        With(new() { ["Request_Import"] = a => a.ReturnUtf8($"{a.ReadString()}+{a.ReadString()} {a.Read<bool>()} {a.Read<bool>()}") },
+        Module.With(new() { ["Request_Import"] = a => a.ReturnUtf8($"{a.ReadString()}+{a.ReadString()} {a.Read<bool>()} {a.Read<bool>()}") },
             () => Assert.Equal("m.prefab+a.ani True False", S<IPieAnimationPreparationProvider>().Request("m.prefab", "a.ani", true, false)));
     }
 
@@ -225,7 +215,7 @@ public unsafe class ProviderTests
     public void ProceduralGeometryQueryReadsTheEngineStatus()
     {
         var request = ProceduralGeometryRequest.Create(ProceduralGeometryShape.Box) with { I0 = 24, I1 = 36 };
-        With(new()
+        Module.With(new()
         {
             ["procedural_geometry_query_Import"] = a =>
             {
@@ -248,7 +238,7 @@ public unsafe class ProviderTests
     {
         var batch = S<IProceduralGeometryBatchProvider>();
         var request = new ProceduralGeometryBatchRequest { ByteSize = 96, Version = 2 };
-        With(new()
+        Module.With(new()
         {
             // request, input (its length gives the counts), limits view, status view
             ["procedural_geometry_query_v2_Import"] = a => { a.ReadSpan(); int v = a.ReadSpan().Length; View(a); MemoryMarshal.Write(View(a), Ok(v)); a.Return(0); },
@@ -266,7 +256,7 @@ public unsafe class ProviderTests
     public void LoggerSendsCriticalToTheEngineLogAsError()
     {
         string? seen = null;
-        With(new() { ["log_Import"] = a => seen = $"{a.Read<int>()} {a.ReadString()}" },
+        Module.With(new() { ["log_Import"] = a => seen = $"{a.Read<int>()} {a.ReadString()}" },
             () => S<ILogger>().LogCritical(new InvalidOperationException("x"), "boom {N}", 1));
         Assert.Equal($"4 boom 1{Environment.NewLine}System.InvalidOperationException: x", seen);
     }
@@ -278,7 +268,7 @@ public unsafe class ProviderTests
         try
         {
             logger.SetLogLevelDisabled(new() { [LogLevel.Error] = true });
-            With(new(), () => { logger.LogCritical("a"); logger.LogWarning("b"); logger.Log(LogLevel.None, "c"); });
+            Module.With(new(), () => { logger.LogCritical("a"); logger.LogWarning("b"); logger.Log(LogLevel.None, "c"); });
             Assert.Equal(3, BitConverter.ToInt32(Assert.Single(Engine.Calls).Args));
         }
         finally { logger.SetLogLevelDisabled(new() { [LogLevel.Error] = false }); }

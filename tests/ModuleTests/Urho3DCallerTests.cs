@@ -13,21 +13,12 @@ public class Urho3DCallerTests
 {
     private static IUrho3DInterfaceCaller Api => IUrho3DInterfaceCaller.Api;
 
-    /// <summary>Runs `body` after the start with `handlers` answering their imports, then removes them.</summary>
-    private static void With(Dictionary<string, Action<ImportArgs>> handlers, Action body)
-    {
-        Module.Start();
-        foreach (var (entry, handler) in handlers) Engine.Handlers[entry] = handler;
-        try { body(); }
-        finally { foreach (string entry in handlers.Keys) Engine.Handlers.Remove(entry); }
-    }
-
     [Fact]
     public void ObjectCreatedByTypeIsAddedToANodeThatItThenReports()
     {
         var types = new List<string>();
         var owner = new Dictionary<ulong, ulong>();
-        With(new()
+        Module.With(new()
         {
             ["create_object_Import"] = a => { types.Add(a.ReadString()); a.Return(0x1000UL + (ulong)types.Count); },
             ["node_add_component_Import"] = a => { ulong node = a.Read<ulong>(); owner[a.Read<ulong>()] = node * 10 + (ulong)a.Read<int>(); },
@@ -45,7 +36,7 @@ public class Urho3DCallerTests
     {
         var children = new Dictionary<(ulong, string), ulong>();
         var names = new Dictionary<ulong, string>();
-        With(new()
+        Module.With(new()
         {
             ["node_create_child_with_name_Import"] = a =>
             {
@@ -73,7 +64,7 @@ public class Urho3DCallerTests
     public void NodeWorldPositionIsSetAndReadInWorldSpace()
     {
         var world = new Dictionary<ulong, Vector3>();
-        With(new()
+        Module.With(new()
         {
             ["node_set_world_position_Import"] = a => world[a.Read<ulong>()] = a.Read<Vector3>(),
             ["node_get_world_position_Import"] = a => a.Return(world[a.Read<ulong>()]),
@@ -88,7 +79,7 @@ public class Urho3DCallerTests
     public void RigidBodyVelocityAtAPointComesFromItsAngularVelocity()
     {
         var spin = new Dictionary<ulong, Vector3>();
-        With(new()
+        Module.With(new()
         {
             ["rigidbody_set_angular_velocity_Import"] = a => spin[a.Read<ulong>()] = a.Read<Vector3>(),
             ["rigidbody_get_velocity_at_point_Import"] = a => a.Return(Vector3.Cross(spin[a.Read<ulong>()], a.Read<Vector3>())),
@@ -102,7 +93,7 @@ public class Urho3DCallerTests
     [Fact]
     public void RaycastSingleHitsAtMaxDistanceWithAllLayersAndMissesOtherwise()
     {
-        With(new()
+        Module.With(new()
         {
             ["physicsworld_raycast_single_Import"] = a =>
             {
@@ -124,7 +115,7 @@ public class Urho3DCallerTests
     public void CollisionShapeBoxSetsSizePositionAndRotation()
     {
         var boxes = new Dictionary<ulong, (Vector3, Vector3, Quaternion)>();
-        With(new()
+        Module.With(new()
         {
             ["collision_shape_set_box_Import"] = a => boxes[a.Read<ulong>()] = (a.Read<Vector3>(), a.Read<Vector3>(), a.Read<Quaternion>()),
             ["collision_shape_get_size_Import"] = a => a.Return(boxes[a.Read<ulong>()].Item1),
@@ -144,7 +135,7 @@ public class Urho3DCallerTests
     {
         var ids = new List<string>();
         var colors = new Dictionary<(ulong, uint), Vector4>();
-        With(new()
+        Module.With(new()
         {
             ["shader_property_to_id_Import"] = a => { ids.Add(a.ReadString()); a.Return((uint)ids.Count * 16); },
             ["material_set_color_Import"] = a => colors[(a.Read<ulong>(), a.Read<uint>())] = a.Read<Vector4>(),
@@ -163,7 +154,7 @@ public class Urho3DCallerTests
     public void StencilStateCrossesInTheEngineLayoutBothWays()
     {
         var stored = new Dictionary<ulong, int[]>();
-        With(new()
+        Module.With(new()
         {
             ["material_set_stencil_state_Import"] = a => stored[a.Read<ulong>()] =
                 [(byte)a.Read<int>(), a.Read<int>(), a.Read<int>(), a.Read<int>(), a.Read<int>(), a.Read<int>()],
@@ -182,7 +173,7 @@ public class Urho3DCallerTests
     public void PrefabFoundByPathIsInstancedUnderTheParent()
     {
         var paths = new List<string>();
-        With(new()
+        Module.With(new()
         {
             ["prefab_get_Import"] = a => { paths.Add(a.ReadString()); a.Return((ulong)paths.Count); },
             ["prefab_create_instance_Import"] = a => { ulong prefab = a.Read<ulong>(); a.Return(a.Read<ulong>() * 1000 + prefab); },
@@ -198,7 +189,7 @@ public class Urho3DCallerTests
     {
         var registered = new List<(string, ulong, ulong)>();
         Action<ImportArgs> Register(string func) => a => registered.Add((func, a.Read<ulong>(), a.Read<ulong>()));
-        With(new()
+        Module.With(new()
         {
             ["node_create_component_Import"] = a =>
             {
@@ -220,7 +211,7 @@ public class Urho3DCallerTests
     public void StaticMeshMaterialsCrossAsAnArrayBothWays()
     {
         var materials = new Dictionary<ulong, byte[]>();
-        With(new()
+        Module.With(new()
         {
             ["static_mesh_component_set_materials_Import"] = a => materials[a.Read<ulong>()] = a.ReadSpan(),
             ["static_mesh_component_get_materials_Import"] = a => a.ReturnSpan(materials[a.Read<ulong>()]),

@@ -12,34 +12,13 @@ namespace ModuleTests;
 /// </summary>
 public class UrhoClientBindingTests
 {
-    /// <summary>
-    /// Runs a wrapper with a handler on its import (touching Engine first registers the import
-    /// resolver), checks the stand-in saw that import once with argBytes bytes of arguments, and
-    /// returns the wrapper's result.
-    /// </summary>
-    private static T Run<T>(string entry, int argBytes, Action<ImportArgs> handler, Func<T> wrapper)
-    {
-        Engine.Handlers[entry] = handler;
-        Engine.Calls.Clear();
-        try
-        {
-            T result = wrapper();
-            ImportCall call = Assert.Single(Engine.Calls);
-            Assert.Equal((entry, argBytes), (call.Entry, call.Args.Length));
-            return result;
-        }
-        finally
-        {
-            Engine.Handlers.Remove(entry);
-        }
-    }
 
     private static NativePtr P(ulong address) => new(address);
 
     [Fact]
     public void RenderingModelGetGeometry()
     {
-        NativePtr geometry = Run("Model_GetGeometry_Import", 16,
+        NativePtr geometry = Module.Run("Model_GetGeometry_Import", 16,
             a => a.Return(P(a.Read<ulong>() + a.Read<uint>() * 0x100 + a.Read<uint>())),
             () => BELRAVELImportModelResource.Model_GetGeometry(P(0x1000), 2, 3));
         Assert.Equal(0x1203ul, geometry.Address);
@@ -48,7 +27,7 @@ public class UrhoClientBindingTests
     [Fact]
     public void ParticlesGetEmitter()
     {
-        NativePtr emitter = Run("CEParticle_GetEmitter_Import", 12,
+        NativePtr emitter = Module.Run("CEParticle_GetEmitter_Import", 12,
             a => a.Return(P(a.Read<ulong>() * 0x10 + (ulong)a.Read<int>())),
             () => BELRAVELImportCEParticle.CEParticle_GetEmitter(0x700, 5));
         Assert.Equal(0x7005ul, emitter.Address);
@@ -57,7 +36,7 @@ public class UrhoClientBindingTests
     [Fact]
     public void AnimationTopStateInLayerRange()
     {
-        NativePtr state = Run("CEAnimationController_GetTopAnimationStateInLayerRange_Import", 10,
+        NativePtr state = Module.Run("CEAnimationController_GetTopAnimationStateInLayerRange_Import", 10,
             a => a.Return(P(a.Read<ulong>() + a.Read<byte>() * 0x10u + a.Read<byte>())),
             () => BELRAVELImportCEAnimationController.CEAnimationController_GetTopAnimationStateInLayerRange(P(0x500), 1, 4));
         Assert.Equal(0x514ul, state.Address);
@@ -66,7 +45,7 @@ public class UrhoClientBindingTests
     [Fact]
     public void TileMapIndexToPosition()
     {
-        N.Vector2 position = Run("TileMap2D_TileIndexToPosition_Import", 16,
+        N.Vector2 position = Module.Run("TileMap2D_TileIndexToPosition_Import", 16,
             a => a.Return(new N.Vector2(a.Read<ulong>() + a.Read<int>() * 32f, a.Read<int>() * 16)),
             () => BELRAVELImportTileMap2D.TileMap2D_TileIndexToPosition(P(1), 3, 5));
         Assert.Equal(new N.Vector2(97, 80), position);
@@ -75,7 +54,7 @@ public class UrhoClientBindingTests
     [Fact]
     public void Physics2DGetRigidBodyAtPoint()
     {
-        NativePtr body = Run("PhysicsWorld2D_GetRigidBody_Import", 20, a =>
+        NativePtr body = Module.Run("PhysicsWorld2D_GetRigidBody_Import", 20, a =>
         {
             ulong world = a.Read<ulong>();
             N.Vector2 point = a.Read<N.Vector2>();
@@ -87,7 +66,7 @@ public class UrhoClientBindingTests
     [Fact]
     public void Physics3DRaycastSingle()
     {
-        PhysicsRaycastResult hit = Run("PhysicsWorld_RaycastSingle_Import", 40, a =>
+        PhysicsRaycastResult hit = Module.Run("PhysicsWorld_RaycastSingle_Import", 40, a =>
         {
             ulong world = a.Read<ulong>();
             N.Vector3 origin = a.Read<N.Vector3>(), direction = a.Read<N.Vector3>();
@@ -102,7 +81,7 @@ public class UrhoClientBindingTests
     [Fact]
     public void TerrainHeightMapToWorld()
     {
-        N.Vector3 world = Run("Terrain_HeightMapToWorld_Import", 16, a =>
+        N.Vector3 world = Module.Run("Terrain_HeightMapToWorld_Import", 16, a =>
         {
             ulong terrain = a.Read<ulong>();
             IntVector2 pixel = a.Read<IntVector2>();
@@ -114,7 +93,7 @@ public class UrhoClientBindingTests
     [Fact]
     public void XmlFileToStringPassesAndReturnsText()
     {
-        UTF8String xml = Run("XMLFile_ToString_Import", 8 + 12 + 1,
+        UTF8String xml = Module.Run("XMLFile_ToString_Import", 8 + 12 + 1,
             a => a.ReturnUtf8($"<root id=\"{a.Read<ulong>()}\">\n{a.ReadString()}<child/>\n</root>"),
             () => BELRAVELImportXMLFile.XMLFile_ToString(P(9), "\t"));
         Assert.Equal("<root id=\"9\">\n\t<child/>\n</root>", xml.ToString());
@@ -123,7 +102,7 @@ public class UrhoClientBindingTests
     [Fact]
     public void Text3DCornerColor()
     {
-        Color color = Run("Text3D_GetCornerColor_Import", 12,
+        Color color = Module.Run("Text3D_GetCornerColor_Import", 12,
             a => a.Return(new Color { r_ = a.Read<ulong>(), g_ = (float)a.Read<Corner>(), a_ = 1 }),
             () => BELRAVELImportText3D.Text3D_GetCornerColor(P(6), Corner.BottomLeft));
         Assert.Equal((6f, 2f, 1f), (color.r_, color.g_, color.a_));
@@ -132,7 +111,7 @@ public class UrhoClientBindingTests
     [Fact]
     public void AudioSetMode()
     {
-        Assert.True(Run("Audio_SetMode_Import", 10,
+        Assert.True(Module.Run("Audio_SetMode_Import", 10,
             a => a.Return(a.Read<int>() * 441 == a.Read<int>() && a.Read<bool>() && !a.Read<bool>()),
             () => BELRAVELImportSoundSource.Audio_SetMode(100, 44100, true, false)));
     }
@@ -143,7 +122,7 @@ public class UrhoClientBindingTests
         VertexElement[] elements = [new() { type_ = VertexElementType.TYPE_VECTOR3, semantic_ = VertexElementSemantic.SEM_POSITION },
             new() { type_ = VertexElementType.TYPE_VECTOR2, semantic_ = VertexElementSemantic.SEM_TEXCOORD, offset_ = 12 }];
         (ulong Buffer, uint Count, byte[] Elements, uint Usage) seen = default;
-        Assert.True(Run("VertexBuffer_SetSizeElements_Import", 8 + 4 + 12 + 1 + 4, a =>
+        Assert.True(Module.Run("VertexBuffer_SetSizeElements_Import", 8 + 4 + 12 + 1 + 4, a =>
         {
             seen = (a.Read<ulong>(), a.Read<uint>(), a.ReadSpan(), 0);
             bool dynamic = a.Read<bool>();

@@ -8,83 +8,65 @@ namespace ModuleTests;
 // J14: 006's wrappers through the engine stand-in; J9: 006's game graph callback exports.
 public class UrhoSharedBindingTests
 {
-    /// <summary>
-    /// Answers `entry` with `engine`, runs the wrapper and checks the stand-in got exactly one call of
-    /// `entry` with `argBytes` bytes of arguments. Touching Engine first runs its static constructor,
-    /// which sets the DllImport resolvers before the wrapper's import binds.
-    /// </summary>
-    private static T Via<T>(string entry, Action<ImportArgs> engine, Func<T> wrapper, int argBytes)
-    {
-        Engine.Handlers[entry] = engine;
-        Engine.Calls.Clear();
-        try
-        {
-            T result = wrapper();
-            ImportCall call = Assert.Single(Engine.Calls);
-            Assert.Equal((entry, argBytes), (call.Entry, call.Args.Length));
-            return result;
-        }
-        finally { Engine.Handlers.Remove(entry); }
-    }
 
     [Fact]
     public void MathValuesLerpsTwoVectors()
     {
-        Vector2 r = Via("Vector2_Lerp_Import",
+        Vector2 r = Module.Run("Vector2_Lerp_Import", 20,
             a => a.Return(N.Vector2.Lerp(a.Read<N.Vector2>(), a.Read<N.Vector2>(), a.Read<float>())),
-            () => BELRAVELImportMathValues.Vector2_Lerp(new N.Vector2(1, 2), new N.Vector2(5, 10), 0.25f), 20);
+            () => BELRAVELImportMathValues.Vector2_Lerp(new N.Vector2(1, 2), new N.Vector2(5, 10), 0.25f));
         Assert.Equal(new N.Vector2(2, 4), (N.Vector2)r);
     }
 
     [Fact]
     public void MathFunctionsPow()
     {
-        float r = Via("Pow_Import", a => a.Return(MathF.Pow(a.Read<float>(), a.Read<float>())),
-            () => BELRAVELImportMathFunctions.Pow(2, 3), 8);
+        float r = Module.Run("Pow_Import", 8, a => a.Return(MathF.Pow(a.Read<float>(), a.Read<float>())),
+            () => BELRAVELImportMathFunctions.Pow(2, 3));
         Assert.Equal(8, r);
     }
 
     [Fact]
     public void MathGeometryMergesAPointIntoAPaddedBox()
     {
-        BoundingBox r = Via("BoundingBox_MergedPoint_Import", a =>
+        BoundingBox r = Module.Run("BoundingBox_MergedPoint_Import", 44, a =>
         {
             BoundingBox b = a.Read<BoundingBox>();
             N.Vector3 p = a.Read<N.Vector3>();
             a.Return(new BoundingBox { min_ = N.Vector3.Min(b.min_, p), max_ = N.Vector3.Max(b.max_, p) });
         }, () => BELRAVELImportMathGeometry.BoundingBox_MergedPoint(
-            new BoundingBox { min_ = N.Vector3.Zero, max_ = N.Vector3.One }, new N.Vector3(2, -1, 0.5f)), 44);
+            new BoundingBox { min_ = N.Vector3.Zero, max_ = N.Vector3.One }, new N.Vector3(2, -1, 0.5f)));
         Assert.Equal((new N.Vector3(0, -1, 0), new N.Vector3(2, 1, 1)), ((N.Vector3)r.min_, (N.Vector3)r.max_));
     }
 
     [Fact]
     public void CameraScreenRay()
     {
-        Ray r = Via("Camera_GetScreenRay_Import", a =>
+        Ray r = Module.Run("Camera_GetScreenRay_Import", 16, a =>
         {
             ulong camera = a.Read<ulong>();
             a.Return(new Ray { origin_ = new N.Vector3(a.Read<float>(), a.Read<float>(), 0), direction_ = new N.Vector3(0, 0, camera) });
-        }, () => BELRAVELImportCamera.Camera_GetScreenRay(new NativePtr(9), 0.25f, 0.75f), 16);
+        }, () => BELRAVELImportCamera.Camera_GetScreenRay(new NativePtr(9), 0.25f, 0.75f));
         Assert.Equal((new N.Vector3(0.25f, 0.75f, 0), new N.Vector3(0, 0, 9)), ((N.Vector3)r.origin_, (N.Vector3)r.direction_));
     }
 
     [Fact]
     public void VectorBufferReadRawGetsTheEnginesBytes()
     {
-        byte[] r = Via("VectorBuffer_ReadRaw_Import", a =>
+        byte[] r = Module.Run("VectorBuffer_ReadRaw_Import", 12, a =>
         {
             ulong buffer = a.Read<ulong>();
             a.ReturnSpan(Enumerable.Range(0, (int)a.Read<uint>()).Select(i => (byte)(buffer + (ulong)i)).ToArray());
-        }, () => BELRAVELImportVectorBuffer.VectorBuffer_ReadRaw(new NativePtr(16), 3), 12);
+        }, () => BELRAVELImportVectorBuffer.VectorBuffer_ReadRaw(new NativePtr(16), 3));
         Assert.Equal([16, 17, 18], r);
     }
 
     [Fact]
     public void NodeParentComponentByTypeHash()
     {
-        NativePtr r = Via("Node_GetParentComponent_Import",
+        NativePtr r = Module.Run("Node_GetParentComponent_Import", 13,
             a => a.Return((a.Read<ulong>() << 32) + a.Read<uint>() + (a.Read<bool>() ? 1ul << 60 : 0)),
-            () => BELRAVELImportNodeExtra.Node_GetParentComponent(5, new StringHash(0xABCD), true), 13);
+            () => BELRAVELImportNodeExtra.Node_GetParentComponent(5, new StringHash(0xABCD), true));
         Assert.Equal((5ul << 32) + 0xABCD + (1ul << 60), r.Address);
     }
 
@@ -92,8 +74,8 @@ public class UrhoSharedBindingTests
     public void RigidBodyCollisionFilterRegistration()
     {
         string seen = "";
-        Via("rigid_body_set_collision_filter_Import", a => seen = $"{a.Read<ulong>()} {a.Read<int>()}",
-            () => { BELRAVELImportGameGraphCallbacks.rigid_body_set_collision_filter(new NativePtr(0x77), 4); return 0; }, 12);
+        Module.Run("rigid_body_set_collision_filter_Import", 12, a => seen = $"{a.Read<ulong>()} {a.Read<int>()}",
+            () => { BELRAVELImportGameGraphCallbacks.rigid_body_set_collision_filter(new NativePtr(0x77), 4); return 0; });
         Assert.Equal("119 4", seen);
     }
 
@@ -101,9 +83,9 @@ public class UrhoSharedBindingTests
     public void SoundSourceDistanceAttenuation()
     {
         string seen = "";
-        Via("SoundSource3D_SetDistanceAttenuation_Import",
+        Module.Run("SoundSource3D_SetDistanceAttenuation_Import", 20,
             a => seen = $"{a.Read<ulong>()} {a.Read<float>()} {a.Read<float>()} {a.Read<float>()}",
-            () => { BELRAVELImportSoundSourceShared.SoundSource3D_SetDistanceAttenuation(new NativePtr(3), 1, 50, 2); return 0; }, 20);
+            () => { BELRAVELImportSoundSourceShared.SoundSource3D_SetDistanceAttenuation(new NativePtr(3), 1, 50, 2); return 0; });
         Assert.Equal("3 1 50 2", seen);
     }
 
@@ -111,12 +93,12 @@ public class UrhoSharedBindingTests
     public void NodeCreateChildPassesTheNameByAddressAndCount()
     {
         string seen = "";
-        ulong r = Via("node_create_child_Import", a =>
+        ulong r = Module.Run("node_create_child_Import", 30, a =>
         {
             ulong node = a.Read<ulong>();
             seen = a.ReadString();
             a.Return(node + (ulong)a.Read<int>() * 100 + a.Read<uint>() * 1000 + (a.Read<bool>() ? 1ul << 40 : 0));
-        }, () => BELRAVELImportNode.node_create_child(1, "child", 2, 33, true), 30);
+        }, () => BELRAVELImportNode.node_create_child(1, "child", 2, 33, true));
         Assert.Equal(("child", 1 + 200 + 33000 + (1ul << 40)), (seen, r));
     }
 

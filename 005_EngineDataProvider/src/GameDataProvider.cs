@@ -82,7 +82,7 @@ public class GameDataProvider : IGameClass
     {
         // Any missing link along the chain leaves the entry at its defaults rather than failing.
         GameDataRenderConfig renderConfig = Game.GameModeLink?.Data?.RenderConfig?.Data;
-        using GCPinner pinner = GCPinner.Create();
+        GCPinner pinner = GCPinner.Create();
         var view = StructView<GameConfig.MapInfoTableEntry>.Create(pinner);
         ref var file = ref view.Data;
         if (renderConfig is not null)
@@ -185,19 +185,17 @@ public class GameDataProvider : IGameClass
         }
         finally
         {
-            // Every UTF8StringView and ArrayView above is created with this pinner, and it is
-            // disposed before the caller reads the view; the same pattern repeats in each loader
-            // below.
-            pinner?.Dispose();
+            // The pinner is not disposed: the engine reads the record after the export returns, so
+            // the strings and arrays stay pinned as long as the record; the same holds in each
+            // loader below.
         }
     }
 
     private static StructView<GameConfig.CameraTableEntry> OnCameraLoadedByName(UTF8String name)
     {
-        // A name shorter than four bytes cannot carry a packed link hash, so it counts as no
-        // match; a null byte array makes the comparison null, which is false, and the read goes
-        // ahead.
-        if (name.Bytes?.Length < sizeof(int))   // No matching such name
+        // A name shorter than four bytes, or an empty one, cannot carry a packed link hash, so it
+        // counts as no match.
+        if ((name.Bytes?.Length ?? 0) < sizeof(int))   // No matching such name
         {
             return default;
         }
@@ -269,10 +267,10 @@ public class GameDataProvider : IGameClass
                 file.useSceneBorder_      = true;
                 file.sceneBorder_         = new()
                 {
-                    x_ = sceneBorder.Top, 
-                    y_ = sceneBorder.Right,
-                    z_ = sceneBorder.Bottom, 
-                    w_ = sceneBorder.Left,
+                    x_ = sceneBorder.Left, 
+                    y_ = sceneBorder.Top,
+                    z_ = sceneBorder.Right, 
+                    w_ = sceneBorder.Bottom,
                 };
             }
             else
@@ -295,7 +293,6 @@ public class GameDataProvider : IGameClass
         }
         finally
         {
-            pinner?.Dispose();
         }
     }
 
@@ -380,7 +377,6 @@ public class GameDataProvider : IGameClass
         }
         finally
         {
-            pinner?.Dispose();
         }
     }
 
@@ -413,7 +409,6 @@ public class GameDataProvider : IGameClass
         }
         finally
         {
-            pinner?.Dispose();
         }
     }
 
@@ -500,7 +495,6 @@ public class GameDataProvider : IGameClass
         }
         finally
         {
-            pinner?.Dispose();
         }
     }
 
@@ -786,7 +780,6 @@ public class GameDataProvider : IGameClass
         }
         finally
         {
-            pinner?.Dispose();
         }
     }
 
@@ -897,7 +890,7 @@ public class GameDataProvider : IGameClass
         if (link?.Data is not { } scope)
             return default;
 
-        using var pinner = GCPinner.Create();
+        var pinner = GCPinner.Create();
 
         var view = StructView<GameConfig.UnitTableEntry>.Create(pinner);
         ref var file = ref view.Data;
@@ -925,7 +918,7 @@ public class GameDataProvider : IGameClass
             // if that also fails.
             return GetActorScopeUnit(linkId);
         }
-        using var pinner = GCPinner.Create();
+        var pinner = GCPinner.Create();
         var view = StructView<GameConfig.UnitTableEntry>.Create(pinner);
         ref var file = ref view.Data;
 
@@ -1013,7 +1006,7 @@ public class GameDataProvider : IGameClass
 
     private static StructView<GameConfig.WidgetTemplateConfig> CreateWidgetTemplateConfig(string json)
     {
-        using GCPinner? pinner = GCPinner.Create();
+        GCPinner? pinner = GCPinner.Create();
         var view = StructView<GameConfig.WidgetTemplateConfig>.Create(pinner);
         view.Data.json_ = new(json, pinner);
         return view;

@@ -15,7 +15,12 @@ namespace EngineDataProvider;
 /// </summary>
 public static class ModuleStart
 {
-    public static void Start() => ClientGame.OnGameProgramInitialization += OnGameProgramInitialization;
+    public static void Start()
+    {
+        UrhoClientInterfaceDefinition.BELRAVELImportLog.log_del = ClientCaller.BELRAVELImportLog.log;
+        UrhoSharedInterfaceDefinition.BELRAVELImportLog.log_del = ClientCaller.BELRAVELImportLog.log;
+        ClientGame.OnGameProgramInitialization += OnGameProgramInitialization;
+    }
 
     private static void OnGameProgramInitialization()
     {

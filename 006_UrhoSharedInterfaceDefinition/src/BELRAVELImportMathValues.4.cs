@@ -9,6 +9,21 @@ namespace UrhoSharedInterfaceDefinition
 
     #region Math
 
+    [CppAutoBind(
+        IncludeCode = """
+        #include <Urho3D/Math/Color.h>
+        #include <Urho3D/Math/Matrix3.h>
+        #include <Urho3D/Math/Matrix3x4.h>
+        #include <Urho3D/Math/Matrix4.h>
+        #include <Urho3D/Math/Quaternion.h>
+        #include <Urho3D/Math/Rect.h>
+        #include <Urho3D/Math/StringHash.h>
+        #include <Urho3D/Math/Vector2.h>
+        #include <Urho3D/Math/Vector3.h>
+        #include <Urho3D/Math/Vector4.h>
+        using namespace Urho3D;
+        """
+    )]
     partial class BELRAVELImportMathValues
     {
         #region Rect

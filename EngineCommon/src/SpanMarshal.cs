@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace EngineCommon;
@@ -14,7 +15,7 @@ public static class SpanMarshal
     public static T Read<T>(ref ReadOnlySpan<byte> span) where T : unmanaged
     {
         T value = MemoryMarshal.Read<T>(span);
-        span = span.Slice(Marshal.SizeOf<T>());
+        span = span.Slice(Unsafe.SizeOf<T>());
         return value;
     }
 

@@ -18,9 +18,8 @@ public unsafe struct StructView<T> where T : unmanaged
     public StructView(ref T value, GCPinner? pinner) => ptr_ = (ulong)Unsafe.AsPointer(ref value);
 
     /// <summary>
-    /// Storage of its own holding new T(), so an entry starts at its constructor's defaults. The
-    /// engine copies the entry after the callback returns, so the storage is not tied to the pinner
-    /// and stays valid after it is disposed.
+    /// Storage of its own holding new T(), so an entry starts at its constructor's defaults. It is
+    /// never freed: the engine reads the entry after the callback returns.
     /// </summary>
     public static StructView<T> Create(GCPinner? pinner)
     {

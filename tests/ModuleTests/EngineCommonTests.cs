@@ -19,10 +19,21 @@ public class EngineCommonTests
     public void HashIsDjb2OfTheBytes()
     {
         uint expected = (5381u * 33 + 'a') * 33 + 'b';
-        Assert.Equal(expected, BELRAVELUtils.get_hash("ab"u8));
-        Assert.Equal(expected, BELRAVELUtils.get_hash("ab"));
-        Assert.Equal(expected, ((UTF8String)"ab").get_hash());
-        Assert.Equal(BELRAVELUtils.hash_default, BELRAVELUtils.get_hash(ReadOnlySpan<byte>.Empty));
+        TextWriter console = Console.Out;
+        var printed = new StringWriter();
+        Console.SetOut(printed);
+        try
+        {
+            Assert.Equal(expected, BELRAVELUtils.get_hash("ab"u8));
+            Assert.Equal(expected, BELRAVELUtils.get_hash("ab"));
+            Assert.Equal(expected, ((UTF8String)"ab").get_hash());
+            Assert.Equal(BELRAVELUtils.hash_default, BELRAVELUtils.get_hash(ReadOnlySpan<byte>.Empty));
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+        Assert.Empty(printed.ToString());
     }
 
     [Fact]
@@ -44,5 +55,9 @@ public class EngineCommonTests
         Assert.Equal(head, SpanMarshal.Read<int>(ref span));
         Assert.Equal(2, span.Length);
         Assert.Equal(0x0605, SpanMarshal.Read<short>(ref span));
+        // A bool is one byte, whatever its marshalled size.
+        span = new byte[] { 1, 7, 0, 0, 0 };
+        Assert.True(SpanMarshal.Read<bool>(ref span));
+        Assert.Equal(4, span.Length);
     }
 }

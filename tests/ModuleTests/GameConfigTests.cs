@@ -135,7 +135,12 @@ public unsafe class GameConfigTests
         Assert.Equal(("e.prt", true), (f.asset_.ToString(), f.inheritAssetScaleToChildren_));
 
         var sound = Add(new GameDataSound { Link = new("j8.sound"), Asset = "s/hit.OGG", VolumeFactor = 0.5f, Category = SoundCategory.Voice });
+        GC.Collect();
+        long pinned = GC.GetGCMemoryInfo().PinnedObjectsCount;
         var s = Get<ActorSoundTableEntry>("get_actor_sound", H(sound));
+        // The engine reads the record after the export returns: its three strings stay pinned.
+        GC.Collect();
+        Assert.True(GC.GetGCMemoryInfo().PinnedObjectsCount >= pinned + 3);
         Assert.Equal((sound.HashCodeLocal, "s/hit", 0.5f, "Voice"), (Hash(s.name_), s.asset_.ToString(), s.volume_, s.soundType_.ToString()));
     }
 
@@ -172,6 +177,10 @@ public unsafe class GameConfigTests
     {
         // The name is the link hash's four bytes; this hash's bytes are ASCII "cam!".
         var camera = Add(new GameDataCamera { Link = new(0x216D6163), FocalLength = new() { Min = 10, Max = 50 } });
+        Add(new GameDataCamera { Link = new(0x626D6163), SceneBounds = new() { Top = 100, Right = 200, Bottom = -100, Left = -200 } });
+        // The border is xy the top-left corner, zw the bottom-right.
+        var border = Get<CameraTableEntry>("get_camera_from_name", "camb").sceneBorder_;
+        Assert.Equal((-200f, 100f, 200f, -100f), (border.x_, border.y_, border.z_, border.w_));
         var byName = Get<CameraTableEntry>("get_camera_from_name", "cam!");
         // No scene bounds: the focus may go anywhere.
         Assert.Equal((10f, 50f, camera.HashCodeLocal, float.MinValue, float.MaxValue),
@@ -181,16 +190,11 @@ public unsafe class GameConfigTests
         Add(new GameDataScene { Link = scene, DefaultCamera = camera });
         _ = new Scene(scene);
         Assert.Equal(camera.HashCodeLocal, Hash(Get<CameraTableEntry>("get_camera_from_scene", H(scene)).link_));
-        // A name shorter than a hash is no camera.
-        Assert.Equal(0UL, Ptr("get_camera_from_name", "cam"));
-    }
-
-    [Fact]
-    public void CameraByEmptyNameFailsIntoTheDefaultAndALog()
-    {
+        // A name shorter than a hash, an empty one too, is no camera, and no error.
         Engine.Calls.Clear();
+        Assert.Equal(0UL, Ptr("get_camera_from_name", "cam"));
         Assert.Equal(0UL, Ptr("get_camera_from_name", ""));
-        Assert.Contains(Engine.Calls, c => c.Entry == "log_Import");
+        Assert.Empty(Engine.Calls);
     }
 
     [Fact]

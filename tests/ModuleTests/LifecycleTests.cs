@@ -1,8 +1,10 @@
+using System.Runtime.InteropServices;
 using System.Text;
 using ClientCaller;
 using ClientInterfaceDefinition.Service;
 using EngineCommon;
 using EngineHost;
+using EngineInterface.Urho3DInterface;
 using UrhoClientInterfaceDefinition;
 using Vector2 = UrhoClientInterfaceDefinition.Vector2;
 
@@ -256,6 +258,10 @@ public class LifecycleTests
         {
             Engine.CallExport("BELRAVEL_POINTERCAPTURE_on_relative_moved_export", 4, -2);
             Engine.CallExport("BELRAVEL_POINTERCAPTURE_on_state_changed_export", 1, 5);
+            // One argument short: the error reaches the engine log at level 4.
+            Module.Start();
+            Engine.Calls.Clear();
+            Engine.CallExport("BELRAVEL_POINTERCAPTURE_on_state_changed_export", 1);
         }
         finally
         {
@@ -263,6 +269,7 @@ public class LifecycleTests
             WasmPointerCaptureEvents.OnStateChanged -= state;
         }
         Assert.Equal(["moved 4 -2", "state 1 5"], seen);
+        Assert.StartsWith("4 BELRAVEL_POINTERCAPTURE_on_state_changed_export", LoggedError());
     }
 
     [Fact]
@@ -294,14 +301,32 @@ public class LifecycleTests
         Assert.Equal(["registered 7 16", "replicated 7 32", "unreplicated 7 48", "unregistered 7"], seen);
     }
 
+    private static readonly List<string> scriptCalls_ = [];
+    [UnmanagedCallersOnly] private static void ScriptStart() => scriptCalls_.Add("start");
+    [UnmanagedCallersOnly] private static void ScriptUpdate(float timeStep) => scriptCalls_.Add($"update {timeStep}");
+    [UnmanagedCallersOnly] private static void ScriptTriggerEnter(ulong node) => scriptCalls_.Add($"trigger {node}");
+
     [Fact]
-    public void EngineScriptComponentExportsPopTheirArgumentsAndReturnCleanly()
+    public unsafe void EngineScriptComponentExportsCallTheRegisteredFunctions()
     {
-        Engine.Calls.Clear();
-        // Nothing left on the stack and no error logged: each popped exactly what the engine pushed.
-        Assert.Empty(Engine.CallExport("BELRAVELEngine_call_script_component_core_function_export", 5ul)!.Pushed);
-        Assert.Empty(Engine.CallExport("BELRAVELEngine_call_script_component_update_function_export", 5ul, 0.5f)!.Pushed);
-        Assert.Empty(Engine.CallExport("BELRAVELEngine_call_script_component_trigger_function_export", 5ul, 9ul)!.Pushed);
-        Assert.Empty(Engine.Calls);
+        var registered = new Dictionary<string, ulong>();
+        Action<ImportArgs> Keep(string kind) => a => { a.Read<ulong>(); registered[kind] = a.Read<ulong>(); };
+        scriptCalls_.Clear();
+        Module.With(new()
+        {
+            ["script_component_register_func_start_Import"] = Keep("core"),
+            ["script_component_register_func_update_Import"] = Keep("update"),
+            ["script_component_register_func_trigger_enter_Import"] = Keep("trigger"),
+        }, () =>
+        {
+            var caller = IUrho3DInterfaceCaller.Instance;
+            caller.ScriptComponentRegisterFuncStart(new NativePtr(1), new NativePtr((ulong)(delegate* unmanaged<void>)&ScriptStart));
+            caller.ScriptComponentRegisterFuncUpdate(new NativePtr(1), new NativePtr((ulong)(delegate* unmanaged<float, void>)&ScriptUpdate));
+            caller.ScriptComponentRegisterFuncTriggerEnter(new NativePtr(1), new NativePtr((ulong)(delegate* unmanaged<ulong, void>)&ScriptTriggerEnter));
+        });
+        Engine.CallExport("BELRAVELEngine_call_script_component_core_function_export", registered["core"]);
+        Engine.CallExport("BELRAVELEngine_call_script_component_update_function_export", registered["update"], 0.5f);
+        Engine.CallExport("BELRAVELEngine_call_script_component_trigger_function_export", registered["trigger"], 9ul);
+        Assert.Equal(["start", $"update {0.5f}", "trigger 9"], scriptCalls_);
     }
 }

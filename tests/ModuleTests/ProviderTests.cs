@@ -56,6 +56,8 @@ public unsafe class ProviderTests
             ["request_client_log_upload_Import"] = a => a.Return(a.ReadString() == "p7"),
             // The engine leaves power state, seconds left and percent, the percent on top.
             ["get_power_info_Import"] = a => { a.Return((int)ClientPowerState.Charging); a.Return(90); a.Return(40); },
+            // Present, level, level min and max, health, temperature, the temperature on top.
+            ["get_battery_info_Import"] = a => { foreach (int v in new[] { 1, 80, 0, 100, 2, 315 }) a.Return(v); },
         }, () =>
         {
             var env = S<IClientEnvironmentProvider>();
@@ -64,6 +66,7 @@ public unsafe class ProviderTests
             Assert.True(env.RequestClientLogUpload("p7"));
             var power = env.GetPowerInfo();
             Assert.Equal((40, TimeSpan.FromSeconds(90), ClientPowerState.Charging), (power.BatteryPercent, power.TimeRemaining, power.State));
+            Assert.Equal(new ClientBatteryInfo(80, 100, -1, 315, ClientBatteryStatus.Unknown, ClientBatteryHealth.Dead), env.GetBatteryInfo());
         });
     }
 

@@ -123,6 +123,11 @@ public class UrhoSharedBindingTests
             Assert.Equal([0], Engine.CallExport(Filter, 3, 0ul, 1f, 2f, 3f)!.Pushed);
             Engine.CallExport("BELRAVEL_GAMEGRAPH_CALLBACKS_script_component_update_export", 4, 1.5f);
             Assert.Equal($"4 {1.5f}", seen);
+            // One argument short: the error reaches the engine log at level 4.
+            Module.Start();
+            Engine.Calls.Clear();
+            Engine.CallExport("BELRAVEL_GAMEGRAPH_CALLBACKS_script_component_update_export", 4);
+            Assert.Equal(4, new ImportArgs(Assert.Single(Engine.Calls, c => c.Entry == "log_Import").Args).Read<int>());
         }
         finally
         {

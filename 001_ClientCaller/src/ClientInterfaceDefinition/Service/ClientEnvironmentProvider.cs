@@ -65,15 +65,15 @@ internal sealed class ClientEnvironmentProvider : EngineInterface.BaseInterface.
 
     public EngineInterface.BaseType.ClientBatteryInfo GetBatteryInfo()
     {
-        (int level, int scale, int voltageMilliVolts, int temperatureDeciCelsius, int status, int health) = ClientCaller.BELRAVELImportCommon.get_battery_info();
-        // Only the level is normalized. Scale, voltage and temperature pass through as the native
-        // side reports them.
+        (int present, int level, int levelMin, int levelMax, int health, int temperature) = ClientCaller.BELRAVELImportCommon.get_battery_info();
+        // Only the level is normalized. The binding carries no voltage or charging status, so they
+        // read as unavailable (-1 and Unknown).
         return new EngineInterface.BaseType.ClientBatteryInfo(
             NormalizePercent(level),
-            scale,
-            voltageMilliVolts,
-            temperatureDeciCelsius,
-            ToEnum<EngineInterface.BaseType.ClientBatteryStatus>(status),
+            levelMax,
+            -1,
+            temperature,
+            EngineInterface.BaseType.ClientBatteryStatus.Unknown,
             ToEnum<EngineInterface.BaseType.ClientBatteryHealth>(health));
     }
 

@@ -14,7 +14,6 @@ public class BELRAVELUtils
     public static uint get_hash(ReadOnlySpan<byte> bytes)
     {
         uint hash = hash_default;
-        Console.WriteLine(bytes.Length);
         for (int i = 0; i < bytes.Length; i++)
         {
             // Equal to hash * 33 + byte; uint arithmetic wraps modulo 2^32 because the project is

@@ -19,12 +19,6 @@ public class LifecycleTests
         get { Module.Start(); return WasmEvents.clientGame; }
     }
 
-    private static string LoggedError()
-    {
-        var log = new ImportArgs(Assert.Single(Engine.Calls, c => c.Entry == "log_Import").Args);
-        return $"{log.Read<int>()} {log.ReadString()}";
-    }
-
     [Fact]
     public void GameStageOneStartsThreeEndsAndDropsTheAnimations()
     {
@@ -64,7 +58,7 @@ public class LifecycleTests
             Game.OnEngineEnd -= end;
         }
         Assert.True(animation.IsInvalidated);
-        Assert.StartsWith("4 BELRAVEL_game_on_game_stage_export(status=3) error", LoggedError());
+        Assert.StartsWith("4 BELRAVEL_game_on_game_stage_export(status=3) error", Module.LoggedError());
     }
 
     [Fact]
@@ -177,7 +171,7 @@ public class LifecycleTests
             Game.OnHostMessage -= message;
         }
         Assert.Equal(["7 hi"], seen);
-        Assert.StartsWith("4 BELRAVEL_on_ui_message_export(message:UTF8String(len=2)) error", LoggedError());
+        Assert.StartsWith("4 BELRAVEL_on_ui_message_export(message:UTF8String(len=2)) error", Module.LoggedError());
     }
 
     // Contact 2D as the engine pushes it: nodes, bodies, shapes, numPoints, normal, two positions,
@@ -269,7 +263,7 @@ public class LifecycleTests
             WasmPointerCaptureEvents.OnStateChanged -= state;
         }
         Assert.Equal(["moved 4 -2", "state 1 5"], seen);
-        Assert.StartsWith("4 BELRAVEL_POINTERCAPTURE_on_state_changed_export", LoggedError());
+        Assert.StartsWith("4 BELRAVEL_POINTERCAPTURE_on_state_changed_export", Module.LoggedError());
     }
 
     [Fact]

@@ -40,6 +40,15 @@ public static class Module
     }
 
     /// <summary>
+    /// The one engine log call since the call log was cleared, as "level message".
+    /// </summary>
+    public static string LoggedError()
+    {
+        var log = new ImportArgs(Assert.Single(Engine.Calls, c => c.Entry == "log_Import").Args);
+        return $"{log.Read<int>()} {log.ReadString()}";
+    }
+
+    /// <summary>
     /// Runs a wrapper with a handler on its import (touching Engine first registers the import
     /// resolver), checks the stand-in saw that import once with argBytes bytes of arguments, and
     /// returns the wrapper's result.

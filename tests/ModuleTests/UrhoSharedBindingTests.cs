@@ -127,7 +127,7 @@ public class UrhoSharedBindingTests
             Module.Start();
             Engine.Calls.Clear();
             Engine.CallExport("BELRAVEL_GAMEGRAPH_CALLBACKS_script_component_update_export", 4);
-            Assert.Equal(4, new ImportArgs(Assert.Single(Engine.Calls, c => c.Entry == "log_Import").Args).Read<int>());
+            Assert.StartsWith("4 BELRAVEL_GAMEGRAPH_CALLBACKS_script_component_update_export", Module.LoggedError());
         }
         finally
         {

@@ -113,76 +113,82 @@ public class GameDataProvider : IGameClass
         // Only sequence data is packed; any other animation type, or a missing link, returns an
         // empty view.
         if (link?.Data is not GameDataAnimationSequence model) return default;
-        // The pinner is not disposed: the engine reads the record after the export returns, so
-        // the strings and arrays stay pinned as long as the record; the same holds in each
-        // loader below.
         var pinner = GCPinner.Create();
-        var view = StructView<GameConfig.AdvancedSpellAnimation>.Create(pinner);
-        ref var animCfg = ref view.Data;
-
-
-        var anims = new List<GameConfig.AdvancedSpellAnimation.SpellAnimation>();
-        foreach (AnimationPlayback anim in model.Playbacks)
+        try
         {
-            TimeSpan end = anim.EndOffset;
-            if (anim.Mode == SliceMode.StartToDuration)
+            var view = StructView<GameConfig.AdvancedSpellAnimation>.Create(pinner);
+            ref var animCfg = ref view.Data;
+
+
+            var anims = new List<GameConfig.AdvancedSpellAnimation.SpellAnimation>();
+            foreach (AnimationPlayback anim in model.Playbacks)
             {
-                // Here the end is derived from the start; for example a start of 1.2 s and a
-                // slice of 0.8 s give an end of 2.0 s.
-                end = anim.StartOffset + anim.SliceDuration;
+                TimeSpan end = anim.EndOffset;
+                if (anim.Mode == SliceMode.StartToDuration)
+                {
+                    // Here the end is derived from the start; for example a start of 1.2 s and a
+                    // slice of 0.8 s give an end of 2.0 s.
+                    end = anim.StartOffset + anim.SliceDuration;
+                }
+                else if (anim.Mode == SliceMode.StartToEndFromEnd)
+                {
+                    // A negative end time marks an offset counted back from the clip end; for
+                    // example EndOffsetFromEnd of 0.5 s is sent as -0.5.
+                    end = -anim.EndOffsetFromEnd;
+                }
+                anims.Add(new()
+                {
+                    name_           = new(anim.AnimationRaw, pinner),
+                    originScale_    = anim.Scale,
+                    looped_         = anim.IsLooping,
+                    beginTime_      = (float) anim.StartOffset.TotalSeconds,
+                    endTime_        = (float) end.TotalSeconds,
+                    totalTime_      = (float) anim.PlaybackDuration.TotalSeconds,
+                    blendInTime_    = (float) anim.BlendIn.TotalSeconds,
+                    blendOutTime_   = (float) anim.BlendOut.TotalSeconds,
+                });
             }
-            else if (anim.Mode == SliceMode.StartToEndFromEnd)
+            animCfg.animation_ = new(anims.ToArray(), pinner);
+
+            var fx = new List<GameConfig.AdvancedSpellAnimation.SpellAnimationEffect>();
+            foreach (SequenceActorSpawn spawnActor in model.SequenceActors)
             {
-                // A negative end time marks an offset counted back from the clip end; for
-                // example EndOffsetFromEnd of 0.5 s is sent as -0.5.
-                end = -anim.EndOffsetFromEnd;
+                fx.Add(new()
+                {
+                    actorLink_      = new(LinkIdToName(spawnActor.Actor.HashCodeLocal), pinner),
+                    beginTime_      = (float) spawnActor.SpawnOffset.TotalSeconds,
+                    endTime_        = (float) spawnActor.SpawnOffset.TotalSeconds + (float) spawnActor.Duration.TotalSeconds,
+                });
             }
-            anims.Add(new()
-            {
-                name_           = new(anim.AnimationRaw, pinner),
-                originScale_    = anim.Scale,
-                looped_         = anim.IsLooping,
-                beginTime_      = (float) anim.StartOffset.TotalSeconds,
-                endTime_        = (float) end.TotalSeconds,
-                totalTime_      = (float) anim.PlaybackDuration.TotalSeconds,
-                blendInTime_    = (float) anim.BlendIn.TotalSeconds,
-                blendOutTime_   = (float) anim.BlendOut.TotalSeconds,
-            });
-        }
-        animCfg.animation_ = new(anims.ToArray(), pinner);
+            animCfg.effects_ = new(fx.ToArray(), pinner);
 
-        var fx = new List<GameConfig.AdvancedSpellAnimation.SpellAnimationEffect>();
-        foreach (SequenceActorSpawn spawnActor in model.SequenceActors)
+            var events = new List<GameConfig.AdvancedSpellAnimation.AdvancedAnimationEvent>();
+            // Events are sent sorted by offset no matter how they are stored, so the client sees
+            // them in time order.
+            foreach (SequenceEvent marker in model.SequenceEvents.OrderBy(marker => marker.Offset))
+            {
+                events.Add(new()
+                {
+                    id_     = (uint) marker.EventKey.GetHashCode(),
+                    time_   = (float) marker.Offset.TotalSeconds,
+                    pauseOnTrigger_ = marker.PauseSequence,
+                });
+            }
+            animCfg.events_ = new(events.ToArray(), pinner);
+
+
+            // Total time is the sum of every playback duration, which treats the clips as playing
+            // one after another; blend times and slice ends play no part.
+            animCfg.totalTime_      = (float) model.Playbacks.Sum(clip => clip.PlaybackDuration.TotalSeconds);
+
+            return view;
+        }
+        finally
         {
-            fx.Add(new()
-            {
-                actorLink_      = new(LinkIdToName(spawnActor.Actor.HashCodeLocal), pinner),
-                beginTime_      = (float) spawnActor.SpawnOffset.TotalSeconds,
-                endTime_        = (float) spawnActor.SpawnOffset.TotalSeconds + (float) spawnActor.Duration.TotalSeconds,
-            });
+            // The pinner is not disposed: the engine reads the record after the export returns, so
+            // the strings and arrays stay pinned as long as the record; the same holds in each
+            // loader below.
         }
-        animCfg.effects_ = new(fx.ToArray(), pinner);
-
-        var events = new List<GameConfig.AdvancedSpellAnimation.AdvancedAnimationEvent>();
-        // Events are sent sorted by offset no matter how they are stored, so the client sees
-        // them in time order.
-        foreach (SequenceEvent marker in model.SequenceEvents.OrderBy(marker => marker.Offset))
-        {
-            events.Add(new()
-            {
-                id_     = (uint) marker.EventKey.GetHashCode(),
-                time_   = (float) marker.Offset.TotalSeconds,
-                pauseOnTrigger_ = marker.PauseSequence,
-            });
-        }
-        animCfg.events_ = new(events.ToArray(), pinner);
-
-
-        // Total time is the sum of every playback duration, which treats the clips as playing
-        // one after another; blend times and slice ends play no part.
-        animCfg.totalTime_      = (float) model.Playbacks.Sum(clip => clip.PlaybackDuration.TotalSeconds);
-
-        return view;
     }
 
     private static StructView<GameConfig.CameraTableEntry> OnCameraLoadedByName(UTF8String name)
@@ -205,83 +211,89 @@ public class GameDataProvider : IGameClass
         var link = GameData.GameDataCategory<GameDataCamera>.GetLinkByHashLocal(linkId);
         if (link?.Data is not {} model) return default;
         var pinner = GCPinner.Create();
-        var view = StructView<GameConfig.CameraTableEntry>.Create(pinner);
-        ref var file = ref view.Data;
+        try
+        {
+            var view = StructView<GameConfig.CameraTableEntry>.Create(pinner);
+            ref var file = ref view.Data;
 
-        file.focusZ_                  = model.TargetZOffset;
-        file.focusUnitMovingTime_     = (float) model.FollowMoveTime.TotalSeconds;
-        file.minFocusMovingSpeed_     = model.FollowMoveRateRange.Min.RatePerSecond;
-        file.maxFocusMovingSpeed_     = model.FollowMoveRateRange.Max.RatePerSecond;
-        file.focusScrollBorder_       = model.FreeTargetChangeThreshold;
-        file.minDistance_             = model.FocalLength.Min;
-        file.maxDistance_             = model.FocalLength.Max;
-        file.scrollMoveSpeed_         = model.ZoomFocalLengthRate;
-        file.defaultRotation_         = new()
-        {
-            x_ = (float) model.Rotation.Pitch, 
-            y_ = (float) model.Rotation.Yaw, 
-            z_ = (float) model.Rotation.Roll,
-        };
-        file.maxAngle_                = new()
-        {
-            x_ = (float) model.ZoomRotationRange.Max.Pitch, 
-            y_ = (float) model.ZoomRotationRange.Max.Yaw, 
-            z_ = (float) model.ZoomRotationRange.Max.Roll,
-        };
-        file.minAngle_                = new()
-        {
-            x_ = (float) model.ZoomRotationRange.Min.Pitch, 
-            y_ = (float) model.ZoomRotationRange.Min.Yaw, 
-            z_ = (float) model.ZoomRotationRange.Min.Roll,
-        };
-        file.scrollRotateSpeed_       = new()
-        {
-            x_ = (float) model.ZoomRotationRate.Pitch,
-            y_ = (float) model.ZoomRotationRate.Yaw,
-            z_ = (float) model.ZoomRotationRate.Roll,
-        };
-        file.touchMoveMaxSpeed_       = model.GestureMoveMaxSpeed;
-        file.touchMoveMultiplier_     = model.GestureMoveMultiplier;
-        file.touchScaleMaxSpeed_      = model.GestureScaleMaxSpeed;
-        file.touchScaleMultiplier_    = model.GestureScaleMultiplier;
-        file.nearClip_                = model.NearClipPlane;
-        file.farClip_                 = model.FarClipPlane;
-        file.positionCount_           = model.ZoomStageCount;
-        file.filedOfView_             = (float) model.FieldOfView;
-        file.fovFor2K_                = (float) model.FieldOfViewFor2K;
-        file.cameraMode_              = (uint) model.TargetingMode;
-        file.xBias_                   = model.PositionBias.X;
-        file.yBias_                   = model.PositionBias.Y;
-        file.zBias_                   = model.PositionBias.Z;
-        file.showCameraInfo_          = model.DisplayDebugInfo;
-        if (model.SceneBounds is { } sceneBorder)
-        {
-            file.useSceneBorder_      = true;
-            file.sceneBorder_         = new()
+            file.focusZ_                  = model.TargetZOffset;
+            file.focusUnitMovingTime_     = (float) model.FollowMoveTime.TotalSeconds;
+            file.minFocusMovingSpeed_     = model.FollowMoveRateRange.Min.RatePerSecond;
+            file.maxFocusMovingSpeed_     = model.FollowMoveRateRange.Max.RatePerSecond;
+            file.focusScrollBorder_       = model.FreeTargetChangeThreshold;
+            file.minDistance_             = model.FocalLength.Min;
+            file.maxDistance_             = model.FocalLength.Max;
+            file.scrollMoveSpeed_         = model.ZoomFocalLengthRate;
+            file.defaultRotation_         = new()
             {
-                x_ = sceneBorder.Left, 
-                y_ = sceneBorder.Top,
-                z_ = sceneBorder.Right, 
-                w_ = sceneBorder.Bottom,
+                x_ = (float) model.Rotation.Pitch, 
+                y_ = (float) model.Rotation.Yaw, 
+                z_ = (float) model.Rotation.Roll,
             };
+            file.maxAngle_                = new()
+            {
+                x_ = (float) model.ZoomRotationRange.Max.Pitch, 
+                y_ = (float) model.ZoomRotationRange.Max.Yaw, 
+                z_ = (float) model.ZoomRotationRange.Max.Roll,
+            };
+            file.minAngle_                = new()
+            {
+                x_ = (float) model.ZoomRotationRange.Min.Pitch, 
+                y_ = (float) model.ZoomRotationRange.Min.Yaw, 
+                z_ = (float) model.ZoomRotationRange.Min.Roll,
+            };
+            file.scrollRotateSpeed_       = new()
+            {
+                x_ = (float) model.ZoomRotationRate.Pitch,
+                y_ = (float) model.ZoomRotationRate.Yaw,
+                z_ = (float) model.ZoomRotationRate.Roll,
+            };
+            file.touchMoveMaxSpeed_       = model.GestureMoveMaxSpeed;
+            file.touchMoveMultiplier_     = model.GestureMoveMultiplier;
+            file.touchScaleMaxSpeed_      = model.GestureScaleMaxSpeed;
+            file.touchScaleMultiplier_    = model.GestureScaleMultiplier;
+            file.nearClip_                = model.NearClipPlane;
+            file.farClip_                 = model.FarClipPlane;
+            file.positionCount_           = model.ZoomStageCount;
+            file.filedOfView_             = (float) model.FieldOfView;
+            file.fovFor2K_                = (float) model.FieldOfViewFor2K;
+            file.cameraMode_              = (uint) model.TargetingMode;
+            file.xBias_                   = model.PositionBias.X;
+            file.yBias_                   = model.PositionBias.Y;
+            file.zBias_                   = model.PositionBias.Z;
+            file.showCameraInfo_          = model.DisplayDebugInfo;
+            if (model.SceneBounds is { } sceneBorder)
+            {
+                file.useSceneBorder_      = true;
+                file.sceneBorder_         = new()
+                {
+                    x_ = sceneBorder.Left, 
+                    y_ = sceneBorder.Top,
+                    z_ = sceneBorder.Right, 
+                    w_ = sceneBorder.Bottom,
+                };
+            }
+            else
+            {
+                file.useSceneBorder_      = false;
+                // With no scene bounds the focus range is set to the full float range, so the free
+                // camera is never clamped.
+                file.minFocusPosition_    = freeCamMinPos;
+                file.maxFocusPosition_    = freeCamMaxPos;
+            }
+            file.initPos_                = new()
+            {
+                x_ = model.TargetX,
+                y_ = model.TargetY,
+            };
+            file.orthographic_           = model.Orthographic;
+            file.springArm_              = model.UseSpringArm;
+            file.link_                   = new (LinkIdToName(linkId), pinner);
+            return view;
         }
-        else
+        finally
         {
-            file.useSceneBorder_      = false;
-            // With no scene bounds the focus range is set to the full float range, so the free
-            // camera is never clamped.
-            file.minFocusPosition_    = freeCamMinPos;
-            file.maxFocusPosition_    = freeCamMaxPos;
         }
-        file.initPos_                = new()
-        {
-            x_ = model.TargetX,
-            y_ = model.TargetY,
-        };
-        file.orthographic_           = model.Orthographic;
-        file.springArm_              = model.UseSpringArm;
-        file.link_                   = new (LinkIdToName(linkId), pinner);
-        return view;
     }
 
     private static StructView<GameConfig.CameraTableEntry> OnCameraLoadedByScene(int sceneHash)
@@ -335,31 +347,37 @@ public class GameDataProvider : IGameClass
         var link = GameData.GameDataCategory<GameDataSound>.GetLinkByHashLocal(linkId);
         if (link?.Data is not {} model) return default;
         var pinner = GCPinner.Create();
-        var view = StructView<GameConfig.ActorSoundTableEntry>.Create(pinner);
-        ref var file = ref view.Data;
-        file.name_                   = new(LinkIdToName(linkId), pinner);
-        // The asset path is sent without its .ogg or .wav extension.
-        file.asset_                  = new(NormalizeActorSoundAssetPath(model.Asset), pinner);
-        file.volume_                 = model.VolumeFactor;
-        file.fadeTime_               = (float) model.FadeTime.TotalSeconds;
-        // The category enum goes over by its name text, so renaming an enum member changes the
-        // value the client gets.
-        file.soundType_              = new(new UTF8String(model.Category.ToString()), pinner);
-        if (model.Events is not null)
+        try
         {
-            var evts = new List<GameConfig.ActorEvent>();
-            foreach (TimedAssetEvent evt in model.Events)
+            var view = StructView<GameConfig.ActorSoundTableEntry>.Create(pinner);
+            ref var file = ref view.Data;
+            file.name_                   = new(LinkIdToName(linkId), pinner);
+            // The asset path is sent without its .ogg or .wav extension.
+            file.asset_                  = new(NormalizeActorSoundAssetPath(model.Asset), pinner);
+            file.volume_                 = model.VolumeFactor;
+            file.fadeTime_               = (float) model.FadeTime.TotalSeconds;
+            // The category enum goes over by its name text, so renaming an enum member changes the
+            // value the client gets.
+            file.soundType_              = new(new UTF8String(model.Category.ToString()), pinner);
+            if (model.Events is not null)
             {
-                evts.Add(new()
+                var evts = new List<GameConfig.ActorEvent>();
+                foreach (TimedAssetEvent evt in model.Events)
                 {
-                    time_       = (float) evt.StartingTime.TotalMilliseconds / 1000f,
-                    duration_   = (float) evt.Duration.TotalMilliseconds / 1000f,
-                    args_       = new(evt.EventName, pinner),
-                });
+                    evts.Add(new()
+                    {
+                        time_       = (float) evt.StartingTime.TotalMilliseconds / 1000f,
+                        duration_   = (float) evt.Duration.TotalMilliseconds / 1000f,
+                        args_       = new(evt.EventName, pinner),
+                    });
+                }
+                file.events_ = new(evts.ToArray(), pinner);
             }
-            file.events_ = new(evts.ToArray(), pinner);
+            return view;
         }
-        return view;
+        finally
+        {
+        }
     }
 
     private static UTF8String NormalizeActorSoundAssetPath(UTF8String asset)
@@ -380,12 +398,18 @@ public class GameDataProvider : IGameClass
         var link = GameData.GameDataCategory<GameDataParticle>.GetLinkByHashLocal(linkId);
         if (link?.Data is not {} model) return default;
         var pinner = GCPinner.Create();
-        var view = StructView<GameConfig.ActorEffectTableEntry>.Create(pinner);
-        ref var file = ref view.Data;
-        file.asset_             = new(model.Asset, pinner);
-        file.scale_             = model.AssetLayerScale;
-        file.inheritAssetScaleToChildren_ = model.ApplyAssetLayerScaleToChildren;
-        return view;
+        try
+        {
+            var view = StructView<GameConfig.ActorEffectTableEntry>.Create(pinner);
+            ref var file = ref view.Data;
+            file.asset_             = new(model.Asset, pinner);
+            file.scale_             = model.AssetLayerScale;
+            file.inheritAssetScaleToChildren_ = model.ApplyAssetLayerScaleToChildren;
+            return view;
+        }
+        finally
+        {
+        }
     }
 
     private static StructView<GameConfig.ActorModelTableEntry> OnModelLoaded(int linkId)
@@ -393,79 +417,85 @@ public class GameDataProvider : IGameClass
         var link = GameData.GameDataCategory<GameDataModel>.GetLinkByHashLocal(linkId);
         if (link?.Data is not {} model) return default;
         var pinner = GCPinner.Create();
-        var view = StructView<GameConfig.ActorModelTableEntry>.Create(pinner);
-        ref var file = ref view.Data;
-        file.asset_                 = new(model.Asset, pinner);
-        file.scale_                 = model.AssetLayerScale;
-        file.inheritAssetScaleToChildren_ = model.ApplyAssetLayerScaleToChildren;
-        file.upperBodyBone_         = new(model.UpperBodyRootBone, pinner);
-        // Only the stand animation is sent from the birth, stand and death setting.
-        if (model.BirthStandDeathAnimation?.StandAnimation is {} birthStandDeath)
-            file.birthStandDeathAnim_   = new(birthStandDeath, pinner);
-        if (model.Events is not null)
+        try
         {
-            var events = new List<GameConfig.ActorEvent>();
-            foreach (TimedAssetEventAnimation timedEvent in model.Events)
+            var view = StructView<GameConfig.ActorModelTableEntry>.Create(pinner);
+            ref var file = ref view.Data;
+            file.asset_                 = new(model.Asset, pinner);
+            file.scale_                 = model.AssetLayerScale;
+            file.inheritAssetScaleToChildren_ = model.ApplyAssetLayerScaleToChildren;
+            file.upperBodyBone_         = new(model.UpperBodyRootBone, pinner);
+            // Only the stand animation is sent from the birth, stand and death setting.
+            if (model.BirthStandDeathAnimation?.StandAnimation is {} birthStandDeath)
+                file.birthStandDeathAnim_   = new(birthStandDeath, pinner);
+            if (model.Events is not null)
             {
-                events.Add(new()
+                var events = new List<GameConfig.ActorEvent>();
+                foreach (TimedAssetEventAnimation timedEvent in model.Events)
                 {
-                    time_ = (float) timedEvent.StartingTime.TotalMilliseconds / 1000f,
-                    duration_ = (float) timedEvent.Duration.TotalMilliseconds / 1000f,
-                    args_ = new(timedEvent.EventName, pinner),
-                    name_ =  new(timedEvent.Animation ?? UTF8String.Empty, pinner),
-                });
+                    events.Add(new()
+                    {
+                        time_ = (float) timedEvent.StartingTime.TotalMilliseconds / 1000f,
+                        duration_ = (float) timedEvent.Duration.TotalMilliseconds / 1000f,
+                        args_ = new(timedEvent.EventName, pinner),
+                        name_ =  new(timedEvent.Animation ?? UTF8String.Empty, pinner),
+                    });
+                }
+                file.events_ = new(events.ToArray(), pinner);
             }
-            file.events_ = new(events.ToArray(), pinner);
-        }
-        if (model.AnimationMappings is not null)
-        {
-            var mapping = new List<SequentialPair<UTF8StringView, UTF8StringView>>();
-            foreach (AnimationMapping animation in model.AnimationMappings)
+            if (model.AnimationMappings is not null)
             {
-                mapping.Add(new()
+                var mapping = new List<SequentialPair<UTF8StringView, UTF8StringView>>();
+                foreach (AnimationMapping animation in model.AnimationMappings)
                 {
-                    Key = new(animation.AnimationAlias, pinner),
-                    Value = new(animation.AnimationRaw, pinner),
-                });
+                    mapping.Add(new()
+                    {
+                        Key = new(animation.AnimationAlias, pinner),
+                        Value = new(animation.AnimationRaw, pinner),
+                    });
+                }
+                file.animMapping_ = new(mapping.ToArray(), pinner);
             }
-            file.animMapping_ = new(mapping.ToArray(), pinner);
-        }
 
-        file.dynamicPointLightShaderingEnable_ = model.DynamicPointLightShadingEnabled;
-        file.useRoleSH_ = model.RoleSphericalHarmonicsEnabled;
-        if (model.Outline is { } otl)
+            file.dynamicPointLightShaderingEnable_ = model.DynamicPointLightShadingEnabled;
+            file.useRoleSH_ = model.RoleSphericalHarmonicsEnabled;
+            if (model.Outline is { } otl)
+            {
+                // Each outline is switched on only when its thickness is set; a missing value
+                // leaves both the flag and the thickness at their defaults.
+                if (otl.InnerOutlineThickness is { } innerThickness)
+                {
+                    file.innerstrokeEnable_ = true;
+                    file.innerstrokeThickness_ = innerThickness;
+                }
+                if (otl.OuterOutlineThickness is { } outThickness)
+                {
+                    file.outstrokeEnable_ = true;
+                    file.outstrokeThickness_ = outThickness;
+                }
+            }
+
+            file.needOutScreenTick_ = model.ForceOffScreenUpdate;
+            file.occludingCameraEnable_ = model.OcclusionCullingEnabled;
+
+            if (model.CustomStatusBarPosition is not null)
+            {
+                // The field names say blood bar but they carry the custom status bar position from
+                // the model.
+                file.customBloodBarSocket_ = true;
+                file.customBloodBarSocketUIOffset_ = new()
+                {
+                    x_ = model.CustomStatusBarPosition.ScreenOffset.X,
+                    y_ = model.CustomStatusBarPosition.ScreenOffset.Y,
+                };
+                file.customBloodBarSocketPosition_ = model.CustomStatusBarPosition.RootZOffset;
+            }
+
+            return view;
+        }
+        finally
         {
-            // Each outline is switched on only when its thickness is set; a missing value
-            // leaves both the flag and the thickness at their defaults.
-            if (otl.InnerOutlineThickness is { } innerThickness)
-            {
-                file.innerstrokeEnable_ = true;
-                file.innerstrokeThickness_ = innerThickness;
-            }
-            if (otl.OuterOutlineThickness is { } outThickness)
-            {
-                file.outstrokeEnable_ = true;
-                file.outstrokeThickness_ = outThickness;
-            }
         }
-
-        file.needOutScreenTick_ = model.ForceOffScreenUpdate;
-        file.occludingCameraEnable_ = model.OcclusionCullingEnabled;
-
-        if (model.CustomStatusBarPosition is not null)
-        {
-            // The field names say blood bar but they carry the custom status bar position from
-            // the model.
-            file.customBloodBarSocket_ = true;
-            file.customBloodBarSocketUIOffset_ = new()
-            {
-                x_ = model.CustomStatusBarPosition.ScreenOffset.X,
-                y_ = model.CustomStatusBarPosition.ScreenOffset.Y,
-            };
-            file.customBloodBarSocketPosition_ = model.CustomStatusBarPosition.RootZOffset;
-        }
-
-        return view;
     }
 
     /// <summary>
@@ -686,65 +716,71 @@ public class GameDataProvider : IGameClass
         var link = GameData.GameDataCategory<GameDataActor>.GetLinkByHashLocal(linkId);
         if (link?.Data is not {} model) return default;
         var pinner = GCPinner.Create();
-        var view = StructView<GameConfig.ActorTableEntry>.Create(pinner);
-        ref var file = ref view.Data;
-        // The actor's own link hash fills the unit type id field.
-        file.unitTypeID_    = (uint) linkId;
-        file.actorType_     = (GameConfig.ActorType) model.ViewActorAsyncType;
-        file.followRotation_ = model.InheritRotation;
-        if (model.Offset is { } offset)
-            file.position_ = offset;
-        if (model.Rotation is { } rotation)
-            file.rotation_ = rotation;
-        if (model.Scale is { } scale)
-            file.scale_ = scale;
-        file.traceLatency_ = model.TraceLatency;
-        file.removeFlagWithParent_ = (GameConfig.ActorRemoveFlagWithParent) model.ParentRemovalProcedure;
-        if (model.MiniMapIcon is not null)
+        try
         {
-            file.miniMap_ = Get(model.MiniMapIcon, pinner);
+            var view = StructView<GameConfig.ActorTableEntry>.Create(pinner);
+            ref var file = ref view.Data;
+            // The actor's own link hash fills the unit type id field.
+            file.unitTypeID_    = (uint) linkId;
+            file.actorType_     = (GameConfig.ActorType) model.ViewActorAsyncType;
+            file.followRotation_ = model.InheritRotation;
+            if (model.Offset is { } offset)
+                file.position_ = offset;
+            if (model.Rotation is { } rotation)
+                file.rotation_ = rotation;
+            if (model.Scale is { } scale)
+                file.scale_ = scale;
+            file.traceLatency_ = model.TraceLatency;
+            file.removeFlagWithParent_ = (GameConfig.ActorRemoveFlagWithParent) model.ParentRemovalProcedure;
+            if (model.MiniMapIcon is not null)
+            {
+                file.miniMap_ = Get(model.MiniMapIcon, pinner);
+            }
+            // Each case needs both the declared async type and a matching data class; if they
+            // disagree no derived data is packed and the mismatch is logged below.
+            switch (model.ViewActorAsyncType)
+            {
+                case ViewActorAsyncType.Particle when model is GameDataActorParticle particleModel:
+                    file.derivedData_ = Get(particleModel, pinner);
+                    break;
+                case ViewActorAsyncType.Model when model is GameDataActorModel modelModel:
+                    file.derivedData_ = Get(modelModel, pinner);
+                    break;
+                case ViewActorAsyncType.Grid when model is GameDataActorGrid gridModel:
+                    file.derivedData_ = Get(gridModel, pinner);
+                    break;
+                case ViewActorAsyncType.Sound when model is GameDataActorSound soundModel:
+                    file.derivedData_ = Get(soundModel, pinner);
+                    break;
+                case ViewActorAsyncType.Text when model is GameDataActorText textModel:
+                    file.derivedData_ = Get(textModel, pinner);
+                    break;
+                case ViewActorAsyncType.Material when model is GameDataActorMaterial materialModel:
+                    file.derivedData_ = Get(materialModel, pinner);
+                    break;
+                case ViewActorAsyncType.AdditionModel when model is GameDataActorAdditionModel additionalModelModel:
+                    file.derivedData_ = Get(additionalModelModel, pinner);
+                    break;
+                case ViewActorAsyncType.Action when model is GameDataActorAction actionModel:
+                    file.derivedData_ = Get(actionModel, pinner);
+                    break;
+                case ViewActorAsyncType.Beam when model is GameDataActorBeam beamModel:
+                    file.derivedData_ = Get(beamModel, pinner);
+                    break;
+                default:
+                    // An OK mismatch is ViewActorAsyncType.None
+                    if (model.ViewActorAsyncType != ViewActorAsyncType.None)
+                    {
+                        Game.Logger.LogException(new InvalidDataException(
+                            $"Actor data type mismatch : {model.ViewActorAsyncType} -> {model}"));
+                    }
+                    break;
+            }
+            return view;
         }
-        // Each case needs both the declared async type and a matching data class; if they
-        // disagree no derived data is packed and the mismatch is logged below.
-        switch (model.ViewActorAsyncType)
+        finally
         {
-            case ViewActorAsyncType.Particle when model is GameDataActorParticle particleModel:
-                file.derivedData_ = Get(particleModel, pinner);
-                break;
-            case ViewActorAsyncType.Model when model is GameDataActorModel modelModel:
-                file.derivedData_ = Get(modelModel, pinner);
-                break;
-            case ViewActorAsyncType.Grid when model is GameDataActorGrid gridModel:
-                file.derivedData_ = Get(gridModel, pinner);
-                break;
-            case ViewActorAsyncType.Sound when model is GameDataActorSound soundModel:
-                file.derivedData_ = Get(soundModel, pinner);
-                break;
-            case ViewActorAsyncType.Text when model is GameDataActorText textModel:
-                file.derivedData_ = Get(textModel, pinner);
-                break;
-            case ViewActorAsyncType.Material when model is GameDataActorMaterial materialModel:
-                file.derivedData_ = Get(materialModel, pinner);
-                break;
-            case ViewActorAsyncType.AdditionModel when model is GameDataActorAdditionModel additionalModelModel:
-                file.derivedData_ = Get(additionalModelModel, pinner);
-                break;
-            case ViewActorAsyncType.Action when model is GameDataActorAction actionModel:
-                file.derivedData_ = Get(actionModel, pinner);
-                break;
-            case ViewActorAsyncType.Beam when model is GameDataActorBeam beamModel:
-                file.derivedData_ = Get(beamModel, pinner);
-                break;
-            default:
-                // An OK mismatch is ViewActorAsyncType.None
-                if (model.ViewActorAsyncType != ViewActorAsyncType.None)
-                {
-                    Game.Logger.LogException(new InvalidDataException(
-                        $"Actor data type mismatch : {model.ViewActorAsyncType} -> {model}"));
-                }
-                break;
         }
-        return view;
     }
 
     /// <summary>

@@ -124,6 +124,7 @@ public class InputGuiPlatformEventTests
     [InlineData("""{"method":"runtime.list"}""", "editor_server_debug", "method_not_found")]
     [InlineData(Ping, "debug", "runtime_mcp_disabled")]
     [InlineData("""{"method":"runtime.call_tool","params":{"name":"x"}}""", "editor_server_debug", "tool_not_found")]
+    [InlineData("""{"method":"runtime.call_tool","params":"x"}""", "editor_server_debug", "tool_not_found")]
     public void McpBuiltInRefusesWithItsErrorCode(string json, string arg, string code)
     {
         Module.Start();

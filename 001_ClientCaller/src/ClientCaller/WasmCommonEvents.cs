@@ -151,7 +151,7 @@ internal class WasmCommonEvents
         }
 
         // A missing or non-string name gives null and ends in tool_not_found.
-        var toolName = GetString(request?["params"]?["name"]);
+        var toolName = GetString((request?["params"] as JsonObject)?["name"]);
         if (toolName == "debug.ping")
         {
             RespondRuntimeMcpSuccess(requestId, responseId, new JsonObject

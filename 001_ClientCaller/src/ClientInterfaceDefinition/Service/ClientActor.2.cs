@@ -132,6 +132,8 @@ public class ClientActor : ClientCoreActor, IViewActor
 
     public bool MoveTo(IScenePoint point, bool sync = true, bool syncDistance = true)
     {
+        if (!gotScene)
+            _ = Position;
         // Points from another scene return false without moving.
         if (point.Scene.Hash != sceneHash)
             return false;

@@ -7,7 +7,7 @@ namespace ClientInterfaceDefinition.Service;
 /// <summary>
 /// Declares both interfaces but defines no members or coordinates itself.
 /// </summary>
-public class ClientScenePoint : IScenePoint, IApproachableTarget
+public partial class ClientScenePoint : IScenePoint, IApproachableTarget
 {
     public ClientScenePoint()
     {

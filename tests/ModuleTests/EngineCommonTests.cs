@@ -1,5 +1,6 @@
 using BELRAVEL.Extension;
 using EngineCommon;
+using EngineInterface.BaseType;
 
 namespace ModuleTests;
 
@@ -59,5 +60,11 @@ public class EngineCommonTests
         span = new byte[] { 1, 7, 0, 0, 0 };
         Assert.True(SpanMarshal.Read<bool>(ref span));
         Assert.Equal(4, span.Length);
+    }
+
+    [Fact]
+    public void VarChar255TruncatesALongCharSpanWithoutExhaustingTheStack()
+    {
+        Assert.Equal(VarChar255.MaxLength, new VarChar255(new string('a', 4_000_000).AsSpan()).Bytes.Length);
     }
 }

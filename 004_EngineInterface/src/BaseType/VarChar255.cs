@@ -53,7 +53,8 @@ namespace EngineInterface.BaseType
 
             // The buffer is sized by GetMaxByteCount, (length + 1) × 3, so 255 chars reserve 768
             // stack bytes before truncation to 255.
-            Span<byte> utf8Span = stackalloc byte[System.Text.Encoding.UTF8.GetMaxByteCount(unicodeCharSpan.Length)];
+            int maxByteCount = System.Text.Encoding.UTF8.GetMaxByteCount(unicodeCharSpan.Length);
+            Span<byte> utf8Span = unicodeCharSpan.Length <= MaxLength ? stackalloc byte[maxByteCount] : new byte[maxByteCount];
             int utf8Length = System.Text.Encoding.UTF8.GetBytes(unicodeCharSpan, utf8Span);
             if (utf8Length > MaxLength) // 進行截斷
             {

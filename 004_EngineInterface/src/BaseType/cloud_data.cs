@@ -211,9 +211,12 @@ namespace EngineInterface.BaseType
                 return;
             }
 
-            // GetMaxByteCount gives the worst case of 3 bytes per char plus one, so a 1000-char
-            // span reserves about 3 KB of stack. Very long spans can exhaust the stack before the
-            // truncation to 255 bytes happens.
+            // Every char encodes to at least one byte, so only the first MaxLength + 1 chars can
+            // affect the truncated result.
+            if (unicodeCharSpan.Length > MaxLength + 1)
+                unicodeCharSpan = unicodeCharSpan.Slice(0, MaxLength + 1);
+            // GetMaxByteCount gives the worst case of 3 bytes per char plus one, so the stack
+            // buffer stays under 1 KB.
             Span<byte> utf8Bytes = stackalloc byte[System.Text.Encoding.UTF8.GetMaxByteCount(unicodeCharSpan.Length)];
             var len = System.Text.Encoding.UTF8.GetBytes(unicodeCharSpan, utf8Bytes);
             if (len > MaxLength)

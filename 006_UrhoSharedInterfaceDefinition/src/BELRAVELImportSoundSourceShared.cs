@@ -624,10 +624,10 @@ using namespace Urho3D;")]
         private static extern void SoundSource3D_GetRolloffFactor_Import();
 
         /// <summary>
-        /// The native method bound for this getter is RollAngleoffFactor, not the name the setter
-        /// above uses, so the setter and getter do not bind to matching names.
+        /// The native method bound for this getter is GetRolloffFactor, matching the name the setter
+        /// above uses, so the setter and getter bind to matching names.
         /// </summary>
-        [CppBind(MethodName = "RollAngleoffFactor")]
+        [CppBind(MethodName = "GetRolloffFactor")]
         public static unsafe float SoundSource3D_GetRolloffFactor(NativePtr source)
         {
             var _stack = UnmanagedMemoryStack.Instance;

@@ -257,7 +257,7 @@ internal class WasmCommonEvents
             return;
         }
 
-        var toolName = GetString(request?["params"]?["name"]);
+        var toolName = GetString((request?["params"] as JsonObject)?["name"]);
 
         switch (toolName)
         {

@@ -27,7 +27,7 @@ using K = GameCore.ActorSystem.Data.Enum.ViewActorAsyncType;
 
 namespace ModuleTests;
 
-/// <summary>J8: the engine's game config queries, answered from the game data a test adds.</summary>
+/// <summary>The engine's game config queries, answered from the game data a test adds.</summary>
 public unsafe class GameConfigTests
 {
     public GameConfigTests() => Module.Start();

@@ -13,7 +13,7 @@ using Vector4 = System.Numerics.Vector4;
 
 namespace ModuleTests;
 
-// J10: the game services as game code reaches them, from EngineServices.Get<IViewGame>() on.
+// The game services as game code reaches them, from EngineServices.Get<IViewGame>() on.
 public sealed class GameServiceTests : IDisposable
 {
     private readonly List<string> handled_ = [];

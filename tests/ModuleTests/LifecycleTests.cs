@@ -10,7 +10,7 @@ using Vector2 = UrhoClientInterfaceDefinition.Vector2;
 
 namespace ModuleTests;
 
-// J2: the engine lifecycle exports -> WasmEvents -> ClientGame events. J9: the Urho engine callbacks
+// The engine lifecycle exports -> WasmEvents -> ClientGame events. The Urho engine callbacks
 // of 003 (physics 2D/3D, pointer capture, scene graph) and the engine script component calls of 001.
 public class LifecycleTests
 {

@@ -16,7 +16,7 @@ using R = InterfaceDefinitionCommon.ProceduralGeometryNativeBatchResult;
 namespace ModuleTests;
 
 /// <summary>
-/// J12: the providers the start registers, reached through EngineServices as game code reaches
+/// The providers the start registers, reached through EngineServices as game code reaches
 /// them and answered by the engine stand-in; then the codec and logger rules they rest on.
 /// </summary>
 public unsafe class ProviderTests

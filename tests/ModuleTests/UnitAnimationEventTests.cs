@@ -9,7 +9,7 @@ using UrhoClientInterfaceDefinition;
 
 namespace ModuleTests;
 
-/// <summary>J3 units and players, J4 animation events, as the engine calls the exports.</summary>
+/// <summary>Units and players and animation events, as the engine calls the exports.</summary>
 public class UnitAnimationEventTests
 {
     private static ClientInterfaceDefinition.Service.ClientGame Game()

@@ -7,7 +7,7 @@ using EngineInterface.Urho3DInterface.Graphics;
 
 namespace ModuleTests;
 
-// J11: the Urho3D interface caller as game code reaches it (IUrho3DInterfaceCaller.Api), answered by
+// The Urho3D interface caller as game code reaches it (IUrho3DInterfaceCaller.Api), answered by
 // the engine stand-in through BELRAVELImportEngine's imports.
 public class Urho3DCallerTests
 {

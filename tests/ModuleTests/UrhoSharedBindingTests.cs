@@ -5,7 +5,7 @@ using N = System.Numerics;
 
 namespace ModuleTests;
 
-// J14: 006's wrappers through the engine stand-in; J9: 006's game graph callback exports.
+// 006's wrappers through the engine stand-in, and 006's game graph callback exports.
 public class UrhoSharedBindingTests
 {
 

@@ -27,7 +27,7 @@ namespace ClientCaller
                 // anchor is found by name alone. The import's success flag is returned.
                 stack.Push(anchorName);
                 stack.Call(actor_attach_to_anchor_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -32,7 +32,7 @@ namespace ClientCaller
                 // pointed to actor_attach_to_anchor.
                 stack.Push(socketName);
                 stack.Call(actor_attach_to_socket_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -26,7 +26,7 @@ namespace ClientCaller
                 // for that name. The bool reports the import's result.
                 stack.Push(nameFrom);
                 stack.Call(actor_clear_anim_mapping_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -26,7 +26,7 @@ namespace ClientCaller
                 // the import's success flag.
                 stack.Push(ref stayInPlace);
                 stack.Call(actor_detach_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -26,7 +26,7 @@ namespace ClientCaller
                 stack.Push(ref animType);
                 stack.Push(ref isActor);
                 stack.Call(actor_get_anim_by_type_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out int returnValue);
+                Serializer.Serializer.Deserialize(stack, out int returnValue);
                 return returnValue;
             }
             finally

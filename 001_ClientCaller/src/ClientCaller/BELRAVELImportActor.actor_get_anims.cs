@@ -24,7 +24,7 @@ namespace ClientCaller
                 stack.Call(actor_get_anims_Import, top);
                 // Animations come back as an int array, not as names. The array is read inside
                 // try, before the finally block resets Top.
-                Serialzier.Serializer.Deserialize(stack, out int[] returnValue);
+                Serializer.Serializer.Deserialize(stack, out int[] returnValue);
                 return returnValue;
             }
             finally

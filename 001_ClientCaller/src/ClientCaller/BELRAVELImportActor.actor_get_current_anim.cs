@@ -24,7 +24,7 @@ namespace ClientCaller
                 stack.Call(actor_get_current_anim_Import, top);
                 // A single int identifies the animation. There is no separate flag for when
                 // nothing is playing.
-                Serialzier.Serializer.Deserialize(stack, out int returnValue);
+                Serializer.Serializer.Deserialize(stack, out int returnValue);
                 return returnValue;
             }
             finally

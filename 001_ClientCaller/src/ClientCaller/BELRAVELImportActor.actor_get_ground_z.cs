@@ -25,7 +25,7 @@ namespace ClientCaller
                 stack.Call(actor_get_ground_z_Import, top);
                 // A float is read back with no separate success flag, so from here an invalid id
                 // cannot be told apart from a real height.
-                Serialzier.Serializer.Deserialize(stack, out float returnValue);
+                Serializer.Serializer.Deserialize(stack, out float returnValue);
                 return returnValue;
             }
             finally

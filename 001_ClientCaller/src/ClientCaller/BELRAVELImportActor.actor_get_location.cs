@@ -25,7 +25,7 @@ namespace ClientCaller
                 stack.Call(actor_get_location_Import, top);
                 // The location is read as a ScenePoint, not the Vector3 that
                 // actor_get_world_position returns, so the two getters are not interchangeable.
-                Serialzier.Serializer.Deserialize(stack, out ScenePoint returnValue);
+                Serializer.Serializer.Deserialize(stack, out ScenePoint returnValue);
                 return returnValue;
             }
             finally

@@ -31,7 +31,7 @@ namespace ClientCaller
                 stack.Call(actor_get_model_materials_Import, top);
                 // Each entry is a raw pointer. Wrapping each one with Material.Wrap is left to the
                 // caller.
-                Serialzier.Serializer.Deserialize(stack, out NativePtr[] retValue);
+                Serializer.Serializer.Deserialize(stack, out NativePtr[] retValue);
                 return retValue;
             }
             finally

@@ -26,7 +26,7 @@ namespace ClientCaller
                 stack.Call(actor_get_node_Import, top);
                 // The node id comes back as a ulong, not the int used for actor ids. It is meant
                 // for the Node functions.
-                Serialzier.Serializer.Deserialize(stack, out ulong returnValue);
+                Serializer.Serializer.Deserialize(stack, out ulong returnValue);
                 return returnValue;
             }
             finally

@@ -25,7 +25,7 @@ namespace ClientCaller
                 stack.Call(actor_get_owner_physics_world_Import, top);
                 // The result is a raw NativePtr and this method does not wrap it. Callers convert
                 // it with AsPhysicsWorld themselves, after the stack frame has been reset.
-                Serialzier.Serializer.Deserialize(stack, out NativePtr retValue);
+                Serializer.Serializer.Deserialize(stack, out NativePtr retValue);
                 return retValue;
             }
             finally

@@ -28,8 +28,8 @@ namespace ClientCaller
                 // Here the bool is read before the int, the opposite of create_debug_graph,
                 // because each import fixes its own result order. The pair is then returned as
                 // (int, bool).
-                Serialzier.Serializer.Deserialize(stack, out bool value1);
-                Serialzier.Serializer.Deserialize(stack, out int value0);
+                Serializer.Serializer.Deserialize(stack, out bool value1);
+                Serializer.Serializer.Deserialize(stack, out int value0);
                 return (value0, value1);
             }
             finally

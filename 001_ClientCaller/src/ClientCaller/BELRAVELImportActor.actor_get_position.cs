@@ -26,7 +26,7 @@ namespace ClientCaller
                 stack.Call(actor_get_position_Import, top);
                 // Relative to the owner actor, the same space actor_set_position takes. The value
                 // is read inside try before the finally block restores Top.
-                Serialzier.Serializer.Deserialize(stack, out Vector3 returnValue);
+                Serializer.Serializer.Deserialize(stack, out Vector3 returnValue);
                 return returnValue;
             }
             finally

@@ -26,7 +26,7 @@ namespace ClientCaller
                 stack.Call(actor_get_rotation_Import, top);
                 // These are Euler angles relative to the owner actor; actor_get_world_rotation
                 // gives the world value. Both return Vector3, so mixing them up compiles silently.
-                Serialzier.Serializer.Deserialize(stack, out Vector3 returnValue);
+                Serializer.Serializer.Deserialize(stack, out Vector3 returnValue);
                 return returnValue;
             }
             finally

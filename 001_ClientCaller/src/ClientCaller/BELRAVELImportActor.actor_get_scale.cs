@@ -26,7 +26,7 @@ namespace ClientCaller
                 stack.Call(actor_get_scale_Import, top);
                 // Read as a Vector3, matching what actor_set_scale pushes. The value is taken
                 // inside try, before Top is restored.
-                Serialzier.Serializer.Deserialize(stack, out Vector3 returnValue);
+                Serializer.Serializer.Deserialize(stack, out Vector3 returnValue);
                 return returnValue;
             }
             finally

@@ -27,7 +27,7 @@ namespace ClientCaller
                 stack.Call(actor_get_socket_location_Import, top);
                 // Read as a ScenePoint, like actor_get_location. No success flag comes back, so a
                 // socket name that matches nothing still yields a value.
-                Serialzier.Serializer.Deserialize(stack, out ScenePoint returnValue);
+                Serializer.Serializer.Deserialize(stack, out ScenePoint returnValue);
                 return returnValue;
             }
             finally

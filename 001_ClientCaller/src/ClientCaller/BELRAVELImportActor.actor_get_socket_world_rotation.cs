@@ -29,7 +29,7 @@ namespace ClientCaller
                 // World space, unlike actor_get_rotation, and returned as a Vector3 of Euler
                 // angles. As with the socket location, there is no flag for an unknown socket
                 // name.
-                Serialzier.Serializer.Deserialize(stack, out Vector3 returnValue);
+                Serializer.Serializer.Deserialize(stack, out Vector3 returnValue);
                 return returnValue;
             }
             finally

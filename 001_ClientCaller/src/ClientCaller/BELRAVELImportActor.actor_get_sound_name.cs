@@ -25,7 +25,7 @@ namespace ClientCaller
                 stack.Call(actor_get_sound_name_Import, top);
                 // The name comes back as a UTF8String, read inside try before the finally block
                 // restores Top.
-                Serialzier.Serializer.Deserialize(stack, out UTF8String returnValue);
+                Serializer.Serializer.Deserialize(stack, out UTF8String returnValue);
                 return returnValue;
             }
             finally

@@ -26,7 +26,7 @@ namespace ClientCaller
                 stack.Call(actor_get_world_position_Import, top);
                 // World space, unlike actor_get_position, which is relative to the owner. The
                 // value is read as a Vector3 inside try, before Top is reset.
-                Serialzier.Serializer.Deserialize(stack, out Vector3 returnValue);
+                Serializer.Serializer.Deserialize(stack, out Vector3 returnValue);
                 return returnValue;
             }
             finally

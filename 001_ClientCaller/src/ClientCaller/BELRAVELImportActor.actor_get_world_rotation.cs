@@ -26,7 +26,7 @@ namespace ClientCaller
                 stack.Call(actor_get_world_rotation_Import, top);
                 // This is the world Euler rotation. actor_set_rotation takes angles relative to
                 // the owner, so this value is not directly suitable to pass back to it.
-                Serialzier.Serializer.Deserialize(stack, out Vector3 returnValue);
+                Serializer.Serializer.Deserialize(stack, out Vector3 returnValue);
                 return returnValue;
             }
             finally

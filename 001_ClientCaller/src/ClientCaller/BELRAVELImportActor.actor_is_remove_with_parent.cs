@@ -24,7 +24,7 @@ namespace ClientCaller
                 stack.Call(actor_is_remove_with_parent_Import, top);
                 // Reads the flag that actor_set_remove_with_parent sets. A false result does not
                 // tell an unset flag apart from an unknown id.
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

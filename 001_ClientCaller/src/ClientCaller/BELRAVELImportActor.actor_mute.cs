@@ -26,7 +26,7 @@ namespace ClientCaller
                 // The result is only a success flag.
                 stack.Push(ref mute);
                 stack.Call(actor_mute_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

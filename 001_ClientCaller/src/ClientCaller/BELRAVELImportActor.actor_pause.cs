@@ -26,7 +26,7 @@ namespace ClientCaller
                 // pairs with actor_resume, which takes the same two values.
                 stack.Push(ref isActor);
                 stack.Call(actor_pause_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

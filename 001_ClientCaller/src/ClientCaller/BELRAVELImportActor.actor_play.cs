@@ -23,7 +23,7 @@ namespace ClientCaller
                 // Only the id is pushed. A bool comes back although the doc names no return value,
                 // and it is handed to the caller unchanged.
                 stack.Call(actor_play_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

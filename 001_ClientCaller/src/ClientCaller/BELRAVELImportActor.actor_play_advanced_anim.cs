@@ -32,7 +32,7 @@ namespace ClientCaller
                 stack.Call(actor_play_advanced_anim_Import, top);
                 // The runtime id is documented as never 0, so callers can keep 0 to mean no
                 // running animation.
-                Serialzier.Serializer.Deserialize(stack, out int returnValue);
+                Serializer.Serializer.Deserialize(stack, out int returnValue);
                 return returnValue;
             }
             finally

@@ -37,7 +37,7 @@ namespace ClientCaller
                 // rounded by the caller.
                 stack.Push(ref blendTime);
                 stack.Call(actor_play_anim_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -43,7 +43,7 @@ namespace ClientCaller
                 stack.Push(ref fromStand);
                 stack.Push(ref isActor);
                 stack.Call(actor_play_anim_bracket_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

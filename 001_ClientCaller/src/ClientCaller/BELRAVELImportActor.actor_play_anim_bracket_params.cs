@@ -32,7 +32,7 @@ namespace ClientCaller
                 stack.Push(param);
                 stack.Call(actor_play_anim_bracket_params_Import, top);
                 // Int32 is the same type as int, so the result matches the int return type.
-                Serialzier.Serializer.Deserialize(stack, out Int32 returnValue);
+                Serializer.Serializer.Deserialize(stack, out Int32 returnValue);
                 return returnValue;
             }
             finally

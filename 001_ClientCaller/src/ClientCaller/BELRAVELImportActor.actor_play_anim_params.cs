@@ -32,7 +32,7 @@ namespace ClientCaller
                 stack.Push(ref param);
                 stack.Call(actor_play_anim_params_Import, top);
                 // An int comes back, not a bool, and it is returned without any check.
-                Serialzier.Serializer.Deserialize(stack, out int returnValue);
+                Serializer.Serializer.Deserialize(stack, out int returnValue);
                 return returnValue;
             }
             finally

@@ -29,7 +29,7 @@ namespace ClientCaller
                 // unregister calls.
                 stack.Push(ref chainData);
                 stack.Call(actor_register_bone_chain_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -25,7 +25,7 @@ namespace ClientCaller
                 // to 0.0f and is always pushed.
                 stack.Push(ref desiredTime);
                 stack.Call(actor_reset_bone_chain_facing_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

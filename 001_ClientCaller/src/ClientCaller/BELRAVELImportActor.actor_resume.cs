@@ -26,7 +26,7 @@ namespace ClientCaller
                 // used to pause.
                 stack.Push(ref isActor);
                 stack.Call(actor_resume_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

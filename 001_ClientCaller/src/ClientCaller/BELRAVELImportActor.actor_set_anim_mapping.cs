@@ -29,7 +29,7 @@ namespace ClientCaller
                 stack.Push(nameFrom);
                 stack.Push(value);
                 stack.Call(actor_set_anim_mapping_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -27,7 +27,7 @@ namespace ClientCaller
                 // is the only outcome, and no reason is given when it is false.
                 stack.Push(asset);
                 stack.Call(actor_set_asset_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

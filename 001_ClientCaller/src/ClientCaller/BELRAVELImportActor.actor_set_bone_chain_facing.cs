@@ -27,7 +27,7 @@ namespace ClientCaller
                 // desiredTime are both floats, so swapping them compiles.
                 stack.Push(ref desiredTime);
                 stack.Call(actor_set_bone_chain_facing_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -33,7 +33,7 @@ namespace ClientCaller
                 stack.Push(standAnim);
                 stack.Push(deathAnim);
                 stack.Call(actor_set_bsd_separately_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

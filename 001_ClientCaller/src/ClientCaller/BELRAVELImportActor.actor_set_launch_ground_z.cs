@@ -27,7 +27,7 @@ namespace ClientCaller
                 // ground height. The bool read back is the success flag.
                 stack.Push(ref z);
                 stack.Call(actor_set_launch_ground_z_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

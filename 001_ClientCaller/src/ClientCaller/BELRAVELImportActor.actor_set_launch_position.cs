@@ -28,7 +28,7 @@ namespace ClientCaller
                 // pushes. It is pushed as one block after the id, and the bool is a success flag.
                 stack.Push(ref position);
                 stack.Call(actor_set_launch_position_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -29,7 +29,7 @@ namespace ClientCaller
                 stack.Push(ref unitId);
                 stack.Push(socket);
                 stack.Call(actor_set_launch_site_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -27,7 +27,7 @@ namespace ClientCaller
                 // swapping them compiles. The bool reports whether the owner was set.
                 stack.Push(ref ownerSlotId);
                 stack.Call(actor_set_owner_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

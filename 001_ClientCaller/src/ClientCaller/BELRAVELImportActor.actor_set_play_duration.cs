@@ -28,7 +28,7 @@ namespace ClientCaller
                 stack.Push(ref duration);
                 stack.Push(ref isActor);
                 stack.Call(actor_set_play_duration_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

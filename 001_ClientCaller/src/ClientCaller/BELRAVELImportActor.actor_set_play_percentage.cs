@@ -28,7 +28,7 @@ namespace ClientCaller
                 stack.Push(ref percentage);
                 stack.Push(ref isActor);
                 stack.Call(actor_set_play_percentage_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -29,7 +29,7 @@ namespace ClientCaller
                 stack.Push(ref speed);
                 stack.Push(ref isActor);
                 stack.Call(actor_set_play_speed_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

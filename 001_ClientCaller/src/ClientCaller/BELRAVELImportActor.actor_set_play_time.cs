@@ -30,7 +30,7 @@ namespace ClientCaller
                 stack.Push(ref triggerEvent);
                 stack.Push(ref isActor);
                 stack.Call(actor_set_play_time_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -28,7 +28,7 @@ namespace ClientCaller
                 // actor_is_remove_with_parent reads the setting back.
                 stack.Push(ref bRemoveWithParent);
                 stack.Call(actor_set_remove_with_parent_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -25,7 +25,7 @@ namespace ClientCaller
                 // return, and it is returned unchanged.
                 stack.Push(ref enable);
                 stack.Call(actor_set_shadow_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -26,7 +26,7 @@ namespace ClientCaller
                 // pushed as is and the import decides.
                 stack.Push(ref volume);
                 stack.Call(actor_set_sound_volume_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

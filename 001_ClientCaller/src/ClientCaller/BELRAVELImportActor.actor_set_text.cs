@@ -27,7 +27,7 @@ namespace ClientCaller
                 // actor has a text component, so false is expected otherwise.
                 stack.Push(text);
                 stack.Call(actor_set_text_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

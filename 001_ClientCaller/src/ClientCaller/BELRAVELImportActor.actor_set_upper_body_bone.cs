@@ -27,7 +27,7 @@ namespace ClientCaller
                 // after the id, and the bool reports whether it was set.
                 stack.Push(boneName);
                 stack.Call(actor_set_upper_body_bone_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -26,7 +26,7 @@ namespace ClientCaller
                 // is the import's success flag.
                 stack.Push(ref status);
                 stack.Call(actor_show_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -28,7 +28,7 @@ namespace ClientCaller
                 // compiles without a warning. The bool read back is the import's success flag.
                 stack.Push(ref fade);
                 stack.Call(actor_stop_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

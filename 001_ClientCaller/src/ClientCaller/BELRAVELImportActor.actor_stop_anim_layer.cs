@@ -28,7 +28,7 @@ namespace ClientCaller
                 // the same three values but calls a different import.
                 stack.Push(ref layer);
                 stack.Call(actor_stop_anim_layer_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

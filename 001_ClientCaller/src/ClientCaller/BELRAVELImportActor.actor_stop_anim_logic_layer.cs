@@ -28,7 +28,7 @@ namespace ClientCaller
                 // pushed unchanged, and the import's bool decides the outcome.
                 stack.Push(ref logicLayer);
                 stack.Call(actor_stop_anim_logic_layer_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

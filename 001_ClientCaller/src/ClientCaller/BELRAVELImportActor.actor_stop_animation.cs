@@ -26,7 +26,7 @@ namespace ClientCaller
                 // so the stop covers every animation. The bool is a success flag.
                 stack.Push(ref isActor);
                 stack.Call(actor_stop_animation_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

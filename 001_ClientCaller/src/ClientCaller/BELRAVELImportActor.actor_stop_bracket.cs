@@ -33,7 +33,7 @@ namespace ClientCaller
                 stack.Push(ref custom_handle);
                 stack.Push(ref destroy);
                 stack.Call(actor_stop_bracket_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -25,7 +25,7 @@ namespace ClientCaller
                 // the import's success flag.
                 stack.Push(ref chainId);
                 stack.Call(actor_unregister_bone_chain_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -30,7 +30,7 @@ namespace ClientCaller
                 stack.Push(ref targetWeight);
                 stack.Push(ref fadeTime);
                 stack.Call(anim_handle_fade_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

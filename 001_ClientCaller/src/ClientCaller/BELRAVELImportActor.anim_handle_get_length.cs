@@ -25,7 +25,7 @@ namespace ClientCaller
                 stack.Call(anim_handle_get_length_Import, top);
                 // The length is a float to compare with anim_handle_get_time: a time of 1.5 with a
                 // length of 3.0 is halfway.
-                Serialzier.Serializer.Deserialize(stack, out float returnValue);
+                Serializer.Serializer.Deserialize(stack, out float returnValue);
                 return returnValue;
             }
             finally

@@ -44,7 +44,7 @@ namespace ClientCaller
                 stack.Call(anim_handle_get_logic_layer_Import, top);
                 // A raw int in the range 0 to 3, where 0 is the base layer. It matches the
                 // logicLayer argument of actor_stop_anim_logic_layer.
-                Serialzier.Serializer.Deserialize(stack, out int returnValue);
+                Serializer.Serializer.Deserialize(stack, out int returnValue);
                 return returnValue;
             }
             finally

@@ -26,7 +26,7 @@ namespace ClientCaller
                 stack.Call(anim_handle_get_name_Import, top);
                 // The name is read as a UTF8String inside try, before Top is restored. The handle
                 // is pushed after the actor id; both are ints, so swapping them compiles.
-                Serialzier.Serializer.Deserialize(stack, out UTF8String name);
+                Serializer.Serializer.Deserialize(stack, out UTF8String name);
                 return name;
             }
             finally

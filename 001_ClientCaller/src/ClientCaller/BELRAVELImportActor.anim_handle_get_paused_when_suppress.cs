@@ -25,7 +25,7 @@ namespace ClientCaller
                 stack.Call(anim_handle_get_paused_when_suppress_Import, top);
                 // Reads back, as a bool, the setting written by
                 // anim_handle_set_paused_when_suppress.
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -45,7 +45,7 @@ namespace ClientCaller
                 stack.Call(anim_handle_get_phase_Import, top);
                 // The phase is a raw int. The listed values 1, 2, 4 and 8 are distinct bits, so a
                 // test such as (phase & 4) != 0 checks for stand.
-                Serialzier.Serializer.Deserialize(stack, out int returnValue);
+                Serializer.Serializer.Deserialize(stack, out int returnValue);
                 return returnValue;
             }
             finally

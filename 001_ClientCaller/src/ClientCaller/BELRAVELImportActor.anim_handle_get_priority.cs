@@ -25,7 +25,7 @@ namespace ClientCaller
                 stack.Call(anim_handle_get_priority_Import, top);
                 // A plain int, the same value anim_handle_set_priority writes. There is no success
                 // flag, so an unknown handle still returns some int.
-                Serialzier.Serializer.Deserialize(stack, out int returnValue);
+                Serializer.Serializer.Deserialize(stack, out int returnValue);
                 return returnValue;
             }
             finally

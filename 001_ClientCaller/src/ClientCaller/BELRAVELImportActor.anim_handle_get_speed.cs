@@ -25,7 +25,7 @@ namespace ClientCaller
                 stack.Call(anim_handle_get_speed_Import, top);
                 // A float speed that pairs with anim_handle_set_speed. There is no success flag,
                 // so an unknown handle still yields some float.
-                Serialzier.Serializer.Deserialize(stack, out float returnValue);
+                Serializer.Serializer.Deserialize(stack, out float returnValue);
                 return returnValue;
             }
             finally

@@ -25,7 +25,7 @@ namespace ClientCaller
                 stack.Call(anim_handle_get_time_Import, top);
                 // A float time within the animation. Compare it with anim_handle_get_length for
                 // progress: 0.5 of a 2.0 length is a quarter of the way through.
-                Serialzier.Serializer.Deserialize(stack, out float returnValue);
+                Serializer.Serializer.Deserialize(stack, out float returnValue);
                 return returnValue;
             }
             finally

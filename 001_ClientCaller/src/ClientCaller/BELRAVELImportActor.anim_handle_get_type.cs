@@ -25,7 +25,7 @@ namespace ClientCaller
                 stack.Call(anim_handle_get_type_Import, top);
                 // The type comes back as a plain int. Compare it with ModelAnimationType values;
                 // actor_get_anim_by_type takes the same kind of int.
-                Serialzier.Serializer.Deserialize(stack, out int returnValue);
+                Serializer.Serializer.Deserialize(stack, out int returnValue);
                 return returnValue;
             }
             finally

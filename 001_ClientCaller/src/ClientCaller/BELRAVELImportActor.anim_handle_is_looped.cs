@@ -24,7 +24,7 @@ namespace ClientCaller
                 stack.Push(ref animHandle);
                 stack.Call(anim_handle_is_looped_Import, top);
                 // Reads back, as a bool inside try, the flag that anim_handle_set_looped writes.
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -25,7 +25,7 @@ namespace ClientCaller
                 stack.Call(anim_handle_is_playing_Import, top);
                 // The bool answers whether the handle is playing. An unknown handle cannot be told
                 // apart from a stopped one here.
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

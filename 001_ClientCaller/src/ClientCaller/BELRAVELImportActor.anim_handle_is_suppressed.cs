@@ -25,7 +25,7 @@ namespace ClientCaller
                 stack.Call(anim_handle_is_suppressed_Import, top);
                 // Reports whether the handle is currently suppressed. Whether it is also paused
                 // then depends on the paused-when-suppress setting.
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -27,7 +27,7 @@ namespace ClientCaller
                 // one import. The bool is a success flag, not the new looping state.
                 stack.Push(ref enable);
                 stack.Call(anim_handle_set_looped_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

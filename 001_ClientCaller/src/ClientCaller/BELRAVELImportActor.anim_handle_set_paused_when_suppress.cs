@@ -28,7 +28,7 @@ namespace ClientCaller
                 // back is a success flag.
                 stack.Push(ref paused);
                 stack.Call(anim_handle_set_paused_when_suppress_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

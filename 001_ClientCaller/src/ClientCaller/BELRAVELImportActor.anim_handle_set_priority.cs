@@ -27,7 +27,7 @@ namespace ClientCaller
                 // three compiles. The bool is the import's success flag.
                 stack.Push(ref priority);
                 stack.Call(anim_handle_set_priority_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -27,7 +27,7 @@ namespace ClientCaller
                 // values. The bool reports whether the import accepted it.
                 stack.Push(ref speed);
                 stack.Call(anim_handle_set_speed_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -27,7 +27,7 @@ namespace ClientCaller
                 // here. The bool is the import's success flag.
                 stack.Push(ref time);
                 stack.Call(anim_handle_set_time_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

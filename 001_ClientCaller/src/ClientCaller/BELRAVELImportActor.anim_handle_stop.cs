@@ -27,7 +27,7 @@ namespace ClientCaller
                 // 0.15f rather than zero.
                 stack.Push(ref fadeOutTime);
                 stack.Call(anim_handle_stop_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

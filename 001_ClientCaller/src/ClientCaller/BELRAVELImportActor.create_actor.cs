@@ -34,9 +34,9 @@ namespace ClientCaller
                 stack.Call(create_actor_Import, top);
                 // Three results come back: two ints, then a bool. The tuple returns them reversed,
                 // as (bool, second int, first int).
-                Serialzier.Serializer.Deserialize(stack, out int value0);
-                Serialzier.Serializer.Deserialize(stack, out int value1);
-                Serialzier.Serializer.Deserialize(stack, out bool value2);
+                Serializer.Serializer.Deserialize(stack, out int value0);
+                Serializer.Serializer.Deserialize(stack, out int value1);
+                Serializer.Serializer.Deserialize(stack, out bool value2);
                 return (value2, value1, value0);
             }
             finally

@@ -46,7 +46,7 @@ namespace ClientCaller
                 stack.Call(create_unit_to_be_synchronized_Import, top);
                 // Only a bool comes back and no handle is returned, so the caller keeps using its
                 // own uuid.
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -28,7 +28,7 @@ namespace ClientCaller
                 // given for a failure.
                 stack.Push(ref uuid);
                 stack.Call(destroy_unit_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

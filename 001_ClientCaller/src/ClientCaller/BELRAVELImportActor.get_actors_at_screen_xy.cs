@@ -33,7 +33,7 @@ namespace ClientCaller
                 stack.Call(get_actors_at_screen_xy_Import, top);
                 // The ids arrive as an int array, read inside try before the finally block resets
                 // Top.
-                Serialzier.Serializer.Deserialize(stack, out int[] v);
+                Serializer.Serializer.Deserialize(stack, out int[] v);
                 return v;
             }
             finally

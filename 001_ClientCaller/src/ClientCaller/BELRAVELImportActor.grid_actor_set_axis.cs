@@ -28,7 +28,7 @@ namespace ClientCaller
                 stack.Push(ref x);
                 stack.Push(ref y);
                 stack.Call(grid_actor_set_axis_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -28,7 +28,7 @@ namespace ClientCaller
                 stack.Push(ref start);
                 stack.Push(ref size);
                 stack.Call(grid_actor_set_range_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -31,7 +31,7 @@ namespace ClientCaller
                 // id.
                 stack.Push(ref gridActorState);
                 stack.Call(grid_actor_set_state_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

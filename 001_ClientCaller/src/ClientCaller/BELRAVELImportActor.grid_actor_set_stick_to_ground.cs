@@ -24,7 +24,7 @@ namespace ClientCaller
                 // back is the import's success flag.
                 stack.Push(ref sticking);
                 stack.Call(grid_actor_set_stick_to_ground_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

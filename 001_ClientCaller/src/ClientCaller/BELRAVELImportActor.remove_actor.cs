@@ -27,7 +27,7 @@ namespace ClientCaller
                 stack.Call(remove_actor_Import, top);
                 // This bool, read inside try before Top is reset, is the only outcome the caller
                 // gets.
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -28,7 +28,7 @@ namespace ClientCaller
                 stack.Push(ref p);
                 stack.Push(tag);
                 stack.Call(sector_selector_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out int[] v);
+                Serializer.Serializer.Deserialize(stack, out int[] v);
                 return v;
             }
             finally

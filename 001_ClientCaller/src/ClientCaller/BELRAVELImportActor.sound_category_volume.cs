@@ -27,7 +27,7 @@ namespace ClientCaller
                 stack.Push(soundType);
                 stack.Push(ref volume);
                 stack.Call(sound_category_volume_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -26,7 +26,7 @@ namespace ClientCaller
                 // value is a distance in centimeters, so 10 metres is 1000. It is pushed as a
                 // float after the name.
                 stack.Call(sound_table_set_far_distance_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

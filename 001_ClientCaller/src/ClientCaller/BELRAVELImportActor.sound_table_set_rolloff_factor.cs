@@ -30,7 +30,7 @@ namespace ClientCaller
                 // name.
                 stack.Push(ref volume);
                 stack.Call(sound_table_set_rolloff_factor_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

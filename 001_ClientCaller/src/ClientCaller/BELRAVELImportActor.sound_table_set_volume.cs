@@ -29,7 +29,7 @@ namespace ClientCaller
                 // unchanged and the import decides.
                 stack.Push(ref volume);
                 stack.Call(sound_table_set_volume_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -23,7 +23,7 @@ namespace ClientCaller
                 // result to changed values. The result is a span of key and number pairs.
                 stack.Push(ref onlyModified);
                 stack.Call(unit_get_all_attributes_number_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out ReadOnlySpan<AttributeKeyValuePairNumber> returnValue);
+                Serializer.Serializer.Deserialize(stack, out ReadOnlySpan<AttributeKeyValuePairNumber> returnValue);
                 return returnValue;
             }
             finally

@@ -23,7 +23,7 @@ namespace ClientCaller
                 stack.Call(unit_get_all_attributes_string_Import, top);
                 // Same arguments as the number variant, but the string pairs come back as an array
                 // rather than a span.
-                Serialzier.Serializer.Deserialize(stack, out AttributeKeyValuePairString[] returnValue);
+                Serializer.Serializer.Deserialize(stack, out AttributeKeyValuePairString[] returnValue);
                 return returnValue;
             }
             finally

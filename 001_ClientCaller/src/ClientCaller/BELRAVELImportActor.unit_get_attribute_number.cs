@@ -26,7 +26,7 @@ namespace ClientCaller
                 stack.Call(unit_get_attribute_number_Import, top);
                 // The value is read as a double. Unlike unit_try_get_attribute_number, this method
                 // has no way to report an attribute that is not a number.
-                Serialzier.Serializer.Deserialize(stack, out double returnValue);
+                Serializer.Serializer.Deserialize(stack, out double returnValue);
                 return returnValue;
             }
             finally

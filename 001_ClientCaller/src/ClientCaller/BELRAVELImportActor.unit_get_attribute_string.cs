@@ -29,7 +29,7 @@ namespace ClientCaller
                 // The return attribute marks the native return as a string.
                 stack.Push(ref key);
                 stack.Call(unit_get_attribute_string_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out UTF8String returnValue);
+                Serializer.Serializer.Deserialize(stack, out UTF8String returnValue);
                 return returnValue;
             }
             finally

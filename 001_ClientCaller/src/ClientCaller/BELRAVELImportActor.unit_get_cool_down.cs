@@ -26,7 +26,7 @@ namespace ClientCaller
                 // back in one Deserialize.
                 stack.Push(ref key);
                 stack.Call(unit_get_cool_down_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out CoolDownInfo returnValue);
+                Serializer.Serializer.Deserialize(stack, out CoolDownInfo returnValue);
                 return returnValue;
             }
             finally

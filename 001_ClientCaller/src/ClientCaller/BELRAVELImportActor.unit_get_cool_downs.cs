@@ -26,7 +26,7 @@ namespace ClientCaller
                 stack.Call(unit_get_cool_downs_Import, top);
                 // Each entry pairs a long skill key with its cool-down info. It is deserialized
                 // inside try, before the finally block restores Top.
-                Serialzier.Serializer.Deserialize(stack, out ReadOnlySpan<SequentialPair<long, CoolDownSimpleInfo>> returnValue);
+                Serializer.Serializer.Deserialize(stack, out ReadOnlySpan<SequentialPair<long, CoolDownSimpleInfo>> returnValue);
                 return returnValue;
             }
             finally

@@ -22,7 +22,7 @@ namespace ClientCaller
                 stack.Push(ref unitId);
                 stack.Call(unit_get_owner_Import, top);
                 // The owner comes back as a plain int, with no flag to mark a unit that has none.
-                Serialzier.Serializer.Deserialize(stack, out int returnValue);
+                Serializer.Serializer.Deserialize(stack, out int returnValue);
                 return returnValue;
             }
             finally

@@ -23,7 +23,7 @@ namespace ClientCaller
                 stack.Call(unit_get_status_bar_hash_Import, top);
                 // An int hash of the bar's configuration. There is no flag for a unit without a
                 // bar, so check unit_has_status_bar first.
-                Serialzier.Serializer.Deserialize(stack, out int returnValue);
+                Serializer.Serializer.Deserialize(stack, out int returnValue);
                 return returnValue;
             }
             finally

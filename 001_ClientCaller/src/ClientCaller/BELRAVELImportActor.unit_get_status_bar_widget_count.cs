@@ -23,7 +23,7 @@ namespace ClientCaller
                 stack.Call(unit_get_status_bar_widget_count_Import, top);
                 // The count pairs with unit_get_status_bar_widget_hash_by_index, which takes an
                 // index into the same widget list.
-                Serialzier.Serializer.Deserialize(stack, out int returnValue);
+                Serializer.Serializer.Deserialize(stack, out int returnValue);
                 return returnValue;
             }
             finally

@@ -26,7 +26,7 @@ namespace ClientCaller
                 // take as widgetHash.
                 stack.Push(ref index);
                 stack.Call(unit_get_status_bar_widget_hash_by_index_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out int returnValue);
+                Serializer.Serializer.Deserialize(stack, out int returnValue);
                 return returnValue;
             }
             finally

@@ -23,7 +23,7 @@ namespace ClientCaller
                 stack.Push(ref unitId);
                 stack.Call(unit_has_status_bar_Import, top);
                 // The bool read back answers whether the bar exists; it is not a success flag.
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -25,7 +25,7 @@ namespace ClientCaller
                 // has that widget, not whether a call succeeded.
                 stack.Push(ref widgetHash);
                 stack.Call(unit_has_status_bar_widget_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

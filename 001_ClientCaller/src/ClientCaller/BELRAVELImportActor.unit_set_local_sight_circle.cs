@@ -25,7 +25,7 @@ namespace ClientCaller
                 // here. The bool is the import's success flag.
                 stack.Push(ref radius);
                 stack.Call(unit_set_local_sight_circle_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

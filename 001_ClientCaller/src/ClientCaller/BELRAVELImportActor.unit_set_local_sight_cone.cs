@@ -29,7 +29,7 @@ namespace ClientCaller
                 stack.Push(ref directionSource);
                 stack.Push(ref fixedDirection);
                 stack.Call(unit_set_local_sight_cone_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -25,7 +25,7 @@ namespace ClientCaller
                 // one import. The bool read back is the success flag.
                 stack.Push(ref enabled);
                 stack.Call(unit_set_local_sight_focus_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

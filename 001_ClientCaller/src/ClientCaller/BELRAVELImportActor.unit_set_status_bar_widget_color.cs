@@ -30,7 +30,7 @@ namespace ClientCaller
                 // order.
                 stack.Push(ref color);
                 stack.Call(unit_set_status_bar_widget_color_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

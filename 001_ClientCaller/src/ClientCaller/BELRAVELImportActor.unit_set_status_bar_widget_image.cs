@@ -28,7 +28,7 @@ namespace ClientCaller
                 // ids. The import resolves the name, and a bad name shows only as false.
                 stack.Push(image);
                 stack.Call(unit_set_status_bar_widget_image_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -28,7 +28,7 @@ namespace ClientCaller
                 // or 0 to 100 is up to the import. The bool reports success.
                 stack.Push(ref percentage);
                 stack.Call(unit_set_status_bar_widget_percentage_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -28,7 +28,7 @@ namespace ClientCaller
                 // false.
                 stack.Push(ref skinIndex);
                 stack.Call(unit_set_status_bar_widget_skin_index_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -29,7 +29,7 @@ namespace ClientCaller
                 // length limit is applied here, and the import's bool is returned unchanged.
                 stack.Push(text);
                 stack.Call(unit_set_status_bar_widget_text_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

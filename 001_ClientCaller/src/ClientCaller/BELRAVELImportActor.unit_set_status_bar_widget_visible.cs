@@ -28,7 +28,7 @@ namespace ClientCaller
                 // swapping them compiles. False is returned when the set fails.
                 stack.Push(ref visible);
                 stack.Call(unit_set_status_bar_widget_visible_Import, top);
-                Serialzier.Serializer.Deserialize(stack, out bool returnValue);
+                Serializer.Serializer.Deserialize(stack, out bool returnValue);
                 return returnValue;
             }
             finally

@@ -29,8 +29,8 @@ namespace ClientCaller
                 stack.Call(unit_try_get_attribute_number_Import, top);
                 // The double is read before the bool, the reverse of the returned tuple. When the
                 // bool is false, the double should not be used.
-                Serialzier.Serializer.Deserialize(stack, out double value1);
-                Serialzier.Serializer.Deserialize(stack, out bool value0);
+                Serializer.Serializer.Deserialize(stack, out double value1);
+                Serializer.Serializer.Deserialize(stack, out bool value0);
                 return (value0, value1);
             }
             finally

@@ -2,7 +2,7 @@ using BELRAVEL.Extension;
 using ClientCaller;
 using EngineCommon;
 
-namespace Serialzier;
+namespace Serializer;
 
 /// <summary>
 /// Reads an import's results; each pop stops at the call's frame start (stack.Start).

@@ -161,13 +161,13 @@ namespace UrhoClientInterfaceDefinition
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
             // Top is captured before any push. This offset is where the frame starts, it is passed
             // to Call, and it is where Pop later reads a result.
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(ref model);
                 stack.Push(ref createBones);
-                stack.Call(CEAnimatedModel_SetModel_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_SetModel_Import, top);
             }
             finally
             {
@@ -175,7 +175,7 @@ namespace UrhoClientInterfaceDefinition
                 // so stale arguments never sit under the next caller's pushes. Because every
                 // wrapper puts Top back to the value it found, wrappers can nest like call frames
                 // on the one shared stack.
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -187,16 +187,16 @@ namespace UrhoClientInterfaceDefinition
         public static void CEAnimatedModel_SetModelWithoutSkeleton(NativePtr animatedModel, [CppType("Model*")]NativePtr model)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(ref model);
-                stack.Call(CEAnimatedModel_SetModelWithoutSkeleton_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_SetModelWithoutSkeleton_Import, top);
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -207,16 +207,16 @@ namespace UrhoClientInterfaceDefinition
         public static void CEAnimatedModel_SetAnimationLodBias(NativePtr animatedModel, float bias)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(ref bias);
-                stack.Call(CEAnimatedModel_SetAnimationLodBias_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_SetAnimationLodBias_Import, top);
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -229,20 +229,20 @@ namespace UrhoClientInterfaceDefinition
         public static uint CEAnimatedModel_GetNumAnimationStates(NativePtr animatedModel)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
-                stack.Call(CEAnimatedModel_GetNumAnimationStates_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_GetNumAnimationStates_Import, top);
                 uint ___my_return_value__ = 0;
                 // The result is popped inside try, before finally resets Top. After the reset,
                 // this slot belongs to whatever is pushed next.
-                stack.Pop<uint>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<uint>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -255,20 +255,20 @@ namespace UrhoClientInterfaceDefinition
         public static NativePtr CEAnimatedModel_AddAnimationState(NativePtr animatedModel, [CppType("Animation*")]NativePtr animation, bool allowDuplicates)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(ref animation);
                 stack.Push(ref allowDuplicates);
-                stack.Call(CEAnimatedModel_AddAnimationState_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_AddAnimationState_Import, top);
                 NativePtr ___my_return_value__ = new();
-                stack.Pop<NativePtr>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<NativePtr>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -284,19 +284,19 @@ namespace UrhoClientInterfaceDefinition
         public static NativePtr CEAnimatedModel_GetAnimationStateByAnimation(NativePtr animatedModel, [CppType("Animation*")]NativePtr animation)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(ref animation);
-                stack.Call(CEAnimatedModel_GetAnimationStateByAnimation_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_GetAnimationStateByAnimation_Import, top);
                 NativePtr ___my_return_value__ = new();
-                stack.Pop<NativePtr>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<NativePtr>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -310,19 +310,19 @@ namespace UrhoClientInterfaceDefinition
         public static NativePtr CEAnimatedModel_GetAnimationStateByHash(NativePtr animatedModel, StringHash animationNameHash)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(ref animationNameHash);
-                stack.Call(CEAnimatedModel_GetAnimationStateByHash_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_GetAnimationStateByHash_Import, top);
                 NativePtr ___my_return_value__ = new();
-                stack.Pop<NativePtr>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<NativePtr>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -338,19 +338,19 @@ namespace UrhoClientInterfaceDefinition
         public static NativePtr CEAnimatedModel_GetAnimationStateByIndex(NativePtr animatedModel, uint stateIndex)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(ref stateIndex);
-                stack.Call(CEAnimatedModel_GetAnimationStateByIndex_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_GetAnimationStateByIndex_Import, top);
                 NativePtr ___my_return_value__ = new();
-                stack.Pop<NativePtr>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<NativePtr>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -362,16 +362,16 @@ namespace UrhoClientInterfaceDefinition
         public static void CEAnimatedModel_RemoveAnimationState(NativePtr animatedModel, [CppType("CEAnimationState*")]NativePtr animationState)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(ref animationState);
-                stack.Call(CEAnimatedModel_RemoveAnimationState_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_RemoveAnimationState_Import, top);
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -383,15 +383,15 @@ namespace UrhoClientInterfaceDefinition
         public static void CEAnimatedModel_RemoveAllAnimationStates(NativePtr animatedModel)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
-                stack.Call(CEAnimatedModel_RemoveAllAnimationStates_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_RemoveAllAnimationStates_Import, top);
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -399,15 +399,15 @@ namespace UrhoClientInterfaceDefinition
         public static void CEAnimatedModel_ApplyAnimation(NativePtr animatedModel)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
-                stack.Call(CEAnimatedModel_ApplyAnimation_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_ApplyAnimation_Import, top);
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -418,18 +418,18 @@ namespace UrhoClientInterfaceDefinition
         public static bool CEAnimatedModel_GetUpdateInvisible(NativePtr animatedModel)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
-                stack.Call(CEAnimatedModel_GetUpdateInvisible_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_GetUpdateInvisible_Import, top);
                 bool ___my_return_value__ = false;
-                stack.Pop<bool>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<bool>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -437,16 +437,16 @@ namespace UrhoClientInterfaceDefinition
         public static void CEAnimatedModel_SetUpdateInvisible(NativePtr animatedModel, bool enable)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(ref enable);
-                stack.Call(CEAnimatedModel_SetUpdateInvisible_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_SetUpdateInvisible_Import, top);
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -454,15 +454,15 @@ namespace UrhoClientInterfaceDefinition
         public static void CEAnimatedModel_UpdateBoneBoundingBox(NativePtr animatedModel)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
-                stack.Call(CEAnimatedModel_UpdateBoneBoundingBox_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_UpdateBoneBoundingBox_Import, top);
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -474,18 +474,18 @@ namespace UrhoClientInterfaceDefinition
         public static bool CEAnimatedModel_IsComputeShaderSkinningEnabled(NativePtr animatedModel)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
-                stack.Call(CEAnimatedModel_IsComputeShaderSkinningEnabled_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_IsComputeShaderSkinningEnabled_Import, top);
                 bool ___my_return_value__ = false;
-                stack.Pop<bool>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<bool>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -493,16 +493,16 @@ namespace UrhoClientInterfaceDefinition
         public static void CEAnimatedModel_SetComputeShaderSkinningEnabled(NativePtr animatedModel, bool enabled)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(ref enabled);
-                stack.Call(CEAnimatedModel_SetComputeShaderSkinningEnabled_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_SetComputeShaderSkinningEnabled_Import, top);
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -513,18 +513,18 @@ namespace UrhoClientInterfaceDefinition
         public static bool CEAnimatedModel_IsSimpleSkinningEnabled(NativePtr animatedModel)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
-                stack.Call(CEAnimatedModel_IsSimpleSkinningEnabled_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_IsSimpleSkinningEnabled_Import, top);
                 bool ___my_return_value__ = false;
-                stack.Pop<bool>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<bool>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -532,16 +532,16 @@ namespace UrhoClientInterfaceDefinition
         public static void CEAnimatedModel_SetSimpleSkinningEnabled(NativePtr animatedModel, bool enabled)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(ref enabled);
-                stack.Call(CEAnimatedModel_SetSimpleSkinningEnabled_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_SetSimpleSkinningEnabled_Import, top);
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -553,16 +553,16 @@ namespace UrhoClientInterfaceDefinition
         public static void CEAnimatedModel_Move(NativePtr animatedModel, Vector3 moveData)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(ref moveData);
-                stack.Call(CEAnimatedModel_Move_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_Move_Import, top);
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -573,18 +573,18 @@ namespace UrhoClientInterfaceDefinition
         public static bool CEAnimatedModel_IsTrackOptimizationEnabled(NativePtr animatedModel)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
-                stack.Call(CEAnimatedModel_IsTrackOptimizationEnabled_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_IsTrackOptimizationEnabled_Import, top);
                 bool ___my_return_value__ = false;
-                stack.Pop<bool>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<bool>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -592,16 +592,16 @@ namespace UrhoClientInterfaceDefinition
         public static void CEAnimatedModel_SetTrackOptimizationEnabled(NativePtr animatedModel, bool enabled)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(ref enabled);
-                stack.Call(CEAnimatedModel_SetTrackOptimizationEnabled_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_SetTrackOptimizationEnabled_Import, top);
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -613,7 +613,7 @@ namespace UrhoClientInterfaceDefinition
         public static bool CEAnimatedModel_SetBoneFacing(NativePtr animatedModel, UTF8String boneName, float yaw)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
@@ -622,14 +622,14 @@ namespace UrhoClientInterfaceDefinition
                 // reset in finally discards it along with the other arguments.
                 stack.Push(boneName);
                 stack.Push(ref yaw);
-                stack.Call(CEAnimatedModel_SetBoneFacing_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_SetBoneFacing_Import, top);
                 bool ___my_return_value__ = false;
-                stack.Pop<bool>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<bool>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -643,20 +643,20 @@ namespace UrhoClientInterfaceDefinition
         public static bool CEAnimatedModel_SetBoneFacingQuat(NativePtr animatedModel, UTF8String boneName, Quaternion rotation)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(boneName);
                 stack.Push(ref rotation);
-                stack.Call(CEAnimatedModel_SetBoneFacingQuat_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_SetBoneFacingQuat_Import, top);
                 bool ___my_return_value__ = false;
-                stack.Pop<bool>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<bool>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -668,16 +668,16 @@ namespace UrhoClientInterfaceDefinition
         public static void CEAnimatedModel_CancelBoneFacing(NativePtr animatedModel, UTF8String boneName)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(boneName);
-                stack.Call(CEAnimatedModel_CancelBoneFacing_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_CancelBoneFacing_Import, top);
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -690,7 +690,7 @@ namespace UrhoClientInterfaceDefinition
         public static bool CEAnimatedModel_SetBonePostProcessTransform(NativePtr animatedModel, UTF8String boneName, Vector3 localPosition, Quaternion localRotation, Vector3 localScale)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
@@ -700,14 +700,14 @@ namespace UrhoClientInterfaceDefinition
                 stack.Push(ref localPosition);
                 stack.Push(ref localRotation);
                 stack.Push(ref localScale);
-                stack.Call(CEAnimatedModel_SetBonePostProcessTransform_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_SetBonePostProcessTransform_Import, top);
                 bool ___my_return_value__ = false;
-                stack.Pop<bool>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<bool>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -719,7 +719,7 @@ namespace UrhoClientInterfaceDefinition
         public static bool CEAnimatedModel_SetBonePostProcessTransformByIndex(NativePtr animatedModel, uint boneIndex, Vector3 localPosition, Quaternion localRotation, Vector3 localScale)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
@@ -727,14 +727,14 @@ namespace UrhoClientInterfaceDefinition
                 stack.Push(ref localPosition);
                 stack.Push(ref localRotation);
                 stack.Push(ref localScale);
-                stack.Call(CEAnimatedModel_SetBonePostProcessTransformByIndex_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_SetBonePostProcessTransformByIndex_Import, top);
                 bool ___my_return_value__ = false;
-                stack.Pop<bool>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<bool>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -746,21 +746,21 @@ namespace UrhoClientInterfaceDefinition
         public static bool CEAnimatedModel_SetBonePostProcessWorldTransform(NativePtr animatedModel, UTF8String boneName, Vector3 worldPosition, Quaternion worldRotation)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(boneName);
                 stack.Push(ref worldPosition);
                 stack.Push(ref worldRotation);
-                stack.Call(CEAnimatedModel_SetBonePostProcessWorldTransform_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_SetBonePostProcessWorldTransform_Import, top);
                 bool ___my_return_value__ = false;
-                stack.Pop<bool>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<bool>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -772,20 +772,20 @@ namespace UrhoClientInterfaceDefinition
         public static bool CEAnimatedModel_SetBonePostProcessPosition(NativePtr animatedModel, UTF8String boneName, Vector3 localPosition)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(boneName);
                 stack.Push(ref localPosition);
-                stack.Call(CEAnimatedModel_SetBonePostProcessPosition_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_SetBonePostProcessPosition_Import, top);
                 bool ___my_return_value__ = false;
-                stack.Pop<bool>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<bool>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -796,20 +796,20 @@ namespace UrhoClientInterfaceDefinition
         public static bool CEAnimatedModel_SetBonePostProcessRotation(NativePtr animatedModel, UTF8String boneName, Quaternion localRotation)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(boneName);
                 stack.Push(ref localRotation);
-                stack.Call(CEAnimatedModel_SetBonePostProcessRotation_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_SetBonePostProcessRotation_Import, top);
                 bool ___my_return_value__ = false;
-                stack.Pop<bool>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<bool>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -820,20 +820,20 @@ namespace UrhoClientInterfaceDefinition
         public static bool CEAnimatedModel_SetBonePostProcessScale(NativePtr animatedModel, UTF8String boneName, Vector3 localScale)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(boneName);
                 stack.Push(ref localScale);
-                stack.Call(CEAnimatedModel_SetBonePostProcessScale_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_SetBonePostProcessScale_Import, top);
                 bool ___my_return_value__ = false;
-                stack.Pop<bool>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<bool>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -845,19 +845,19 @@ namespace UrhoClientInterfaceDefinition
         public static bool CEAnimatedModel_ClearBonePostProcessTransform(NativePtr animatedModel, UTF8String boneName)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(boneName);
-                stack.Call(CEAnimatedModel_ClearBonePostProcessTransform_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_ClearBonePostProcessTransform_Import, top);
                 bool ___my_return_value__ = false;
-                stack.Pop<bool>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<bool>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -869,15 +869,15 @@ namespace UrhoClientInterfaceDefinition
         public static void CEAnimatedModel_ClearAllBonesPostProcessTransform(NativePtr animatedModel)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
-                stack.Call(CEAnimatedModel_ClearAllBonesPostProcessTransform_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_ClearAllBonesPostProcessTransform_Import, top);
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }
@@ -889,20 +889,20 @@ namespace UrhoClientInterfaceDefinition
         public static bool CEAnimatedModel_SetBoneAnimated(NativePtr animatedModel, UTF8String boneName, bool animated)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int __my_return_off__ = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref animatedModel);
                 stack.Push(boneName);
                 stack.Push(ref animated);
-                stack.Call(CEAnimatedModel_SetBoneAnimated_Import, __my_return_off__);
+                stack.Call(CEAnimatedModel_SetBoneAnimated_Import, top);
                 bool ___my_return_value__ = false;
-                stack.Pop<bool>(out ___my_return_value__, __my_return_off__);
+                stack.Pop<bool>(out ___my_return_value__, top);
                 return ___my_return_value__;
             }
             finally
             {
-                stack.Top = __my_return_off__;
+                stack.Top = top;
             }
 
         }

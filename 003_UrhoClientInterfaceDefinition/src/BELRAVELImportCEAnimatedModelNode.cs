@@ -65,7 +65,7 @@ internal class BELRAVELImportCEAnimatedModelNode
         var __MemoryStack__ = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
         // This is recorded before any push, so the finally block can drop the arguments and the
         // result in one step, however many values were pushed.
-        int __restore_memory__ = __MemoryStack__.Top;
+        int top = __MemoryStack__.Top;
         try
         {
             // Push order is part of the contract with the native entry point: the model pointer
@@ -75,18 +75,18 @@ internal class BELRAVELImportCEAnimatedModelNode
             // pushed by ref.
             __MemoryStack__.Push(boneName);
             // The call is given the frame start recorded above, along with the import to run.
-            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetBoneNode_Import, __restore_memory__);
+            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetBoneNode_Import, top);
             ulong _;
             // The result is popped against the same frame start, after the native call has written
             // it.
-            __MemoryStack__.Pop(out _, __restore_memory__);
+            __MemoryStack__.Pop(out _, top);
             return _;
         }
         finally
         {
             // This runs even when Call or Pop throws. A failed call therefore leaves no pushed
             // bytes behind, and the next wrapper starts from the same top.
-            __MemoryStack__.Top = __restore_memory__;
+            __MemoryStack__.Top = top;
         }
     }
 
@@ -94,21 +94,21 @@ internal class BELRAVELImportCEAnimatedModelNode
     public static UTF8String CEAnimatedModel_GetBoneNameByIndex(NativePtr animatedModel, uint index)
     {
         var __MemoryStack__ = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-        int __restore_memory__ = __MemoryStack__.Top;
+        int top = __MemoryStack__.Top;
         try
         {
             __MemoryStack__.Push(ref animatedModel);
             // The index is passed through unchecked. No bound against CEAnimatedModel_GetNumBones
             // is applied in this wrapper.
             __MemoryStack__.Push(ref index);
-            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetBoneNameByIndex_Import, __restore_memory__);
+            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetBoneNameByIndex_Import, top);
             UTF8String _ = default;
-            __MemoryStack__.Pop(out _, __restore_memory__);
+            __MemoryStack__.Pop(out _, top);
             return _;
         }
         finally
         {
-            __MemoryStack__.Top = __restore_memory__;
+            __MemoryStack__.Top = top;
         }
     }
 
@@ -116,21 +116,21 @@ internal class BELRAVELImportCEAnimatedModelNode
     public static uint CEAnimatedModel_GetBoneNameHashByIndex(NativePtr animatedModel, uint index)
     {
         var __MemoryStack__ = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-        int __restore_memory__ = __MemoryStack__.Top;
+        int top = __MemoryStack__.Top;
         try
         {
             __MemoryStack__.Push(ref animatedModel);
             // The same model-then-index order as the name lookup. The popped value is the hash for
             // that index, not the name.
             __MemoryStack__.Push(ref index);
-            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetBoneNameHashByIndex_Import, __restore_memory__);
+            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetBoneNameHashByIndex_Import, top);
             uint _;
-            __MemoryStack__.Pop(out _, __restore_memory__);
+            __MemoryStack__.Pop(out _, top);
             return _;
         }
         finally
         {
-            __MemoryStack__.Top = __restore_memory__;
+            __MemoryStack__.Top = top;
         }
     }
 
@@ -138,21 +138,21 @@ internal class BELRAVELImportCEAnimatedModelNode
     public static uint CEAnimatedModel_GetBoneIndexByName(NativePtr animatedModel, UTF8String boneName)
     {
         var __MemoryStack__ = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-        int __restore_memory__ = __MemoryStack__.Top;
+        int top = __MemoryStack__.Top;
         try
         {
             __MemoryStack__.Push(ref animatedModel);
             // This returns an index rather than a node, so it can feed the index-based lookups
             // above without passing the name again.
             __MemoryStack__.Push(boneName);
-            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetBoneIndexByName_Import, __restore_memory__);
+            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetBoneIndexByName_Import, top);
             uint _;
-            __MemoryStack__.Pop(out _, __restore_memory__);
+            __MemoryStack__.Pop(out _, top);
             return _;
         }
         finally
         {
-            __MemoryStack__.Top = __restore_memory__;
+            __MemoryStack__.Top = top;
         }
     }
 
@@ -160,21 +160,21 @@ internal class BELRAVELImportCEAnimatedModelNode
     public static uint CEAnimatedModel_GetBoneIndexByHash(NativePtr animatedModel, StringHash boneNameHash)
     {
         var __MemoryStack__ = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-        int __restore_memory__ = __MemoryStack__.Top;
+        int top = __MemoryStack__.Top;
         try
         {
             __MemoryStack__.Push(ref animatedModel);
             // StringHash is pushed by ref as a fixed-size value. Callers that hold a hash can find
             // the index without pushing a string.
             __MemoryStack__.Push(ref boneNameHash);
-            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetBoneIndexByHash_Import, __restore_memory__);
+            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetBoneIndexByHash_Import, top);
             uint _;
-            __MemoryStack__.Pop(out _, __restore_memory__);
+            __MemoryStack__.Pop(out _, top);
             return _;
         }
         finally
         {
-            __MemoryStack__.Top = __restore_memory__;
+            __MemoryStack__.Top = top;
         }
     }
 
@@ -187,19 +187,19 @@ internal class BELRAVELImportCEAnimatedModelNode
     public static SocketSnapshot CEAnimatedModel_GetSocket(NativePtr animatedModel, UTF8String socketName)
     {
         var __MemoryStack__ = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-        int __restore_memory__ = __MemoryStack__.Top;
+        int top = __MemoryStack__.Top;
         try
         {
             __MemoryStack__.Push(ref animatedModel);
             __MemoryStack__.Push(socketName);
-            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetSocket_Import, __restore_memory__);
+            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetSocket_Import, top);
             SocketSnapshot _;
-            __MemoryStack__.Pop(out _, __restore_memory__);
+            __MemoryStack__.Pop(out _, top);
             return _;
         }
         finally
         {
-            __MemoryStack__.Top = __restore_memory__;
+            __MemoryStack__.Top = top;
         }
     }
 
@@ -207,19 +207,19 @@ internal class BELRAVELImportCEAnimatedModelNode
     public static uint CEAnimatedModel_GetNumBones(NativePtr animatedModel)
     {
         var __MemoryStack__ = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-        int __restore_memory__ = __MemoryStack__.Top;
+        int top = __MemoryStack__.Top;
         try
         {
             __MemoryStack__.Push(ref animatedModel);
             // Only the model pointer is pushed. The bone count is the only value popped.
-            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetNumBones_Import, __restore_memory__);
+            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetNumBones_Import, top);
             uint _;
-            __MemoryStack__.Pop(out _, __restore_memory__);
+            __MemoryStack__.Pop(out _, top);
             return _;
         }
         finally
         {
-            __MemoryStack__.Top = __restore_memory__;
+            __MemoryStack__.Top = top;
         }
     }
 
@@ -227,20 +227,20 @@ internal class BELRAVELImportCEAnimatedModelNode
     public static uint CEAnimatedModel_GetRootBoneIndex(NativePtr animatedModel)
     {
         var __MemoryStack__ = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-        int __restore_memory__ = __MemoryStack__.Top;
+        int top = __MemoryStack__.Top;
         try
         {
             __MemoryStack__.Push(ref animatedModel);
             // This uses the same frame pattern as the bone count. The popped uint is a bone index
             // in the same space as the index-based lookups.
-            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetRootBoneIndex_Import, __restore_memory__);
+            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetRootBoneIndex_Import, top);
             uint _;
-            __MemoryStack__.Pop(out _, __restore_memory__);
+            __MemoryStack__.Pop(out _, top);
             return _;
         }
         finally
         {
-            __MemoryStack__.Top = __restore_memory__;
+            __MemoryStack__.Top = top;
         }
     }
 
@@ -249,19 +249,19 @@ internal class BELRAVELImportCEAnimatedModelNode
     public static BoneSnapshot CEAnimatedModel_GetBoneByIndex(NativePtr animatedModel, uint index)
     {
         var __MemoryStack__ = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-        int __restore_memory__ = __MemoryStack__.Top;
+        int top = __MemoryStack__.Top;
         try
         {
             __MemoryStack__.Push(ref animatedModel);
             __MemoryStack__.Push(ref index);
-            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetBoneByIndex_Import, __restore_memory__);
+            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetBoneByIndex_Import, top);
             BoneSnapshot _;
-            __MemoryStack__.Pop(out _, __restore_memory__);
+            __MemoryStack__.Pop(out _, top);
             return _;
         }
         finally
         {
-            __MemoryStack__.Top = __restore_memory__;
+            __MemoryStack__.Top = top;
         }
     }
 
@@ -270,40 +270,40 @@ internal class BELRAVELImportCEAnimatedModelNode
     public static BoneSnapshot CEAnimatedModel_GetBoneByName(NativePtr animatedModel, UTF8String boneName)
     {
         var __MemoryStack__ = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-        int __restore_memory__ = __MemoryStack__.Top;
+        int top = __MemoryStack__.Top;
         try
         {
             __MemoryStack__.Push(ref animatedModel);
             __MemoryStack__.Push(boneName);
-            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetBoneByName_Import, __restore_memory__);
+            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_GetBoneByName_Import, top);
             BoneSnapshot _;
-            __MemoryStack__.Pop(out _, __restore_memory__);
+            __MemoryStack__.Pop(out _, top);
             return _;
         }
         finally
         {
-            __MemoryStack__.Top = __restore_memory__;
+            __MemoryStack__.Top = top;
         }
     }
 
     public static UTF8String CEAnimatedModel_ComputeBakedAnimationPath(NativePtr animatedModel, UTF8String animName)
     {
         var __MemoryStack__ = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-        int __restore_memory__ = __MemoryStack__.Top;
+        int top = __MemoryStack__.Top;
         try
         {
             __MemoryStack__.Push(ref animatedModel);
             // The animation name is pushed by value after the model pointer. The computed path
             // comes back as a UTF8String popped from the frame.
             __MemoryStack__.Push(animName);
-            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_ComputeBakedAnimationPath_Import, __restore_memory__);
+            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_ComputeBakedAnimationPath_Import, top);
             UTF8String _;
-            __MemoryStack__.Pop(out _, __restore_memory__);
+            __MemoryStack__.Pop(out _, top);
             return _;
         }
         finally
         {
-            __MemoryStack__.Top = __restore_memory__;
+            __MemoryStack__.Top = top;
         }
     }
 
@@ -311,7 +311,7 @@ internal class BELRAVELImportCEAnimatedModelNode
     public static ulong CEAnimatedModel_AttachAdditionModel(NativePtr animatedModel, NativePtr additionPrefab, bool cullHostMesh)
     {
         var __MemoryStack__ = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-        int __restore_memory__ = __MemoryStack__.Top;
+        int top = __MemoryStack__.Top;
         try
         {
             // Three arguments are pushed in signature order: the model, then the prefab, then the
@@ -321,15 +321,15 @@ internal class BELRAVELImportCEAnimatedModelNode
             // The bool is pushed by ref like the other fixed-size values. Moving it ahead of the
             // prefab pointer would misalign both arguments.
             __MemoryStack__.Push(ref cullHostMesh);
-            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_AttachAdditionModel_Import, __restore_memory__);
+            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_AttachAdditionModel_Import, top);
             ulong _;
             // The attachment comes back as a raw ulong. It is the only value popped here.
-            __MemoryStack__.Pop(out _, __restore_memory__);
+            __MemoryStack__.Pop(out _, top);
             return _;
         }
         finally
         {
-            __MemoryStack__.Top = __restore_memory__;
+            __MemoryStack__.Top = top;
         }
     }
 
@@ -337,17 +337,17 @@ internal class BELRAVELImportCEAnimatedModelNode
     public static void CEAnimatedModel_DetachAdditionModel(ulong attachment)
     {
         var __MemoryStack__ = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-        int __restore_memory__ = __MemoryStack__.Top;
+        int top = __MemoryStack__.Top;
         try
         {
             // The attachment value is the single argument. Nothing is popped after the call, so
             // the finally block only drops this push.
             __MemoryStack__.Push(ref attachment);
-            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_DetachAdditionModel_Import, __restore_memory__);
+            __MemoryStack__.Call(global::UrhoClientInterfaceDefinition.BELRAVELImportCEAnimatedModelNode.CEAnimatedModel_DetachAdditionModel_Import, top);
         }
         finally
         {
-            __MemoryStack__.Top = __restore_memory__;
+            __MemoryStack__.Top = top;
         }
     }
 

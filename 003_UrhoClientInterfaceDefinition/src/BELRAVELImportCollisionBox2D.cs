@@ -26,25 +26,25 @@ namespace UrhoClientInterfaceDefinition
             // The current top marks where this call's frame begins, so the frame can be dropped
             // afterwards.
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 // Arguments must be pushed in native parameter order, with the object pointer
                 // always first.
                 stack.Push(ref collisionBox2D);
-                // topPoint tells the import where this call's arguments begin.
-                stack.Call(CollisionBox2D_GetAngle_Import, topPoint);
+                // top tells the import where this call's arguments begin.
+                stack.Call(CollisionBox2D_GetAngle_Import, top);
                 float ret = default;
-                // The result is read back from the frame that began at topPoint, after the import
+                // The result is read back from the frame that began at top, after the import
                 // has written it there.
-                stack.Pop(out ret, topPoint);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
                 // Restoring the top in finally frees the frame even if a push, the call or the pop
                 // throws, so a failed call never leaves the shared stack grown.
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -54,18 +54,18 @@ namespace UrhoClientInterfaceDefinition
         public static Vector2 CollisionBox2D_GetCenter(NativePtr collisionBox2D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionBox2D);
-                stack.Call(CollisionBox2D_GetCenter_Import, topPoint);
+                stack.Call(CollisionBox2D_GetCenter_Import, top);
                 Vector2 ret = default;
-                stack.Pop(out ret, topPoint);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -75,18 +75,18 @@ namespace UrhoClientInterfaceDefinition
         public static Vector2 CollisionBox2D_GetSize(NativePtr collisionBox2D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionBox2D);
-                stack.Call(CollisionBox2D_GetSize_Import, topPoint);
+                stack.Call(CollisionBox2D_GetSize_Import, top);
                 Vector2 ret = default;
-                stack.Pop(out ret, topPoint);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -96,16 +96,16 @@ namespace UrhoClientInterfaceDefinition
         public static void CollisionBox2D_SetAngle(NativePtr collisionBox2D, float angle)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionBox2D);
                 stack.Push(ref angle);
-                stack.Call(CollisionBox2D_SetAngle_Import, topPoint);
+                stack.Call(CollisionBox2D_SetAngle_Import, top);
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -115,16 +115,16 @@ namespace UrhoClientInterfaceDefinition
         public static void CollisionBox2D_SetCenter(NativePtr collisionBox2D, Vector2 center)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionBox2D);
                 stack.Push(ref center);
-                stack.Call(CollisionBox2D_SetCenter_Import, topPoint);
+                stack.Call(CollisionBox2D_SetCenter_Import, top);
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -139,7 +139,7 @@ namespace UrhoClientInterfaceDefinition
         public static void CollisionBox2D_SetCenter_FloatFloat(NativePtr collisionBox2D, float x, float y)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionBox2D);
@@ -147,11 +147,11 @@ namespace UrhoClientInterfaceDefinition
                 // native side.
                 stack.Push(ref x);
                 stack.Push(ref y);
-                stack.Call(CollisionBox2D_SetCenter_FloatFloat_Import, topPoint);
+                stack.Call(CollisionBox2D_SetCenter_FloatFloat_Import, top);
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -161,16 +161,16 @@ namespace UrhoClientInterfaceDefinition
         public static void CollisionBox2D_SetSize(NativePtr collisionBox2D, Vector2 size)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionBox2D);
                 stack.Push(ref size);
-                stack.Call(CollisionBox2D_SetSize_Import, topPoint);
+                stack.Call(CollisionBox2D_SetSize_Import, top);
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -185,17 +185,17 @@ namespace UrhoClientInterfaceDefinition
         public static void CollisionBox2D_SetSize_FloatFloat(NativePtr collisionBox2D, float width, float height)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionBox2D);
                 stack.Push(ref width);
                 stack.Push(ref height);
-                stack.Call(CollisionBox2D_SetSize_FloatFloat_Import, topPoint);
+                stack.Call(CollisionBox2D_SetSize_FloatFloat_Import, top);
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
     }

@@ -19,20 +19,20 @@ namespace UrhoClientInterfaceDefinition
         public static bool CollisionChain2D_GetLoop(NativePtr collisionChain2D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionChain2D);
-                stack.Call(CollisionChain2D_GetLoop_Import, topPoint);
+                stack.Call(CollisionChain2D_GetLoop_Import, top);
                 bool ret = default;
-                stack.Pop(out ret, topPoint);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
                 // The top is reset even on failure, so a throwing call never leaks stack space to
                 // the next caller.
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -46,20 +46,20 @@ namespace UrhoClientInterfaceDefinition
         public static Vector2 CollisionChain2D_GetVertex(NativePtr collisionChain2D, uint index)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionChain2D);
                 // The index follows the pointer, matching the native parameter order.
                 stack.Push(ref index);
-                stack.Call(CollisionChain2D_GetVertex_Import, topPoint);
+                stack.Call(CollisionChain2D_GetVertex_Import, top);
                 Vector2 ret = default;
-                stack.Pop(out ret, topPoint);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -69,18 +69,18 @@ namespace UrhoClientInterfaceDefinition
         public static uint CollisionChain2D_GetVertexCount(NativePtr collisionChain2D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionChain2D);
-                stack.Call(CollisionChain2D_GetVertexCount_Import, topPoint);
+                stack.Call(CollisionChain2D_GetVertexCount_Import, top);
                 uint ret = default;
-                stack.Pop(out ret, topPoint);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -90,16 +90,16 @@ namespace UrhoClientInterfaceDefinition
         public static void CollisionChain2D_SetLoop(NativePtr collisionChain2D, bool loop)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionChain2D);
                 stack.Push(ref loop);
-                stack.Call(CollisionChain2D_SetLoop_Import, topPoint);
+                stack.Call(CollisionChain2D_SetLoop_Import, top);
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -109,18 +109,18 @@ namespace UrhoClientInterfaceDefinition
         public static void CollisionChain2D_SetVertex(NativePtr collisionChain2D, uint index, Vector2 vertex)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionChain2D);
                 stack.Push(ref index);
                 // The index must come before the vertex, matching the native SetVertex order.
                 stack.Push(ref vertex);
-                stack.Call(CollisionChain2D_SetVertex_Import, topPoint);
+                stack.Call(CollisionChain2D_SetVertex_Import, top);
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -133,16 +133,16 @@ namespace UrhoClientInterfaceDefinition
         public static void CollisionChain2D_SetVertexCount(NativePtr collisionChain2D, uint count)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionChain2D);
                 stack.Push(ref count);
-                stack.Call(CollisionChain2D_SetVertexCount_Import, topPoint);
+                stack.Call(CollisionChain2D_SetVertexCount_Import, top);
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -156,18 +156,18 @@ namespace UrhoClientInterfaceDefinition
         public static void CollisionChain2D_SetVertices(NativePtr collisionChain2D, Vector2[] vertices)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionChain2D);
                 // The array goes through the array overload of Push, not by ref like the scalar
                 // arguments.
                 stack.Push(vertices);
-                stack.Call(CollisionChain2D_SetVertices_Import, topPoint);
+                stack.Call(CollisionChain2D_SetVertices_Import, top);
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
     }

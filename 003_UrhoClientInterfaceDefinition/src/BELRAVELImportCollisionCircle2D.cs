@@ -19,19 +19,19 @@ namespace UrhoClientInterfaceDefinition
         public static Vector2 CollisionCircle2D_GetCenter(NativePtr collisionCircle2D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionCircle2D);
-                stack.Call(CollisionCircle2D_GetCenter_Import, topPoint);
+                stack.Call(CollisionCircle2D_GetCenter_Import, top);
                 // The center comes back as one Vector2 popped from the frame start.
                 Vector2 ret = default;
-                stack.Pop(out ret, topPoint);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -41,19 +41,19 @@ namespace UrhoClientInterfaceDefinition
         public static float CollisionCircle2D_GetRadius(NativePtr collisionCircle2D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionCircle2D);
-                stack.Call(CollisionCircle2D_GetRadius_Import, topPoint);
+                stack.Call(CollisionCircle2D_GetRadius_Import, top);
                 // The radius comes back as a single float popped from the frame start.
                 float ret = default;
-                stack.Pop(out ret, topPoint);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -63,16 +63,16 @@ namespace UrhoClientInterfaceDefinition
         public static void CollisionCircle2D_SetCenter(NativePtr collisionCircle2D, Vector2 center)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionCircle2D);
                 stack.Push(ref center);
-                stack.Call(CollisionCircle2D_SetCenter_Import, topPoint);
+                stack.Call(CollisionCircle2D_SetCenter_Import, top);
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -87,18 +87,18 @@ namespace UrhoClientInterfaceDefinition
         public static void CollisionCircle2D_SetCenter_FloatFloat(NativePtr collisionCircle2D, float x, float y)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionCircle2D);
                 stack.Push(ref x);
                 // y is pushed after x because the native overload reads them in that order.
                 stack.Push(ref y);
-                stack.Call(CollisionCircle2D_SetCenter_FloatFloat_Import, topPoint);
+                stack.Call(CollisionCircle2D_SetCenter_FloatFloat_Import, top);
             }
             finally
             {
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
 
@@ -108,20 +108,20 @@ namespace UrhoClientInterfaceDefinition
         public static void CollisionCircle2D_SetRadius(NativePtr collisionCircle2D, float radius)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var topPoint = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref collisionCircle2D);
                 // The radius passes through unchecked, and no test for zero or negative values
                 // happens here.
                 stack.Push(ref radius);
-                stack.Call(CollisionCircle2D_SetRadius_Import, topPoint);
+                stack.Call(CollisionCircle2D_SetRadius_Import, top);
             }
             finally
             {
                 // Resetting the top in finally keeps the shared stack balanced when the call
                 // throws.
-                stack.Top = topPoint;
+                stack.Top = top;
             }
         }
     }

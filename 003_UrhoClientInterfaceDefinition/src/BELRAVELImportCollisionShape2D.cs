@@ -89,23 +89,23 @@ using namespace Urho3D;")]
             // Every wrapper follows one frame discipline: record the stack top, push arguments,
             // call with that recorded top as the frame base, read any result from the same base,
             // then restore the top.
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
             // sp is the frame base for this call. Passing it to Call tells the native function
             // where its arguments begin, so pushes made before this point by outer callers are not
             // read as arguments.
-            int sp = incrementalheap.Top;
+            int sp = stack.Top;
             try
             {
                 // The shape pointer is always pushed first, ahead of any value argument, matching
                 // the order the native import expects to read.
-                incrementalheap.Push(ref collisionShape2D);
+                stack.Push(ref collisionShape2D);
                 // The native getter overwrites the frame starting at sp with its result, so the
                 // result is read from sp rather than from the current top.
-                incrementalheap.Call(CollisionShape2D_GetCategoryBits_Import, sp);
+                stack.Call(CollisionShape2D_GetCategoryBits_Import, sp);
                 int returnValue = default;
                 // The result is read at offset sp, where the pointer argument was pushed. The
                 // pushed pointer and the returned value therefore share the start of the frame.
-                incrementalheap.Pop(out returnValue, sp);
+                stack.Pop(out returnValue, sp);
                 return returnValue;
             }
             finally
@@ -113,115 +113,115 @@ using namespace Urho3D;")]
                 // Restoring the top in finally releases this frame even when Call or Pop throws.
                 // Without it, a failed call would leave stale arguments on the shared stack and
                 // shift the frame base of every later call.
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
 
         public static float CollisionShape2D_GetDensity(EngineCommon.NativePtr collisionShape2D)
         {
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
-            int sp = incrementalheap.Top;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
+            int sp = stack.Top;
             try
             {
-                incrementalheap.Push(ref collisionShape2D);
-                incrementalheap.Call(CollisionShape2D_GetDensity_Import, sp);
+                stack.Push(ref collisionShape2D);
+                stack.Call(CollisionShape2D_GetDensity_Import, sp);
                 float returnValue = default;
-                incrementalheap.Pop(out returnValue, sp);
+                stack.Pop(out returnValue, sp);
                 return returnValue;
             }
             finally
             {
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
 
         public static float CollisionShape2D_GetFriction(EngineCommon.NativePtr collisionShape2D)
         {
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
-            int sp = incrementalheap.Top;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
+            int sp = stack.Top;
             try
             {
-                incrementalheap.Push(ref collisionShape2D);
-                incrementalheap.Call(CollisionShape2D_GetFriction_Import, sp);
+                stack.Push(ref collisionShape2D);
+                stack.Call(CollisionShape2D_GetFriction_Import, sp);
                 float returnValue = default;
-                incrementalheap.Pop(out returnValue, sp);
+                stack.Pop(out returnValue, sp);
                 return returnValue;
             }
             finally
             {
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
 
         public static int CollisionShape2D_GetGroupIndex(EngineCommon.NativePtr collisionShape2D)
         {
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
-            int sp = incrementalheap.Top;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
+            int sp = stack.Top;
             try
             {
-                incrementalheap.Push(ref collisionShape2D);
-                incrementalheap.Call(CollisionShape2D_GetGroupIndex_Import, sp);
+                stack.Push(ref collisionShape2D);
+                stack.Call(CollisionShape2D_GetGroupIndex_Import, sp);
                 int returnValue = default;
-                incrementalheap.Pop(out returnValue, sp);
+                stack.Pop(out returnValue, sp);
                 return returnValue;
             }
             finally
             {
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
 
         public static float CollisionShape2D_GetInertia(EngineCommon.NativePtr collisionShape2D)
         {
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
-            int sp = incrementalheap.Top;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
+            int sp = stack.Top;
             try
             {
-                incrementalheap.Push(ref collisionShape2D);
-                incrementalheap.Call(CollisionShape2D_GetInertia_Import, sp);
+                stack.Push(ref collisionShape2D);
+                stack.Call(CollisionShape2D_GetInertia_Import, sp);
                 float returnValue = default;
-                incrementalheap.Pop(out returnValue, sp);
+                stack.Pop(out returnValue, sp);
                 return returnValue;
             }
             finally
             {
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
 
         public static int CollisionShape2D_GetMaskBits(EngineCommon.NativePtr collisionShape2D)
         {
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
-            int sp = incrementalheap.Top;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
+            int sp = stack.Top;
             try
             {
-                incrementalheap.Push(ref collisionShape2D);
-                incrementalheap.Call(CollisionShape2D_GetMaskBits_Import, sp);
+                stack.Push(ref collisionShape2D);
+                stack.Call(CollisionShape2D_GetMaskBits_Import, sp);
                 int returnValue = default;
-                incrementalheap.Pop(out returnValue, sp);
+                stack.Pop(out returnValue, sp);
                 return returnValue;
             }
             finally
             {
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
 
         public static float CollisionShape2D_GetMass(EngineCommon.NativePtr collisionShape2D)
         {
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
-            int sp = incrementalheap.Top;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
+            int sp = stack.Top;
             try
             {
-                incrementalheap.Push(ref collisionShape2D);
-                incrementalheap.Call(CollisionShape2D_GetMass_Import, sp);
+                stack.Push(ref collisionShape2D);
+                stack.Call(CollisionShape2D_GetMass_Import, sp);
                 float returnValue = default;
-                incrementalheap.Pop(out returnValue, sp);
+                stack.Pop(out returnValue, sp);
                 return returnValue;
             }
             finally
             {
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
 
@@ -231,39 +231,39 @@ using namespace Urho3D;")]
         /// </summary>
         public static System.Numerics.Vector2 CollisionShape2D_GetMassCenter(EngineCommon.NativePtr collisionShape2D)
         {
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
-            int sp = incrementalheap.Top;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
+            int sp = stack.Top;
             try
             {
-                incrementalheap.Push(ref collisionShape2D);
-                incrementalheap.Call(CollisionShape2D_GetMassCenter_Import, sp);
+                stack.Push(ref collisionShape2D);
+                stack.Call(CollisionShape2D_GetMassCenter_Import, sp);
                 // The shape of the returned bytes must match System.Numerics.Vector2, which is two
                 // consecutive floats, x then y.
                 System.Numerics.Vector2 returnValue = default;
-                incrementalheap.Pop(out returnValue, sp);
+                stack.Pop(out returnValue, sp);
                 return returnValue;
             }
             finally
             {
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
 
         public static float CollisionShape2D_GetRestitution(EngineCommon.NativePtr collisionShape2D)
         {
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
-            int sp = incrementalheap.Top;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
+            int sp = stack.Top;
             try
             {
-                incrementalheap.Push(ref collisionShape2D);
-                incrementalheap.Call(CollisionShape2D_GetRestitution_Import, sp);
+                stack.Push(ref collisionShape2D);
+                stack.Call(CollisionShape2D_GetRestitution_Import, sp);
                 float returnValue = default;
-                incrementalheap.Pop(out returnValue, sp);
+                stack.Pop(out returnValue, sp);
                 return returnValue;
             }
             finally
             {
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
 
@@ -273,19 +273,19 @@ using namespace Urho3D;")]
         /// </summary>
         public static bool CollisionShape2D_IsTrigger(EngineCommon.NativePtr collisionShape2D)
         {
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
-            int sp = incrementalheap.Top;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
+            int sp = stack.Top;
             try
             {
-                incrementalheap.Push(ref collisionShape2D);
-                incrementalheap.Call(CollisionShape2D_IsTrigger_Import, sp);
+                stack.Push(ref collisionShape2D);
+                stack.Call(CollisionShape2D_IsTrigger_Import, sp);
                 bool returnValue = default;
-                incrementalheap.Pop(out returnValue, sp);
+                stack.Pop(out returnValue, sp);
                 return returnValue;
             }
             finally
             {
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
 
@@ -296,22 +296,22 @@ using namespace Urho3D;")]
         /// </summary>
         public static void CollisionShape2D_SetCategoryBits(EngineCommon.NativePtr collisionShape2D, int categoryBits)
         {
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
-            int sp = incrementalheap.Top;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
+            int sp = stack.Top;
             try
             {
                 // The pointer is pushed before the value because the native setter reads its
                 // arguments in declaration order from sp. Swapping these two pushes would hand the
                 // value in as the shape.
-                incrementalheap.Push(ref collisionShape2D);
-                incrementalheap.Push(ref categoryBits);
+                stack.Push(ref collisionShape2D);
+                stack.Push(ref categoryBits);
                 // Setters read nothing back after the call. The finally block alone discards the
                 // pushed arguments.
-                incrementalheap.Call(CollisionShape2D_SetCategoryBits_Import, sp);
+                stack.Call(CollisionShape2D_SetCategoryBits_Import, sp);
             }
             finally
             {
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
 
@@ -321,81 +321,81 @@ using namespace Urho3D;")]
         /// </summary>
         public static void CollisionShape2D_SetDensity(EngineCommon.NativePtr collisionShape2D, float density)
         {
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
-            int sp = incrementalheap.Top;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
+            int sp = stack.Top;
             try
             {
-                incrementalheap.Push(ref collisionShape2D);
-                incrementalheap.Push(ref density);
-                incrementalheap.Call(CollisionShape2D_SetDensity_Import, sp);
+                stack.Push(ref collisionShape2D);
+                stack.Push(ref density);
+                stack.Call(CollisionShape2D_SetDensity_Import, sp);
             }
             finally
             {
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
 
         public static void CollisionShape2D_SetFriction(EngineCommon.NativePtr collisionShape2D, float friction)
         {
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
-            int sp = incrementalheap.Top;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
+            int sp = stack.Top;
             try
             {
-                incrementalheap.Push(ref collisionShape2D);
-                incrementalheap.Push(ref friction);
-                incrementalheap.Call(CollisionShape2D_SetFriction_Import, sp);
+                stack.Push(ref collisionShape2D);
+                stack.Push(ref friction);
+                stack.Call(CollisionShape2D_SetFriction_Import, sp);
             }
             finally
             {
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
 
         public static void CollisionShape2D_SetGroupIndex(EngineCommon.NativePtr collisionShape2D, int groupIndex)
         {
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
-            int sp = incrementalheap.Top;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
+            int sp = stack.Top;
             try
             {
-                incrementalheap.Push(ref collisionShape2D);
-                incrementalheap.Push(ref groupIndex);
-                incrementalheap.Call(CollisionShape2D_SetGroupIndex_Import, sp);
+                stack.Push(ref collisionShape2D);
+                stack.Push(ref groupIndex);
+                stack.Call(CollisionShape2D_SetGroupIndex_Import, sp);
             }
             finally
             {
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
 
         public static void CollisionShape2D_SetMaskBits(EngineCommon.NativePtr collisionShape2D, int maskBits)
         {
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
-            int sp = incrementalheap.Top;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
+            int sp = stack.Top;
             try
             {
-                incrementalheap.Push(ref collisionShape2D);
-                incrementalheap.Push(ref maskBits);
-                incrementalheap.Call(CollisionShape2D_SetMaskBits_Import, sp);
+                stack.Push(ref collisionShape2D);
+                stack.Push(ref maskBits);
+                stack.Call(CollisionShape2D_SetMaskBits_Import, sp);
             }
             finally
             {
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
 
         public static void CollisionShape2D_SetRestitution(EngineCommon.NativePtr collisionShape2D, float restitution)
         {
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
-            int sp = incrementalheap.Top;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
+            int sp = stack.Top;
             try
             {
-                incrementalheap.Push(ref collisionShape2D);
-                incrementalheap.Push(ref restitution);
-                incrementalheap.Call(CollisionShape2D_SetRestitution_Import, sp);
+                stack.Push(ref collisionShape2D);
+                stack.Push(ref restitution);
+                stack.Call(CollisionShape2D_SetRestitution_Import, sp);
             }
             finally
             {
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
 
@@ -404,18 +404,18 @@ using namespace Urho3D;")]
         /// </summary>
         public static void CollisionShape2D_SetTrigger(EngineCommon.NativePtr collisionShape2D, bool trigger)
         {
-            UnmanagedMemoryStack incrementalheap = UnmanagedMemoryStack.Instance;
-            int sp = incrementalheap.Top;
+            UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
+            int sp = stack.Top;
             try
             {
-                incrementalheap.Push(ref collisionShape2D);
+                stack.Push(ref collisionShape2D);
                 // The flag is pushed after the pointer, in the same order the other setters use.
-                incrementalheap.Push(ref trigger);
-                incrementalheap.Call(CollisionShape2D_SetTrigger_Import, sp);
+                stack.Push(ref trigger);
+                stack.Call(CollisionShape2D_SetTrigger_Import, sp);
             }
             finally
             {
-                incrementalheap.Top = sp;
+                stack.Top = sp;
             }
         }
     }

@@ -74,7 +74,7 @@ namespace UrhoClientInterfaceDefinition
 			UnmanagedMemoryStack __stack = UnmanagedMemoryStack.Instance;
             // Saved before any push so that the frame base passed to Call and Pop, and the value
             // restored in finally, are the same position.
-            int __seedPointer = __stack.Top;
+            int top = __stack.Top;
 			try
 			{
 				// The joint handle is always pushed first; the native side takes the first slot of
@@ -82,144 +82,144 @@ namespace UrhoClientInterfaceDefinition
 				__stack.Push<NativePtr>(ref constraintMouse2D);
 				// The seed pointer tells the native side where this call's arguments start,
 				// independent of anything pushed earlier by outer callers.
-				__stack.Call(ConstraintMouse2D_GetDampingRatio_Import, __seedPointer);
+				__stack.Call(ConstraintMouse2D_GetDampingRatio_Import, top);
 				Single __ret = 0f;
 				// The result is read from the frame base rather than from the current top, so the
 				// native side writes it over the argument slots starting at the seed pointer.
-				__stack.Pop<float>(out __ret, __seedPointer);
+				__stack.Pop<float>(out __ret, top);
 				return __ret;
 			}
 			finally
 			{
 				// Restoring in finally resets the stack even when Push, Call or Pop throws, so a
 				// failed call does not leak stack space into the next one.
-				__stack.Top = __seedPointer;
+				__stack.Top = top;
 			}
 		}
 
 		public static float ConstraintMouse2D_GetFrequencyHz(NativePtr constraintMouse2D)
 		{
 			UnmanagedMemoryStack __stack = UnmanagedMemoryStack.Instance;
-            int __seedPointer = __stack.Top;
+            int top = __stack.Top;
 			try
 			{
 				__stack.Push<NativePtr>(ref constraintMouse2D);
-				__stack.Call(ConstraintMouse2D_GetFrequencyHz_Import, __seedPointer);
+				__stack.Call(ConstraintMouse2D_GetFrequencyHz_Import, top);
 				Single __ret = 0f;
-				__stack.Pop<float>(out __ret, __seedPointer);
+				__stack.Pop<float>(out __ret, top);
 				return __ret;
 			}
 			finally
 			{
-				__stack.Top = __seedPointer;
+				__stack.Top = top;
 			}
 		}
 
 		public static float ConstraintMouse2D_GetMaxForce(NativePtr constraintMouse2D)
 		{
 			UnmanagedMemoryStack __stack = UnmanagedMemoryStack.Instance;
-            int __seedPointer = __stack.Top;
+            int top = __stack.Top;
 			try
 			{
 				__stack.Push<NativePtr>(ref constraintMouse2D);
-				__stack.Call(ConstraintMouse2D_GetMaxForce_Import, __seedPointer);
+				__stack.Call(ConstraintMouse2D_GetMaxForce_Import, top);
 				Single __ret = 0f;
-				__stack.Pop<float>(out __ret, __seedPointer);
+				__stack.Pop<float>(out __ret, top);
 				return __ret;
 			}
 			finally
 			{
-				__stack.Top = __seedPointer;
+				__stack.Top = top;
 			}
 		}
 
 		public static Vector2 ConstraintMouse2D_GetTarget(NativePtr constraintMouse2D)
 		{
 			UnmanagedMemoryStack __stack = UnmanagedMemoryStack.Instance;
-            int __seedPointer = __stack.Top;
+            int top = __stack.Top;
 			try
 			{
 				__stack.Push<NativePtr>(ref constraintMouse2D);
-				__stack.Call(ConstraintMouse2D_GetTarget_Import, __seedPointer);
+				__stack.Call(ConstraintMouse2D_GetTarget_Import, top);
 				// Vector2 results use the same frame base as float results; the pop reads a whole
 				// Vector2 from the seed pointer.
 				Vector2 __ret = default(Vector2);
-				__stack.Pop<Vector2>(out __ret, __seedPointer);
+				__stack.Pop<Vector2>(out __ret, top);
 				return __ret;
 			}
 			finally
 			{
-				__stack.Top = __seedPointer;
+				__stack.Top = top;
 			}
 		}
 
 		public static void ConstraintMouse2D_SetDampingRatio(NativePtr constraintMouse2D, float dampingRatio)
 		{
 			UnmanagedMemoryStack __stack = UnmanagedMemoryStack.Instance;
-            int __seedPointer = __stack.Top;
+            int top = __stack.Top;
 			try
 			{
 				__stack.Push<NativePtr>(ref constraintMouse2D);
 				// The value is pushed after the handle; swapping the two pushes would make the
 				// native side read the float as the handle.
 				__stack.Push<float>(ref dampingRatio);
-				__stack.Call(ConstraintMouse2D_SetDampingRatio_Import, __seedPointer);
+				__stack.Call(ConstraintMouse2D_SetDampingRatio_Import, top);
 			}
 			finally
 			{
-				__stack.Top = __seedPointer;
+				__stack.Top = top;
 			}
 		}
 
 		public static void ConstraintMouse2D_SetFrequencyHz(NativePtr constraintMouse2D, float frequencyHz)
 		{
 			UnmanagedMemoryStack __stack = UnmanagedMemoryStack.Instance;
-            int __seedPointer = __stack.Top;
+            int top = __stack.Top;
 			try
 			{
 				__stack.Push<NativePtr>(ref constraintMouse2D);
 				__stack.Push<float>(ref frequencyHz);
-				__stack.Call(ConstraintMouse2D_SetFrequencyHz_Import, __seedPointer);
+				__stack.Call(ConstraintMouse2D_SetFrequencyHz_Import, top);
 			}
 			finally
 			{
-				__stack.Top = __seedPointer;
+				__stack.Top = top;
 			}
 		}
 
 		public static void ConstraintMouse2D_SetMaxForce(NativePtr constraintMouse2D, float maxForce)
 		{
 			UnmanagedMemoryStack __stack = UnmanagedMemoryStack.Instance;
-            int __seedPointer = __stack.Top;
+            int top = __stack.Top;
 			try
 			{
 				__stack.Push<NativePtr>(ref constraintMouse2D);
 				__stack.Push<float>(ref maxForce);
-				__stack.Call(ConstraintMouse2D_SetMaxForce_Import, __seedPointer);
+				__stack.Call(ConstraintMouse2D_SetMaxForce_Import, top);
 			}
 			finally
 			{
-				__stack.Top = __seedPointer;
+				__stack.Top = top;
 			}
 		}
 
 		public static void ConstraintMouse2D_SetTarget(NativePtr constraintMouse2D, Vector2 target)
 		{
 			UnmanagedMemoryStack __stack = UnmanagedMemoryStack.Instance;
-            int __seedPointer = __stack.Top;
+            int top = __stack.Top;
 			try
 			{
 				__stack.Push<NativePtr>(ref constraintMouse2D);
 				// A Vector2 argument is pushed by value after the handle; it occupies more stack
 				// than a float, so argument offsets depend on the declared order.
 				__stack.Push<Vector2>(ref target);
-				__stack.Call(ConstraintMouse2D_SetTarget_Import, __seedPointer);
+				__stack.Call(ConstraintMouse2D_SetTarget_Import, top);
 			}
 			finally
 			{
 				// Setters produce no result, so nothing is popped and only the top needs
 				// resetting.
-				__stack.Top = __seedPointer;
+				__stack.Top = top;
 			}
 		}
 

@@ -89,178 +89,178 @@ class BELRAVELImportCustomGeometry
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
 		// The frame starts at the current top. The imports take no parameters, so this offset is
 		// the only way Call tells the native side where the arguments begin.
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			// The handle is always pushed first, and the other values follow in the native
 			// parameter order. The native side tells the values apart only by position, so
 			// reordering the pushes passes it mismatched arguments.
 			unmanagedMemoryStack.Push(ref customGeometry);
-			unmanagedMemoryStack.Call(CustomGeometry_Clear_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_Clear_Import, top);
 		}
 		finally
 		{
 			// Restoring the saved top in finally drops this call's frame even when Call throws.
 			// Without it the shared stack would grow with every call, and an enclosing caller's
 			// frame could be overwritten.
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 	public static void CustomGeometry_SetNumGeometries(EngineCommon.NativePtr customGeometry, uint num)
 	{
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			unmanagedMemoryStack.Push(ref customGeometry);
 			unmanagedMemoryStack.Push(ref num);
-			unmanagedMemoryStack.Call(CustomGeometry_SetNumGeometries_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_SetNumGeometries_Import, top);
 		}
 		finally
 		{
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 	public static uint CustomGeometry_GetNumGeometries(EngineCommon.NativePtr customGeometry)
 	{
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			unmanagedMemoryStack.Push(ref customGeometry);
-			unmanagedMemoryStack.Call(CustomGeometry_GetNumGeometries_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_GetNumGeometries_Import, top);
 			uint result = default;
-			// The result is read back at the frame's start offset ptr, not at the current top. The
+			// The result is read back at the frame's start offset top, not at the current top. The
 			// read position therefore does not depend on how many bytes the arguments took.
-			unmanagedMemoryStack.Pop(out result, ptr);
+			unmanagedMemoryStack.Pop(out result, top);
 			return result;
 		}
 		finally
 		{
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 	public static void CustomGeometry_SetDynamic(EngineCommon.NativePtr customGeometry, bool enable)
 	{
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			unmanagedMemoryStack.Push(ref customGeometry);
 			unmanagedMemoryStack.Push(ref enable);
-			unmanagedMemoryStack.Call(CustomGeometry_SetDynamic_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_SetDynamic_Import, top);
 		}
 		finally
 		{
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 	public static bool CustomGeometry_IsDynamic(EngineCommon.NativePtr customGeometry)
 	{
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			unmanagedMemoryStack.Push(ref customGeometry);
-			unmanagedMemoryStack.Call(CustomGeometry_IsDynamic_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_IsDynamic_Import, top);
 			bool result = default;
-			unmanagedMemoryStack.Pop(out result, ptr);
+			unmanagedMemoryStack.Pop(out result, top);
 			return result;
 		}
 		finally
 		{
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 	public static void CustomGeometry_BeginGeometry(EngineCommon.NativePtr customGeometry, uint index, PrimitiveType type)
 	{
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			unmanagedMemoryStack.Push(ref customGeometry);
 			unmanagedMemoryStack.Push(ref index);
 			unmanagedMemoryStack.Push(ref type);
-			unmanagedMemoryStack.Call(CustomGeometry_BeginGeometry_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_BeginGeometry_Import, top);
 		}
 		finally
 		{
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 	public static void CustomGeometry_DefineVertex(EngineCommon.NativePtr customGeometry, Vector3 position)
 	{
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			unmanagedMemoryStack.Push(ref customGeometry);
 			unmanagedMemoryStack.Push(ref position);
-			unmanagedMemoryStack.Call(CustomGeometry_DefineVertex_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_DefineVertex_Import, top);
 		}
 		finally
 		{
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 	public static void CustomGeometry_DefineNormal(EngineCommon.NativePtr customGeometry, Vector3 normal)
 	{
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			unmanagedMemoryStack.Push(ref customGeometry);
 			unmanagedMemoryStack.Push(ref normal);
-			unmanagedMemoryStack.Call(CustomGeometry_DefineNormal_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_DefineNormal_Import, top);
 		}
 		finally
 		{
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 	public static void CustomGeometry_DefineColor(EngineCommon.NativePtr customGeometry, Color color)
 	{
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			unmanagedMemoryStack.Push(ref customGeometry);
 			unmanagedMemoryStack.Push(ref color);
-			unmanagedMemoryStack.Call(CustomGeometry_DefineColor_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_DefineColor_Import, top);
 		}
 		finally
 		{
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 	public static void CustomGeometry_DefineTexCoord(EngineCommon.NativePtr customGeometry, Vector2 texCoord)
 	{
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			unmanagedMemoryStack.Push(ref customGeometry);
 			unmanagedMemoryStack.Push(ref texCoord);
-			unmanagedMemoryStack.Call(CustomGeometry_DefineTexCoord_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_DefineTexCoord_Import, top);
 		}
 		finally
 		{
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 	public static void CustomGeometry_DefineTangent(EngineCommon.NativePtr customGeometry, Vector4 tangent)
 	{
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			unmanagedMemoryStack.Push(ref customGeometry);
 			unmanagedMemoryStack.Push(ref tangent);
-			unmanagedMemoryStack.Call(CustomGeometry_DefineTangent_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_DefineTangent_Import, top);
 		}
 		finally
 		{
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 	/// <summary>
@@ -270,7 +270,7 @@ class BELRAVELImportCustomGeometry
 	public static void CustomGeometry_DefineGeometry(EngineCommon.NativePtr customGeometry, uint index, PrimitiveType type, uint numVertices, bool hasNormals, bool hasColors, bool hasTexCoords, bool hasTangents)
 	{
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			unmanagedMemoryStack.Push(ref customGeometry);
@@ -281,45 +281,45 @@ class BELRAVELImportCustomGeometry
 			unmanagedMemoryStack.Push(ref hasColors);
 			unmanagedMemoryStack.Push(ref hasTexCoords);
 			unmanagedMemoryStack.Push(ref hasTangents);
-			unmanagedMemoryStack.Call(CustomGeometry_DefineGeometry_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_DefineGeometry_Import, top);
 		}
 		finally
 		{
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 	public static void CustomGeometry_Commit(EngineCommon.NativePtr customGeometry)
 	{
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			unmanagedMemoryStack.Push(ref customGeometry);
-			unmanagedMemoryStack.Call(CustomGeometry_Commit_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_Commit_Import, top);
 		}
 		finally
 		{
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 	public static uint CustomGeometry_GetNumVertices(EngineCommon.NativePtr customGeometry, uint index)
 	{
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			unmanagedMemoryStack.Push(ref customGeometry);
 			unmanagedMemoryStack.Push(ref index);
-			unmanagedMemoryStack.Call(CustomGeometry_GetNumVertices_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_GetNumVertices_Import, top);
 			uint result = default;
 			// The returned count comes from the same frame that held the handle and index pushed
 			// above.
-			unmanagedMemoryStack.Pop(out result, ptr);
+			unmanagedMemoryStack.Pop(out result, top);
 			return result;
 		}
 		finally
 		{
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 	/// <summary>
@@ -329,16 +329,16 @@ class BELRAVELImportCustomGeometry
 	public static void CustomGeometry_SetMaterial(EngineCommon.NativePtr customGeometry, [CodeGenerator.CppType("Material*")] EngineCommon.NativePtr material)
 	{
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			unmanagedMemoryStack.Push(ref customGeometry);
 			unmanagedMemoryStack.Push(ref material);
-			unmanagedMemoryStack.Call(CustomGeometry_SetMaterial_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_SetMaterial_Import, top);
 		}
 		finally
 		{
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 	
@@ -351,20 +351,20 @@ class BELRAVELImportCustomGeometry
 	public static bool CustomGeometry_SetMaterialAt(EngineCommon.NativePtr customGeometry, uint index, [CodeGenerator.CppType("Material*")] EngineCommon.NativePtr material)
 	{
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			unmanagedMemoryStack.Push(ref customGeometry);
 			unmanagedMemoryStack.Push(ref index);
 			unmanagedMemoryStack.Push(ref material);
-			unmanagedMemoryStack.Call(CustomGeometry_SetMaterialAt_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_SetMaterialAt_Import, top);
 			bool result = default;
-			unmanagedMemoryStack.Pop(out result, ptr);
+			unmanagedMemoryStack.Pop(out result, top);
 			return result;
 		}
 		finally
 		{
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 	/// <summary>
@@ -375,19 +375,19 @@ class BELRAVELImportCustomGeometry
 	public static EngineCommon.NativePtr CustomGeometry_GetMaterial(EngineCommon.NativePtr customGeometry, uint index)
 	{
 		var unmanagedMemoryStack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-		int ptr = unmanagedMemoryStack.Top;
+		int top = unmanagedMemoryStack.Top;
 		try
 		{
 			unmanagedMemoryStack.Push(ref customGeometry);
 			unmanagedMemoryStack.Push(ref index);
-			unmanagedMemoryStack.Call(CustomGeometry_GetMaterial_Import, ptr);
+			unmanagedMemoryStack.Call(CustomGeometry_GetMaterial_Import, top);
 			EngineCommon.NativePtr result = default;
-			unmanagedMemoryStack.Pop(out result, ptr);
+			unmanagedMemoryStack.Pop(out result, top);
 			return result;
 		}
 		finally
 		{
-			unmanagedMemoryStack.Top = ptr;
+			unmanagedMemoryStack.Top = top;
 		}
 	}
 }

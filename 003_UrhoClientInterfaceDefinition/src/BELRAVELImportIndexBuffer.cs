@@ -57,19 +57,19 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void IndexBuffer_SetShadowed(NativePtr buffer, bool enable)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Push(ref enable);
-                    caller.Call(IndexBuffer_SetShadowed_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Push(ref enable);
+                    stack.Call(IndexBuffer_SetShadowed_Import, oldTop);
 
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
@@ -80,118 +80,118 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static bool IndexBuffer_SetSize(NativePtr buffer, uint indexCount, bool largeIndices, bool @dynamic, uint usageFlags)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Push(ref indexCount);
+                    stack.Push(ref buffer);
+                    stack.Push(ref indexCount);
                     // largeIndices sits between indexCount and dynamic, and moving it would swap
                     // two bools the host reads by position.
-                    caller.Push(ref largeIndices);
-                    caller.Push(ref dynamic);
-                    caller.Push(ref usageFlags);
-                    caller.Call(IndexBuffer_SetSize_Import, oldTop);
+                    stack.Push(ref largeIndices);
+                    stack.Push(ref dynamic);
+                    stack.Push(ref usageFlags);
+                    stack.Call(IndexBuffer_SetSize_Import, oldTop);
                     bool __result;
 
                     // Read from oldTop like every other result in this class, never from the
                     // current Top.
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
 
         public static bool IndexBuffer_IsShadowed(NativePtr buffer)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Call(IndexBuffer_IsShadowed_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Call(IndexBuffer_IsShadowed_Import, oldTop);
                     bool __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
 
         public static bool IndexBuffer_IsDynamic(NativePtr buffer)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Call(IndexBuffer_IsDynamic_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Call(IndexBuffer_IsDynamic_Import, oldTop);
                     bool __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
 
         public static uint IndexBuffer_GetIndexCount(NativePtr buffer)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Call(IndexBuffer_GetIndexCount_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Call(IndexBuffer_GetIndexCount_Import, oldTop);
                     uint __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
 
         public static uint IndexBuffer_GetIndexSize(NativePtr buffer)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Call(IndexBuffer_GetIndexSize_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Call(IndexBuffer_GetIndexSize_Import, oldTop);
                     uint __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
@@ -202,23 +202,23 @@ namespace UrhoClientInterfaceDefinition
         [CppManual]
         public static bool IndexBuffer_SetData(NativePtr buffer, ArrayView<byte> data)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Push(ref data);
-                    caller.Call(IndexBuffer_SetData_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Push(ref data);
+                    stack.Call(IndexBuffer_SetData_Import, oldTop);
                     bool __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
@@ -229,26 +229,26 @@ namespace UrhoClientInterfaceDefinition
         [CppManual]
         public static bool IndexBuffer_SetDataRange(NativePtr buffer, ArrayView<byte> data, uint start, uint count, bool discard)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Push(ref data);
-                    caller.Push(ref start);
-                    caller.Push(ref count);
-                    caller.Push(ref discard);
-                    caller.Call(IndexBuffer_SetDataRange_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Push(ref data);
+                    stack.Push(ref start);
+                    stack.Push(ref count);
+                    stack.Push(ref discard);
+                    stack.Call(IndexBuffer_SetDataRange_Import, oldTop);
                     bool __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
@@ -262,22 +262,22 @@ namespace UrhoClientInterfaceDefinition
 
         public static byte[] IndexBuffer_GetData(NativePtr buffer)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Call(IndexBuffer_GetData_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Call(IndexBuffer_GetData_Import, oldTop);
                     byte[] __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }

@@ -84,71 +84,71 @@ namespace UrhoClientInterfaceDefinition
         {
             // The shared Instance is used by every wrapper, so each call must leave Top exactly
             // where it found it.
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
             // Saved before any push. It is the frame base handed to Call and Pop and the value
             // restored in finally.
-            int temp0 = temp.Top;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Push(mask);
-                temp.Call(SetPhysics2DContactEventMask_Import, temp0);
+                stack.Push(node);
+                stack.Push(mask);
+                stack.Call(SetPhysics2DContactEventMask_Import, top);
             }
             finally
             {
                 // This runs even if Call throws, so a failed native call cannot leave its
                 // arguments on the shared stack and shift every later frame.
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         public static UInt32 GetPhysics2DContactEventMask(UInt64 node)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Call(GetPhysics2DContactEventMask_Import, temp0);
+                stack.Push(node);
+                stack.Call(GetPhysics2DContactEventMask_Import, top);
                 UInt32 retValue;
-                // The result is read relative to the frame base temp0, not the current top, so it
+                // The result is read relative to the frame base top, not the current top, so it
                 // does not depend on how many bytes the arguments took.
-                temp.Pop(out retValue, temp0);
+                stack.Pop(out retValue, top);
                 return retValue;
             }
             finally
             {
                 // This restores Top only after Pop has already copied the result into retValue.
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         public static void EnablePhysics2DContactEvent(UInt64 node, UInt32 eventMask)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Push(eventMask);
-                temp.Call(EnablePhysics2DContactEvent_Import, temp0);
+                stack.Push(node);
+                stack.Push(eventMask);
+                stack.Call(EnablePhysics2DContactEvent_Import, top);
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         public static void DisablePhysics2DContactEvent(UInt64 node, UInt32 eventMask)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Push(eventMask);
-                temp.Call(DisablePhysics2DContactEvent_Import, temp0);
+                stack.Push(node);
+                stack.Push(eventMask);
+                stack.Call(DisablePhysics2DContactEvent_Import, top);
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -157,20 +157,20 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static bool IsPhysics2DContactEventEnabled(UInt64 node, UInt32 eventMask)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Push(eventMask);
-                temp.Call(IsPhysics2DContactEventEnabled_Import, temp0);
+                stack.Push(node);
+                stack.Push(eventMask);
+                stack.Call(IsPhysics2DContactEventEnabled_Import, top);
                 bool retValue;
-                temp.Pop(out retValue, temp0);
+                stack.Pop(out retValue, top);
                 return retValue;
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -179,50 +179,50 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void EnablePhysics3DContactEvent(UInt64 node, UInt32 eventMask)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Push(eventMask);
-                temp.Call(EnablePhysics3DContactEvent_Import, temp0);
+                stack.Push(node);
+                stack.Push(eventMask);
+                stack.Call(EnablePhysics3DContactEvent_Import, top);
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         public static void DisablePhysics3DContactEvent(UInt64 node, UInt32 eventMask)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Push(eventMask);
-                temp.Call(DisablePhysics3DContactEvent_Import, temp0);
+                stack.Push(node);
+                stack.Push(eventMask);
+                stack.Call(DisablePhysics3DContactEvent_Import, top);
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         public static bool IsPhysics3DContactEventEnabled(UInt64 node, UInt32 eventMask)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Push(eventMask);
-                temp.Call(IsPhysics3DContactEventEnabled_Import, temp0);
+                stack.Push(node);
+                stack.Push(eventMask);
+                stack.Call(IsPhysics3DContactEventEnabled_Import, top);
                 bool retValue;
-                temp.Pop(out retValue, temp0);
+                stack.Pop(out retValue, top);
                 return retValue;
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -231,20 +231,20 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static NativePtr NodeHandleToPtr(UInt64 handle)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(handle);
-                temp.Call(NodeHandleToPtr_Import, temp0);
+                stack.Push(handle);
+                stack.Call(NodeHandleToPtr_Import, top);
                 // The initializer is always overwritten by Pop.
                 NativePtr retValue = default;
-                temp.Pop(out retValue, temp0);
+                stack.Pop(out retValue, top);
                 return retValue;
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -253,19 +253,19 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static UInt64 NodePtrToHandle(NativePtr ptr)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(ptr);
-                temp.Call(NodePtrToHandle_Import, temp0);
+                stack.Push(ptr);
+                stack.Call(NodePtrToHandle_Import, top);
                 UInt64 retValue = default;
-                temp.Pop(out retValue, temp0);
+                stack.Pop(out retValue, top);
                 return retValue;
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -274,21 +274,21 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static bool NodeLookAt(UInt64 node, Vector3 target, Vector3 up)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Push(target);
-                temp.Push(up);
-                temp.Call(NodeLookAt_Import, temp0);
+                stack.Push(node);
+                stack.Push(target);
+                stack.Push(up);
+                stack.Call(NodeLookAt_Import, top);
                 bool retValue = default;
-                temp.Pop(out retValue, temp0);
+                stack.Pop(out retValue, top);
                 return retValue;
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -297,18 +297,18 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void NodeTranslate(UInt64 node, Vector3 delta, int space)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Push(delta);
-                temp.Push(space);
-                temp.Call(NodeTranslate_Import, temp0);
+                stack.Push(node);
+                stack.Push(delta);
+                stack.Push(space);
+                stack.Call(NodeTranslate_Import, top);
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -317,18 +317,18 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void NodeRotate(UInt64 node, Quaternion delta, int space)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Push(delta);
-                temp.Push(space);
-                temp.Call(NodeRotate_Import, temp0);
+                stack.Push(node);
+                stack.Push(delta);
+                stack.Push(space);
+                stack.Call(NodeRotate_Import, top);
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -337,19 +337,19 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void NodeSetWorldTransform(UInt64 node, Vector3 position, Quaternion rotation, Vector3 scale)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Push(position);
-                temp.Push(rotation);
-                temp.Push(scale);
-                temp.Call(NodeSetWorldTransform_Import, temp0);
+                stack.Push(node);
+                stack.Push(position);
+                stack.Push(rotation);
+                stack.Push(scale);
+                stack.Call(NodeSetWorldTransform_Import, top);
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -358,38 +358,38 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static Vector3 NodeLocalToWorld(UInt64 node, Vector3 position)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Push(position);
-                temp.Call(NodeLocalToWorld_Import, temp0);
+                stack.Push(node);
+                stack.Push(position);
+                stack.Call(NodeLocalToWorld_Import, top);
                 Vector3 retValue = default;
-                temp.Pop(out retValue, temp0);
+                stack.Pop(out retValue, top);
                 return retValue;
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         public static Vector3 NodeWorldToLocal(UInt64 node, Vector3 position)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Push(position);
-                temp.Call(NodeWorldToLocal_Import, temp0);
+                stack.Push(node);
+                stack.Push(position);
+                stack.Call(NodeWorldToLocal_Import, top);
                 Vector3 retValue = default;
-                temp.Pop(out retValue, temp0);
+                stack.Pop(out retValue, top);
                 return retValue;
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -398,33 +398,33 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static UInt64 NodeClone(UInt64 node)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Call(NodeClone_Import, temp0);
+                stack.Push(node);
+                stack.Call(NodeClone_Import, top);
                 UInt64 retValue = default;
-                temp.Pop(out retValue, temp0);
+                stack.Pop(out retValue, top);
                 return retValue;
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         public static void NodeRemoveAllChildren(UInt64 node)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Call(NodeRemoveAllChildren_Import, temp0);
+                stack.Push(node);
+                stack.Call(NodeRemoveAllChildren_Import, top);
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -433,20 +433,20 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static bool NodeLoadXML(UInt64 node, UTF8String resourcePath)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(node);
-                temp.Push(resourcePath);
-                temp.Call(NodeLoadXML_Import, temp0);
+                stack.Push(node);
+                stack.Push(resourcePath);
+                stack.Call(NodeLoadXML_Import, top);
                 bool retValue = default;
-                temp.Pop(out retValue, temp0);
+                stack.Pop(out retValue, top);
                 return retValue;
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
     }

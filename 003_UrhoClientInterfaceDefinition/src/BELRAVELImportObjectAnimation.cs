@@ -53,37 +53,37 @@ namespace UrhoClientInterfaceDefinition
                 [CppType("WrapMode")]uint wrapMode,
                 float speed)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(objectAnimation);
-                temp.Push(name);
-                temp.Push(attributeAnimation);
-                temp.Push(wrapMode);
+                stack.Push(objectAnimation);
+                stack.Push(name);
+                stack.Push(attributeAnimation);
+                stack.Push(wrapMode);
                 // speed is pushed last, as a float.
-                temp.Push(speed);
-                temp.Call(ObjectAnimation_AddAttributeAnimation_Import, temp0);
+                stack.Push(speed);
+                stack.Call(ObjectAnimation_AddAttributeAnimation_Import, top);
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         public static void ObjectAnimation_RemoveAttributeAnimation(NativePtr objectAnimation,
                 UTF8String name)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(objectAnimation);
-                temp.Push(name);
-                temp.Call(ObjectAnimation_RemoveAttributeAnimation_Import, temp0);
+                stack.Push(objectAnimation);
+                stack.Push(name);
+                stack.Call(ObjectAnimation_RemoveAttributeAnimation_Import, top);
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -95,17 +95,17 @@ namespace UrhoClientInterfaceDefinition
         public static void ObjectAnimation_RemoveAttributeAnimationByAnimation(NativePtr objectAnimation,
                 [CppType("ValueAnimation*")] NativePtr attributeAnimation)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(objectAnimation);
-                temp.Push(attributeAnimation);
-                temp.Call(ObjectAnimation_RemoveAttributeAnimationByAnimation_Import, temp0);
+                stack.Push(objectAnimation);
+                stack.Push(attributeAnimation);
+                stack.Call(ObjectAnimation_RemoveAttributeAnimationByAnimation_Import, top);
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -116,20 +116,20 @@ namespace UrhoClientInterfaceDefinition
         public static NativePtr ObjectAnimation_GetAttributeAnimation(NativePtr objectAnimation,
                 UTF8String name)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(objectAnimation);
-                temp.Push(name);
-                temp.Call(ObjectAnimation_GetAttributeAnimation_Import, temp0);
+                stack.Push(objectAnimation);
+                stack.Push(name);
+                stack.Call(ObjectAnimation_GetAttributeAnimation_Import, top);
                 NativePtr retValue = default;
-                temp.Pop(out retValue, temp0);
+                stack.Pop(out retValue, top);
                 return retValue;
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -140,39 +140,39 @@ namespace UrhoClientInterfaceDefinition
         public static uint ObjectAnimation_GetAttributeAnimationWrapMode(NativePtr objectAnimation,
                 UTF8String name)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(objectAnimation);
-                temp.Push(name);
-                temp.Call(ObjectAnimation_GetAttributeAnimationWrapMode_Import, temp0);
+                stack.Push(objectAnimation);
+                stack.Push(name);
+                stack.Call(ObjectAnimation_GetAttributeAnimationWrapMode_Import, top);
                 uint retValue = default;
-                temp.Pop(out retValue, temp0);
+                stack.Pop(out retValue, top);
                 return retValue;
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         public static float ObjectAnimation_GetAttributeAnimationSpeed(NativePtr objectAnimation,
                 UTF8String name)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(objectAnimation);
-                temp.Push(name);
-                temp.Call(ObjectAnimation_GetAttributeAnimationSpeed_Import, temp0);
+                stack.Push(objectAnimation);
+                stack.Push(name);
+                stack.Call(ObjectAnimation_GetAttributeAnimationSpeed_Import, top);
                 float retValue = default;
-                temp.Pop(out retValue, temp0);
+                stack.Pop(out retValue, top);
                 return retValue;
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -183,40 +183,40 @@ namespace UrhoClientInterfaceDefinition
         [CppManual]
         public static UInt32 ObjectAnimation_GetNumAttributeAnimations(NativePtr objectAnimation)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(objectAnimation);
-                temp.Call(ObjectAnimation_GetNumAttributeAnimations_Import, temp0);
+                stack.Push(objectAnimation);
+                stack.Call(ObjectAnimation_GetNumAttributeAnimations_Import, top);
                 UInt32 retValue = default;
-                temp.Pop(out retValue, temp0);
+                stack.Pop(out retValue, top);
                 return retValue;
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static UTF8String ObjectAnimation_GetAttributeAnimationNameByIndex(NativePtr objectAnimation,
                 UInt32 index)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(objectAnimation);
-                temp.Push(index);
-                temp.Call(ObjectAnimation_GetAttributeAnimationNameByIndex_Import, temp0);
+                stack.Push(objectAnimation);
+                stack.Push(index);
+                stack.Call(ObjectAnimation_GetAttributeAnimationNameByIndex_Import, top);
                 UTF8String retValue = default;
                 // The UTF8String is popped from the frame base before finally resets Top.
-                temp.Pop(out retValue, temp0);
+                stack.Pop(out retValue, top);
                 return retValue;
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -228,20 +228,20 @@ namespace UrhoClientInterfaceDefinition
         public static ObjectAnimationInfoSnapshot ObjectAnimation_GetAttributeAnimationInfo(NativePtr objectAnimation,
                 UTF8String name)
         {
-            BELRAVEL.Extension.UnmanagedMemoryStack temp = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int temp0 = temp.Top;
+            BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            int top = stack.Top;
             try
             {
-                temp.Push(objectAnimation);
-                temp.Push(name);
-                temp.Call(ObjectAnimation_GetAttributeAnimationInfo_Import, temp0);
+                stack.Push(objectAnimation);
+                stack.Push(name);
+                stack.Call(ObjectAnimation_GetAttributeAnimationInfo_Import, top);
                 ObjectAnimationInfoSnapshot retValue = default;
-                temp.Pop(out retValue, temp0);
+                stack.Pop(out retValue, top);
                 return retValue;
             }
             finally
             {
-                temp.Top = temp0;
+                stack.Top = top;
             }
         }
     }

@@ -66,7 +66,7 @@ namespace UrhoClientInterfaceDefinition
             var __stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
             // Top at entry marks where this call's frame starts. It is passed to Call and Pop and
             // restored in finally.
-            var __scope = __stack.Top;
+            var top = __stack.Top;
             try
             {
                 // Push order is the argument order: octree, box, numLevels. No signature checks
@@ -75,45 +75,45 @@ namespace UrhoClientInterfaceDefinition
                 __stack.Push<global::EngineCommon.NativePtr>(ref octree);
                 __stack.Push<global::UrhoClientInterfaceDefinition.BoundingBox>(ref box);
                 __stack.Push<uint>(ref numLevels);
-                __stack.Call(Octree_SetSize_Import, __scope);
+                __stack.Call(Octree_SetSize_Import, top);
             }
             finally
             {
                 // Runs even when Call throws, so a failed call never leaves its arguments on the
                 // shared stack.
-                __stack.Top = __scope;
+                __stack.Top = top;
             }
         }
         [global::CodeGenerator.CppManual]
         public static unsafe void Octree_AddManualDrawable(global::EngineCommon.NativePtr octree, [global::CodeGenerator.CppType("Drawable*")] global::EngineCommon.NativePtr drawable)
         {
             var __stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var __scope = __stack.Top;
+            var top = __stack.Top;
             try
             {
                 __stack.Push<global::EngineCommon.NativePtr>(ref octree);
                 __stack.Push<global::EngineCommon.NativePtr>(ref drawable);
-                __stack.Call(Octree_AddManualDrawable_Import, __scope);
+                __stack.Call(Octree_AddManualDrawable_Import, top);
             }
             finally
             {
-                __stack.Top = __scope;
+                __stack.Top = top;
             }
         }
         [global::CodeGenerator.CppManual]
         public static unsafe void Octree_RemoveManualDrawable(global::EngineCommon.NativePtr octree, [global::CodeGenerator.CppType("Drawable*")] global::EngineCommon.NativePtr drawable)
         {
             var __stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var __scope = __stack.Top;
+            var top = __stack.Top;
             try
             {
                 __stack.Push<global::EngineCommon.NativePtr>(ref octree);
                 __stack.Push<global::EngineCommon.NativePtr>(ref drawable);
-                __stack.Call(Octree_RemoveManualDrawable_Import, __scope);
+                __stack.Call(Octree_RemoveManualDrawable_Import, top);
             }
             finally
             {
-                __stack.Top = __scope;
+                __stack.Top = top;
             }
         }
         [global::CodeGenerator.CppManual]
@@ -121,7 +121,7 @@ namespace UrhoClientInterfaceDefinition
         public static unsafe global::UrhoClientInterfaceDefinition.OctreeQueryResult[] Octree_GetDrawablesPoint(global::EngineCommon.NativePtr octree, global::System.Numerics.Vector3 point, byte drawableFlags, uint viewMask)
         {
             var __stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var __scope = __stack.Top;
+            var top = __stack.Top;
             try
             {
                 __stack.Push<global::EngineCommon.NativePtr>(ref octree);
@@ -130,18 +130,18 @@ namespace UrhoClientInterfaceDefinition
                 // a uint for viewMask. Changing either type moves every value pushed after it.
                 __stack.Push<byte>(ref drawableFlags);
                 __stack.Push<uint>(ref viewMask);
-                __stack.Call(Octree_GetDrawablesPoint_Import, __scope);
+                __stack.Call(Octree_GetDrawablesPoint_Import, top);
                 global::UrhoClientInterfaceDefinition.OctreeQueryResult[] __result = default;
                 // Pop must run inside try, before finally resets Top. After the reset, the
                 // result's slot can be overwritten by the next call.
-                __stack.Pop<global::UrhoClientInterfaceDefinition.OctreeQueryResult>(out __result, __scope);
+                __stack.Pop<global::UrhoClientInterfaceDefinition.OctreeQueryResult>(out __result, top);
                 // Returning from inside try is fine. The result is a managed array, so it stays
                 // valid after finally drops the frame.
                 return __result;
             }
             finally
             {
-                __stack.Top = __scope;
+                __stack.Top = top;
             }
         }
         [global::CodeGenerator.CppManual]
@@ -149,21 +149,21 @@ namespace UrhoClientInterfaceDefinition
         public static unsafe global::UrhoClientInterfaceDefinition.OctreeQueryResult[] Octree_GetDrawablesBoundingBox(global::EngineCommon.NativePtr octree, global::UrhoClientInterfaceDefinition.BoundingBox box, byte drawableFlags, uint viewMask)
         {
             var __stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var __scope = __stack.Top;
+            var top = __stack.Top;
             try
             {
                 __stack.Push<global::EngineCommon.NativePtr>(ref octree);
                 __stack.Push<global::UrhoClientInterfaceDefinition.BoundingBox>(ref box);
                 __stack.Push<byte>(ref drawableFlags);
                 __stack.Push<uint>(ref viewMask);
-                __stack.Call(Octree_GetDrawablesBoundingBox_Import, __scope);
+                __stack.Call(Octree_GetDrawablesBoundingBox_Import, top);
                 global::UrhoClientInterfaceDefinition.OctreeQueryResult[] __result = default;
-                __stack.Pop<global::UrhoClientInterfaceDefinition.OctreeQueryResult>(out __result, __scope);
+                __stack.Pop<global::UrhoClientInterfaceDefinition.OctreeQueryResult>(out __result, top);
                 return __result;
             }
             finally
             {
-                __stack.Top = __scope;
+                __stack.Top = top;
             }
         }
         [global::CodeGenerator.CppManual]
@@ -171,21 +171,21 @@ namespace UrhoClientInterfaceDefinition
         public static unsafe global::UrhoClientInterfaceDefinition.OctreeQueryResult[] Octree_GetDrawablesFrustum(global::EngineCommon.NativePtr octree, global::UrhoClientInterfaceDefinition.Frustum frustum, byte drawableFlags, uint viewMask)
         {
             var __stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var __scope = __stack.Top;
+            var top = __stack.Top;
             try
             {
                 __stack.Push<global::EngineCommon.NativePtr>(ref octree);
                 __stack.Push<global::UrhoClientInterfaceDefinition.Frustum>(ref frustum);
                 __stack.Push<byte>(ref drawableFlags);
                 __stack.Push<uint>(ref viewMask);
-                __stack.Call(Octree_GetDrawablesFrustum_Import, __scope);
+                __stack.Call(Octree_GetDrawablesFrustum_Import, top);
                 global::UrhoClientInterfaceDefinition.OctreeQueryResult[] __result = default;
-                __stack.Pop<global::UrhoClientInterfaceDefinition.OctreeQueryResult>(out __result, __scope);
+                __stack.Pop<global::UrhoClientInterfaceDefinition.OctreeQueryResult>(out __result, top);
                 return __result;
             }
             finally
             {
-                __stack.Top = __scope;
+                __stack.Top = top;
             }
         }
         [global::CodeGenerator.CppManual]
@@ -193,21 +193,21 @@ namespace UrhoClientInterfaceDefinition
         public static unsafe global::UrhoClientInterfaceDefinition.OctreeQueryResult[] Octree_GetDrawablesSphere(global::EngineCommon.NativePtr octree, global::UrhoClientInterfaceDefinition.Sphere sphere, byte drawableFlags, uint viewMask)
         {
             var __stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var __scope = __stack.Top;
+            var top = __stack.Top;
             try
             {
                 __stack.Push<global::EngineCommon.NativePtr>(ref octree);
                 __stack.Push<global::UrhoClientInterfaceDefinition.Sphere>(ref sphere);
                 __stack.Push<byte>(ref drawableFlags);
                 __stack.Push<uint>(ref viewMask);
-                __stack.Call(Octree_GetDrawablesSphere_Import, __scope);
+                __stack.Call(Octree_GetDrawablesSphere_Import, top);
                 global::UrhoClientInterfaceDefinition.OctreeQueryResult[] __result = default;
-                __stack.Pop<global::UrhoClientInterfaceDefinition.OctreeQueryResult>(out __result, __scope);
+                __stack.Pop<global::UrhoClientInterfaceDefinition.OctreeQueryResult>(out __result, top);
                 return __result;
             }
             finally
             {
-                __stack.Top = __scope;
+                __stack.Top = top;
             }
         }
         [global::CodeGenerator.CppManual]
@@ -215,21 +215,21 @@ namespace UrhoClientInterfaceDefinition
         public static unsafe global::UrhoClientInterfaceDefinition.OctreeQueryResult[] Octree_GetAllDrawables(global::EngineCommon.NativePtr octree, byte drawableFlags, uint viewMask)
         {
             var __stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var __scope = __stack.Top;
+            var top = __stack.Top;
             try
             {
                 // With no shape argument, only the flags and mask narrow the result.
                 __stack.Push<global::EngineCommon.NativePtr>(ref octree);
                 __stack.Push<byte>(ref drawableFlags);
                 __stack.Push<uint>(ref viewMask);
-                __stack.Call(Octree_GetAllDrawables_Import, __scope);
+                __stack.Call(Octree_GetAllDrawables_Import, top);
                 global::UrhoClientInterfaceDefinition.OctreeQueryResult[] __result = default;
-                __stack.Pop<global::UrhoClientInterfaceDefinition.OctreeQueryResult>(out __result, __scope);
+                __stack.Pop<global::UrhoClientInterfaceDefinition.OctreeQueryResult>(out __result, top);
                 return __result;
             }
             finally
             {
-                __stack.Top = __scope;
+                __stack.Top = top;
             }
         }
         [global::CodeGenerator.CppManual]
@@ -237,7 +237,7 @@ namespace UrhoClientInterfaceDefinition
         public static unsafe global::UrhoClientInterfaceDefinition.OctreeRayQueryResult[] Octree_Raycast(global::EngineCommon.NativePtr octree, global::UrhoClientInterfaceDefinition.Ray ray, global::UrhoClientInterfaceDefinition.OctreeRayQueryLevel level, float maxDistance, byte drawableFlags, uint viewMask)
         {
             var __stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var __scope = __stack.Top;
+            var top = __stack.Top;
             try
             {
                 __stack.Push<global::EngineCommon.NativePtr>(ref octree);
@@ -248,14 +248,14 @@ namespace UrhoClientInterfaceDefinition
                 __stack.Push<float>(ref maxDistance);
                 __stack.Push<byte>(ref drawableFlags);
                 __stack.Push<uint>(ref viewMask);
-                __stack.Call(Octree_Raycast_Import, __scope);
+                __stack.Call(Octree_Raycast_Import, top);
                 global::UrhoClientInterfaceDefinition.OctreeRayQueryResult[] __result = default;
-                __stack.Pop<global::UrhoClientInterfaceDefinition.OctreeRayQueryResult>(out __result, __scope);
+                __stack.Pop<global::UrhoClientInterfaceDefinition.OctreeRayQueryResult>(out __result, top);
                 return __result;
             }
             finally
             {
-                __stack.Top = __scope;
+                __stack.Top = top;
             }
         }
         [global::CodeGenerator.CppManual]
@@ -263,7 +263,7 @@ namespace UrhoClientInterfaceDefinition
         public static unsafe global::UrhoClientInterfaceDefinition.OctreeRayQueryResult Octree_RaycastSingle(global::EngineCommon.NativePtr octree, global::UrhoClientInterfaceDefinition.Ray ray, global::UrhoClientInterfaceDefinition.OctreeRayQueryLevel level, float maxDistance, byte drawableFlags, uint viewMask)
         {
             var __stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var __scope = __stack.Top;
+            var top = __stack.Top;
             try
             {
                 __stack.Push<global::EngineCommon.NativePtr>(ref octree);
@@ -272,65 +272,65 @@ namespace UrhoClientInterfaceDefinition
                 __stack.Push<float>(ref maxDistance);
                 __stack.Push<byte>(ref drawableFlags);
                 __stack.Push<uint>(ref viewMask);
-                __stack.Call(Octree_RaycastSingle_Import, __scope);
+                __stack.Call(Octree_RaycastSingle_Import, top);
                 global::UrhoClientInterfaceDefinition.OctreeRayQueryResult __result = default;
                 // Same frame as Raycast, but a single result struct is popped instead of an array.
-                __stack.Pop<global::UrhoClientInterfaceDefinition.OctreeRayQueryResult>(out __result, __scope);
+                __stack.Pop<global::UrhoClientInterfaceDefinition.OctreeRayQueryResult>(out __result, top);
                 return __result;
             }
             finally
             {
-                __stack.Top = __scope;
+                __stack.Top = top;
             }
         }
         public static unsafe uint Octree_GetNumLevels(global::EngineCommon.NativePtr octree)
         {
             var __stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var __scope = __stack.Top;
+            var top = __stack.Top;
             try
             {
                 __stack.Push<global::EngineCommon.NativePtr>(ref octree);
-                __stack.Call(Octree_GetNumLevels_Import, __scope);
+                __stack.Call(Octree_GetNumLevels_Import, top);
                 uint __result = default;
                 // The count comes back as a uint popped from the frame, not as the import's return
                 // value.
-                __stack.Pop<uint>(out __result, __scope);
+                __stack.Pop<uint>(out __result, top);
                 return __result;
             }
             finally
             {
-                __stack.Top = __scope;
+                __stack.Top = top;
             }
         }
         [global::CodeGenerator.CppManual]
         public static unsafe void Octree_QueueUpdate(global::EngineCommon.NativePtr octree, [global::CodeGenerator.CppType("Drawable*")] global::EngineCommon.NativePtr drawable)
         {
             var __stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var __scope = __stack.Top;
+            var top = __stack.Top;
             try
             {
                 __stack.Push<global::EngineCommon.NativePtr>(ref octree);
                 __stack.Push<global::EngineCommon.NativePtr>(ref drawable);
-                __stack.Call(Octree_QueueUpdate_Import, __scope);
+                __stack.Call(Octree_QueueUpdate_Import, top);
             }
             finally
             {
-                __stack.Top = __scope;
+                __stack.Top = top;
             }
         }
         public static unsafe void Octree_DrawDebugGeometry(global::EngineCommon.NativePtr octree, bool depthTest)
         {
             var __stack = global::BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var __scope = __stack.Top;
+            var top = __stack.Top;
             try
             {
                 __stack.Push<global::EngineCommon.NativePtr>(ref octree);
                 __stack.Push<bool>(ref depthTest);
-                __stack.Call(Octree_DrawDebugGeometry_Import, __scope);
+                __stack.Call(Octree_DrawDebugGeometry_Import, top);
             }
             finally
             {
-                __stack.Top = __scope;
+                __stack.Top = top;
             }
         }
     }

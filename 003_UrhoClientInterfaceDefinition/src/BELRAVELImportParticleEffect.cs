@@ -36,9 +36,9 @@ internal partial class BELRAVELImportParticleEffect
         // arguments in native parameter order, call, pop any result, and always restore the
         // recorded top.
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        // traceStack is the stack top before this call's arguments. Call and Pop both receive it
+        // top is the stack top before this call's arguments. Call and Pop both receive it
         // as the base of this frame, and the finally block rewinds to it.
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
@@ -48,11 +48,11 @@ internal partial class BELRAVELImportParticleEffect
 
             // The native function runs here. Reordering the pushes above, or adding one, would
             // shift every argument it reads.
-            stack.Call(ParticleEffect_GetMaterial_Import, traceStack);
+            stack.Call(ParticleEffect_GetMaterial_Import, top);
 
             // The result has to be popped before the finally block resets Top, or the value would
             // be discarded along with the frame.
-            stack.Pop(out NativePtr result, traceStack);
+            stack.Pop(out NativePtr result, top);
 
             return result;
         }
@@ -61,7 +61,7 @@ internal partial class BELRAVELImportParticleEffect
             // Resetting Top in finally unwinds the frame even if Call or Pop throws. Without it, a
             // failed call would leave its arguments on the shared stack, and every later call
             // would start from the wrong position.
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -76,7 +76,7 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetMaterial(NativePtr effect, [CppType("Material*")] NativePtr material)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
@@ -85,11 +85,11 @@ internal partial class BELRAVELImportParticleEffect
             stack.Push(material);
 
             // Setters pop nothing, so the finally block alone discards the pushed arguments.
-            stack.Call(ParticleEffect_SetMaterial_Import, traceStack);
+            stack.Call(ParticleEffect_SetMaterial_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -104,24 +104,24 @@ internal partial class BELRAVELImportParticleEffect
     public static uint ParticleEffect_GetNumParticles(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetNumParticles_Import, traceStack);
+            stack.Call(ParticleEffect_GetNumParticles_Import, top);
 
             uint result = 0;
             // The popped width follows the managed type uint. Changing this type changes how many
             // bytes are taken from the stack.
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -136,18 +136,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetNumParticles(NativePtr effect, uint num)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(num);
 
-            stack.Call(ParticleEffect_SetNumParticles_Import, traceStack);
+            stack.Call(ParticleEffect_SetNumParticles_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -162,22 +162,22 @@ internal partial class BELRAVELImportParticleEffect
     public static bool ParticleEffect_GetUpdateInvisible(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetUpdateInvisible_Import, traceStack);
+            stack.Call(ParticleEffect_GetUpdateInvisible_Import, top);
 
             bool result = false;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -188,7 +188,7 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetUpdateInvisible(NativePtr effect, bool enable)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
@@ -197,11 +197,11 @@ internal partial class BELRAVELImportParticleEffect
             // side read the bool as the receiver.
             stack.Push(enable);
 
-            stack.Call(ParticleEffect_SetUpdateInvisible_Import, traceStack);
+            stack.Call(ParticleEffect_SetUpdateInvisible_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -212,22 +212,22 @@ internal partial class BELRAVELImportParticleEffect
     public static bool ParticleEffect_IsRelative(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_IsRelative_Import, traceStack);
+            stack.Call(ParticleEffect_IsRelative_Import, top);
 
             bool result = false;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -238,18 +238,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetRelative(NativePtr effect, bool enable)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(enable);
 
-            stack.Call(ParticleEffect_SetRelative_Import, traceStack);
+            stack.Call(ParticleEffect_SetRelative_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -260,22 +260,22 @@ internal partial class BELRAVELImportParticleEffect
     public static bool ParticleEffect_IsScaled(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_IsScaled_Import, traceStack);
+            stack.Call(ParticleEffect_IsScaled_Import, top);
 
             bool result = false;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -286,18 +286,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetScaled(NativePtr effect, bool enable)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(enable);
 
-            stack.Call(ParticleEffect_SetScaled_Import, traceStack);
+            stack.Call(ParticleEffect_SetScaled_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -308,22 +308,22 @@ internal partial class BELRAVELImportParticleEffect
     public static bool ParticleEffect_IsSorted(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_IsSorted_Import, traceStack);
+            stack.Call(ParticleEffect_IsSorted_Import, top);
 
             bool result = false;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -334,18 +334,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetSorted(NativePtr effect, bool enable)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(enable);
 
-            stack.Call(ParticleEffect_SetSorted_Import, traceStack);
+            stack.Call(ParticleEffect_SetSorted_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -356,22 +356,22 @@ internal partial class BELRAVELImportParticleEffect
     public static bool ParticleEffect_IsFixedScreenSize(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_IsFixedScreenSize_Import, traceStack);
+            stack.Call(ParticleEffect_IsFixedScreenSize_Import, top);
 
             bool result = false;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -382,18 +382,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetFixedScreenSize(NativePtr effect, bool enable)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(enable);
 
-            stack.Call(ParticleEffect_SetFixedScreenSize_Import, traceStack);
+            stack.Call(ParticleEffect_SetFixedScreenSize_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -404,22 +404,22 @@ internal partial class BELRAVELImportParticleEffect
     public static float ParticleEffect_GetAnimationLodBias(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetAnimationLodBias_Import, traceStack);
+            stack.Call(ParticleEffect_GetAnimationLodBias_Import, top);
 
             float result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -430,18 +430,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetAnimationLodBias(NativePtr effect, float lodBias)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(lodBias);
 
-            stack.Call(ParticleEffect_SetAnimationLodBias_Import, traceStack);
+            stack.Call(ParticleEffect_SetAnimationLodBias_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -456,24 +456,24 @@ internal partial class BELRAVELImportParticleEffect
     public static EmitterType ParticleEffect_GetEmitterType(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetEmitterType_Import, traceStack);
+            stack.Call(ParticleEffect_GetEmitterType_Import, top);
 
             // EMITTER_SPHERE is only the local's initial value. The Pop below always overwrites
             // it.
             EmitterType result = EmitterType.EMITTER_SPHERE;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -488,18 +488,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetEmitterType(NativePtr effect, EmitterType type)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(type);
 
-            stack.Call(ParticleEffect_SetEmitterType_Import, traceStack);
+            stack.Call(ParticleEffect_SetEmitterType_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -514,22 +514,22 @@ internal partial class BELRAVELImportParticleEffect
     public static Vector3 ParticleEffect_GetEmitterSize(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetEmitterSize_Import, traceStack);
+            stack.Call(ParticleEffect_GetEmitterSize_Import, top);
 
             Vector3 result = default;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -543,18 +543,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetEmitterSize(NativePtr effect, Vector3 size)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(size);
 
-            stack.Call(ParticleEffect_SetEmitterSize_Import, traceStack);
+            stack.Call(ParticleEffect_SetEmitterSize_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -565,22 +565,22 @@ internal partial class BELRAVELImportParticleEffect
     public static Vector3 ParticleEffect_GetMinDirection(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetMinDirection_Import, traceStack);
+            stack.Call(ParticleEffect_GetMinDirection_Import, top);
 
             Vector3 result = default;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -595,18 +595,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetMinDirection(NativePtr effect, Vector3 direction)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(direction);
 
-            stack.Call(ParticleEffect_SetMinDirection_Import, traceStack);
+            stack.Call(ParticleEffect_SetMinDirection_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -617,22 +617,22 @@ internal partial class BELRAVELImportParticleEffect
     public static Vector3 ParticleEffect_GetMaxDirection(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetMaxDirection_Import, traceStack);
+            stack.Call(ParticleEffect_GetMaxDirection_Import, top);
 
             Vector3 result = default;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -643,18 +643,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetMaxDirection(NativePtr effect, Vector3 direction)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(direction);
 
-            stack.Call(ParticleEffect_SetMaxDirection_Import, traceStack);
+            stack.Call(ParticleEffect_SetMaxDirection_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -665,22 +665,22 @@ internal partial class BELRAVELImportParticleEffect
     public static Vector3 ParticleEffect_GetConstantForce(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetConstantForce_Import, traceStack);
+            stack.Call(ParticleEffect_GetConstantForce_Import, top);
 
             Vector3 result = default;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -694,18 +694,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetConstantForce(NativePtr effect, Vector3 force)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(force);
 
-            stack.Call(ParticleEffect_SetConstantForce_Import, traceStack);
+            stack.Call(ParticleEffect_SetConstantForce_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -716,22 +716,22 @@ internal partial class BELRAVELImportParticleEffect
     public static float ParticleEffect_GetDampingForce(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetDampingForce_Import, traceStack);
+            stack.Call(ParticleEffect_GetDampingForce_Import, top);
 
             float result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -742,18 +742,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetDampingForce(NativePtr effect, float force)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(force);
 
-            stack.Call(ParticleEffect_SetDampingForce_Import, traceStack);
+            stack.Call(ParticleEffect_SetDampingForce_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -764,22 +764,22 @@ internal partial class BELRAVELImportParticleEffect
     public static float ParticleEffect_GetActiveTime(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetActiveTime_Import, traceStack);
+            stack.Call(ParticleEffect_GetActiveTime_Import, top);
 
             float result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -793,18 +793,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetActiveTime(NativePtr effect, float time)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(time);
 
-            stack.Call(ParticleEffect_SetActiveTime_Import, traceStack);
+            stack.Call(ParticleEffect_SetActiveTime_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -815,22 +815,22 @@ internal partial class BELRAVELImportParticleEffect
     public static float ParticleEffect_GetInactiveTime(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetInactiveTime_Import, traceStack);
+            stack.Call(ParticleEffect_GetInactiveTime_Import, top);
 
             float result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -841,18 +841,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetInactiveTime(NativePtr effect, float time)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(time);
 
-            stack.Call(ParticleEffect_SetInactiveTime_Import, traceStack);
+            stack.Call(ParticleEffect_SetInactiveTime_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -863,22 +863,22 @@ internal partial class BELRAVELImportParticleEffect
     public static float ParticleEffect_GetMinEmissionRate(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetMinEmissionRate_Import, traceStack);
+            stack.Call(ParticleEffect_GetMinEmissionRate_Import, top);
 
             float result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -893,18 +893,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetMinEmissionRate(NativePtr effect, float rate)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(rate);
 
-            stack.Call(ParticleEffect_SetMinEmissionRate_Import, traceStack);
+            stack.Call(ParticleEffect_SetMinEmissionRate_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -915,22 +915,22 @@ internal partial class BELRAVELImportParticleEffect
     public static float ParticleEffect_GetMaxEmissionRate(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetMaxEmissionRate_Import, traceStack);
+            stack.Call(ParticleEffect_GetMaxEmissionRate_Import, top);
 
             float result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -941,18 +941,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetMaxEmissionRate(NativePtr effect, float rate)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(rate);
 
-            stack.Call(ParticleEffect_SetMaxEmissionRate_Import, traceStack);
+            stack.Call(ParticleEffect_SetMaxEmissionRate_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -966,22 +966,22 @@ internal partial class BELRAVELImportParticleEffect
     public static Vector2 ParticleEffect_GetMinParticleSize(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetMinParticleSize_Import, traceStack);
+            stack.Call(ParticleEffect_GetMinParticleSize_Import, top);
 
             Vector2 result = default;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -995,18 +995,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetMinParticleSize(NativePtr effect, Vector2 size)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(size);
 
-            stack.Call(ParticleEffect_SetMinParticleSize_Import, traceStack);
+            stack.Call(ParticleEffect_SetMinParticleSize_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1017,22 +1017,22 @@ internal partial class BELRAVELImportParticleEffect
     public static Vector2 ParticleEffect_GetMaxParticleSize(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetMaxParticleSize_Import, traceStack);
+            stack.Call(ParticleEffect_GetMaxParticleSize_Import, top);
 
             Vector2 result = default;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1043,18 +1043,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetMaxParticleSize(NativePtr effect, Vector2 size)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(size);
 
-            stack.Call(ParticleEffect_SetMaxParticleSize_Import, traceStack);
+            stack.Call(ParticleEffect_SetMaxParticleSize_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1065,22 +1065,22 @@ internal partial class BELRAVELImportParticleEffect
     public static float ParticleEffect_GetMinTimeToLive(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetMinTimeToLive_Import, traceStack);
+            stack.Call(ParticleEffect_GetMinTimeToLive_Import, top);
 
             float result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1095,18 +1095,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetMinTimeToLive(NativePtr effect, float time)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(time);
 
-            stack.Call(ParticleEffect_SetMinTimeToLive_Import, traceStack);
+            stack.Call(ParticleEffect_SetMinTimeToLive_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1117,22 +1117,22 @@ internal partial class BELRAVELImportParticleEffect
     public static float ParticleEffect_GetMaxTimeToLive(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetMaxTimeToLive_Import, traceStack);
+            stack.Call(ParticleEffect_GetMaxTimeToLive_Import, top);
 
             float result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1143,18 +1143,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetMaxTimeToLive(NativePtr effect, float time)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(time);
 
-            stack.Call(ParticleEffect_SetMaxTimeToLive_Import, traceStack);
+            stack.Call(ParticleEffect_SetMaxTimeToLive_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1165,22 +1165,22 @@ internal partial class BELRAVELImportParticleEffect
     public static float ParticleEffect_GetMinVelocity(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetMinVelocity_Import, traceStack);
+            stack.Call(ParticleEffect_GetMinVelocity_Import, top);
 
             float result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1191,18 +1191,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetMinVelocity(NativePtr effect, float velocity)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(velocity);
 
-            stack.Call(ParticleEffect_SetMinVelocity_Import, traceStack);
+            stack.Call(ParticleEffect_SetMinVelocity_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1213,22 +1213,22 @@ internal partial class BELRAVELImportParticleEffect
     public static float ParticleEffect_GetMaxVelocity(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetMaxVelocity_Import, traceStack);
+            stack.Call(ParticleEffect_GetMaxVelocity_Import, top);
 
             float result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1239,18 +1239,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetMaxVelocity(NativePtr effect, float velocity)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(velocity);
 
-            stack.Call(ParticleEffect_SetMaxVelocity_Import, traceStack);
+            stack.Call(ParticleEffect_SetMaxVelocity_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1261,22 +1261,22 @@ internal partial class BELRAVELImportParticleEffect
     public static float ParticleEffect_GetMinRotation(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetMinRotation_Import, traceStack);
+            stack.Call(ParticleEffect_GetMinRotation_Import, top);
 
             float result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1287,18 +1287,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetMinRotation(NativePtr effect, float rotation)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(rotation);
 
-            stack.Call(ParticleEffect_SetMinRotation_Import, traceStack);
+            stack.Call(ParticleEffect_SetMinRotation_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1309,22 +1309,22 @@ internal partial class BELRAVELImportParticleEffect
     public static float ParticleEffect_GetMaxRotation(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetMaxRotation_Import, traceStack);
+            stack.Call(ParticleEffect_GetMaxRotation_Import, top);
 
             float result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1335,18 +1335,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetMaxRotation(NativePtr effect, float rotation)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(rotation);
 
-            stack.Call(ParticleEffect_SetMaxRotation_Import, traceStack);
+            stack.Call(ParticleEffect_SetMaxRotation_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1357,22 +1357,22 @@ internal partial class BELRAVELImportParticleEffect
     public static float ParticleEffect_GetMinRotationSpeed(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetMinRotationSpeed_Import, traceStack);
+            stack.Call(ParticleEffect_GetMinRotationSpeed_Import, top);
 
             float result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1383,18 +1383,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetMinRotationSpeed(NativePtr effect, float speed)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(speed);
 
-            stack.Call(ParticleEffect_SetMinRotationSpeed_Import, traceStack);
+            stack.Call(ParticleEffect_SetMinRotationSpeed_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1405,22 +1405,22 @@ internal partial class BELRAVELImportParticleEffect
     public static float ParticleEffect_GetMaxRotationSpeed(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetMaxRotationSpeed_Import, traceStack);
+            stack.Call(ParticleEffect_GetMaxRotationSpeed_Import, top);
 
             float result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1431,18 +1431,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetMaxRotationSpeed(NativePtr effect, float speed)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(speed);
 
-            stack.Call(ParticleEffect_SetMaxRotationSpeed_Import, traceStack);
+            stack.Call(ParticleEffect_SetMaxRotationSpeed_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1453,22 +1453,22 @@ internal partial class BELRAVELImportParticleEffect
     public static float ParticleEffect_GetSizeAdd(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetSizeAdd_Import, traceStack);
+            stack.Call(ParticleEffect_GetSizeAdd_Import, top);
 
             float result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1479,18 +1479,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetSizeAdd(NativePtr effect, float sizeAdd)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(sizeAdd);
 
-            stack.Call(ParticleEffect_SetSizeAdd_Import, traceStack);
+            stack.Call(ParticleEffect_SetSizeAdd_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1501,22 +1501,22 @@ internal partial class BELRAVELImportParticleEffect
     public static float ParticleEffect_GetSizeMul(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetSizeMul_Import, traceStack);
+            stack.Call(ParticleEffect_GetSizeMul_Import, top);
 
             float result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1527,18 +1527,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetSizeMul(NativePtr effect, float sizeMul)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(sizeMul);
 
-            stack.Call(ParticleEffect_SetSizeMul_Import, traceStack);
+            stack.Call(ParticleEffect_SetSizeMul_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1553,22 +1553,22 @@ internal partial class BELRAVELImportParticleEffect
     public static FaceCameraMode ParticleEffect_GetFaceCameraMode(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetFaceCameraMode_Import, traceStack);
+            stack.Call(ParticleEffect_GetFaceCameraMode_Import, top);
 
             FaceCameraMode result = FaceCameraMode.FC_NONE;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1583,18 +1583,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetFaceCameraMode(NativePtr effect, FaceCameraMode mode)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(mode);
 
-            stack.Call(ParticleEffect_SetFaceCameraMode_Import, traceStack);
+            stack.Call(ParticleEffect_SetFaceCameraMode_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1605,22 +1605,22 @@ internal partial class BELRAVELImportParticleEffect
     public static uint ParticleEffect_GetNumColorFrames(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetNumColorFrames_Import, traceStack);
+            stack.Call(ParticleEffect_GetNumColorFrames_Import, top);
 
             uint result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1635,18 +1635,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetNumColorFrames(NativePtr effect, uint number)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(number);
 
-            stack.Call(ParticleEffect_SetNumColorFrames_Import, traceStack);
+            stack.Call(ParticleEffect_SetNumColorFrames_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1661,7 +1661,7 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_AddColorTime(NativePtr effect, Color color, float time)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
@@ -1670,11 +1670,11 @@ internal partial class BELRAVELImportParticleEffect
             stack.Push(color);
             stack.Push(time);
 
-            stack.Call(ParticleEffect_AddColorTime_Import, traceStack);
+            stack.Call(ParticleEffect_AddColorTime_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1689,18 +1689,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_RemoveColorFrame(NativePtr effect, uint index)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(index);
 
-            stack.Call(ParticleEffect_RemoveColorFrame_Import, traceStack);
+            stack.Call(ParticleEffect_RemoveColorFrame_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1715,17 +1715,17 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SortColorFrames(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_SortColorFrames_Import, traceStack);
+            stack.Call(ParticleEffect_SortColorFrames_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1736,22 +1736,22 @@ internal partial class BELRAVELImportParticleEffect
     public static uint ParticleEffect_GetNumTextureFrames(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_GetNumTextureFrames_Import, traceStack);
+            stack.Call(ParticleEffect_GetNumTextureFrames_Import, top);
 
             uint result = 0;
-            stack.Pop(out result, traceStack);
+            stack.Pop(out result, top);
 
             return result;
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1762,18 +1762,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SetNumTextureFrames(NativePtr effect, uint number)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(number);
 
-            stack.Call(ParticleEffect_SetNumTextureFrames_Import, traceStack);
+            stack.Call(ParticleEffect_SetNumTextureFrames_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1788,7 +1788,7 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_AddTextureTime(NativePtr effect, Rect uv, float time)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
@@ -1797,11 +1797,11 @@ internal partial class BELRAVELImportParticleEffect
             stack.Push(uv);
             stack.Push(time);
 
-            stack.Call(ParticleEffect_AddTextureTime_Import, traceStack);
+            stack.Call(ParticleEffect_AddTextureTime_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1815,18 +1815,18 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_RemoveTextureFrame(NativePtr effect, uint index)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
             stack.Push(index);
 
-            stack.Call(ParticleEffect_RemoveTextureFrame_Import, traceStack);
+            stack.Call(ParticleEffect_RemoveTextureFrame_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 
@@ -1841,17 +1841,17 @@ internal partial class BELRAVELImportParticleEffect
     public static void ParticleEffect_SortTextureFrames(NativePtr effect)
     {
         UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-        int traceStack = stack.Top;
+        int top = stack.Top;
 
         try
         {
             stack.Push(effect);
 
-            stack.Call(ParticleEffect_SortTextureFrames_Import, traceStack);
+            stack.Call(ParticleEffect_SortTextureFrames_Import, top);
         }
         finally
         {
-            stack.Top = traceStack;
+            stack.Top = top;
         }
     }
 }

@@ -34,21 +34,21 @@ namespace UrhoClientInterfaceDefinition
             BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
             // Top is recorded before the call so the frame can be unwound to exactly this depth
             // afterwards.
-            int position = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call((Action)PointerCapture_Request_Import, position);
+                stack.Call((Action)PointerCapture_Request_Import, top);
                 bool ok = false;
                 // The host's answer is read back from the frame that starts at the recorded
-                // position.
-                stack.Pop(out ok, position);
+                // top.
+                stack.Pop(out ok, top);
                 return ok;
             }
             finally
             {
                 // Restored in finally, so a throwing call still leaves the shared stack at its
                 // earlier depth for the next binding.
-                stack.Top = position;
+                stack.Top = top;
             }
         }
 
@@ -56,14 +56,14 @@ namespace UrhoClientInterfaceDefinition
         public static void PointerCapture_Release()
         {
             BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int position = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call((Action)PointerCapture_Release_Import, position);
+                stack.Call((Action)PointerCapture_Release_Import, top);
             }
             finally
             {
-                stack.Top = position;
+                stack.Top = top;
             }
         }
 
@@ -74,17 +74,17 @@ namespace UrhoClientInterfaceDefinition
         public static int PointerCapture_GetState()
         {
             BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int position = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call((Action)PointerCapture_GetState_Import, position);
+                stack.Call((Action)PointerCapture_GetState_Import, top);
                 int code = 0;
-                stack.Pop(out code, position);
+                stack.Pop(out code, top);
                 return code;
             }
             finally
             {
-                stack.Top = position;
+                stack.Top = top;
             }
         }
     }

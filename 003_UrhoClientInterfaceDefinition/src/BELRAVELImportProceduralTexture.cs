@@ -40,21 +40,21 @@ namespace UrhoClientInterfaceDefinition
         public static long Create(int width, int height)
         {
             BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int position = stack.Top;
+            int top = stack.Top;
             try
             {
                 // Push order is the argument order the host sees, so swapping these two lines
                 // swaps the dimensions.
                 stack.Push(ref width);
                 stack.Push(ref height);
-                stack.Call((Action)Create_Import, position);
+                stack.Call((Action)Create_Import, top);
                 long id = 0;
-                stack.Pop(out id, position);
+                stack.Pop(out id, top);
                 return id;
             }
             finally
             {
-                stack.Top = position;
+                stack.Top = top;
             }
         }
 
@@ -62,23 +62,23 @@ namespace UrhoClientInterfaceDefinition
         public static int Submit(long id, ReadOnlySpan<byte> payload)
         {
             BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int position = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref id);
                 // The payload bytes go onto the stack after the id, so the frame holds the id
                 // first, then the bytes.
                 stack.Push(payload);
-                stack.Call((Action)Submit_Import, position);
+                stack.Call((Action)Submit_Import, top);
                 int result = 0;
                 // The int result is passed back as the host gave it, without any check here.
-                stack.Pop(out result, position);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
                 // Rewinding here also drops the payload copy that was pushed onto the stack.
-                stack.Top = position;
+                stack.Top = top;
             }
         }
 
@@ -86,7 +86,7 @@ namespace UrhoClientInterfaceDefinition
         public static bool BindMaterial(long id, NativePtr material, uint unit)
         {
             BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int position = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref id);
@@ -94,14 +94,14 @@ namespace UrhoClientInterfaceDefinition
                 // The frame order is id, material, unit. Reordering these pushes changes what the
                 // host reads.
                 stack.Push(ref unit);
-                stack.Call((Action)BindMaterial_Import, position);
+                stack.Call((Action)BindMaterial_Import, top);
                 bool ok = false;
-                stack.Pop(out ok, position);
+                stack.Pop(out ok, top);
                 return ok;
             }
             finally
             {
-                stack.Top = position;
+                stack.Top = top;
             }
         }
 
@@ -109,18 +109,18 @@ namespace UrhoClientInterfaceDefinition
         public static bool Release(long id)
         {
             BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int position = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref id);
-                stack.Call((Action)Release_Import, position);
+                stack.Call((Action)Release_Import, top);
                 bool ok = false;
-                stack.Pop(out ok, position);
+                stack.Pop(out ok, top);
                 return ok;
             }
             finally
             {
-                stack.Top = position;
+                stack.Top = top;
             }
         }
 
@@ -131,18 +131,18 @@ namespace UrhoClientInterfaceDefinition
         public static ulong GetContentVersion(long id)
         {
             BELRAVEL.Extension.UnmanagedMemoryStack stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            int position = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref id);
-                stack.Call((Action)GetContentVersion_Import, position);
+                stack.Call((Action)GetContentVersion_Import, top);
                 ulong v = 0;
-                stack.Pop(out v, position);
+                stack.Pop(out v, top);
                 return v;
             }
             finally
             {
-                stack.Top = position;
+                stack.Top = top;
             }
         }
     }

@@ -23,20 +23,20 @@ namespace UrhoClientInterfaceDefinition
             // The Top saved here is the base of this call's frame. It is passed to Call so the
             // native side knows where the arguments begin, and it is restored afterwards so the
             // frame is released.
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The NativePtr is pushed as a raw value. This wrapper does nothing to keep the
                 // native RenderPath alive or to check it for null.
                 stack.Push(ref renderPath);
-                stack.Call(Renderer_SetDefaultRenderPath_Import, newTop);
+                stack.Call(Renderer_SetDefaultRenderPath_Import, top);
             }
             finally
             {
                 // Restoring Top in finally drops the pushed arguments and any result even when the
                 // call or the pop throws. Without it, each failed call would leave its frame on
                 // the shared stack and later frames would start higher.
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
 
@@ -44,60 +44,60 @@ namespace UrhoClientInterfaceDefinition
         public static bool Renderer_SetDefaultRenderPathFromFile(UTF8String path)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // Unlike the value pushes elsewhere, the UTF8String goes through its own Push
                 // overload rather than by ref. How it is laid out on the stack depends on that
                 // overload, which the native import must read the same way.
                 stack.Push(path);
-                stack.Call(Renderer_SetDefaultRenderPathFromFile_Import, newTop);
-                // The result is read from the frame base, newTop, and not from the current Top.
+                stack.Call(Renderer_SetDefaultRenderPathFromFile_Import, top);
+                // The result is read from the frame base, top, and not from the current Top.
                 // This works because the native side writes its return value at the start of the
                 // frame, over the arguments.
-                stack.Pop<bool>(out var __ret, newTop);
+                stack.Pop<bool>(out var __ret, top);
                 // The returned bool is whatever the native side wrote for this path, and this
                 // wrapper does not interpret it further.
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetHDRRendering(bool enable)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // A managed bool is pushed with its managed size, so the native side must read a
                 // boolean of the same width at the frame base.
                 stack.Push(ref enable);
-                stack.Call(Renderer_SetHDRRendering_Import, newTop);
+                stack.Call(Renderer_SetHDRRendering_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static bool Renderer_GetHDRRendering()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // Getters that take no arguments call with an empty frame. The result then lands
-                // at newTop, which is the same as the Top before the call.
-                stack.Call(Renderer_GetHDRRendering_Import, newTop);
-                stack.Pop<bool>(out var __ret, newTop);
+                // at top, which is the same as the Top before the call.
+                stack.Call(Renderer_GetHDRRendering_Import, top);
+                stack.Pop<bool>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
 
@@ -105,98 +105,98 @@ namespace UrhoClientInterfaceDefinition
         public static void Renderer_SetSpecularLighting(bool enable)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref enable);
-                stack.Call(Renderer_SetSpecularLighting_Import, newTop);
+                stack.Call(Renderer_SetSpecularLighting_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static bool Renderer_GetSpecularLighting()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetSpecularLighting_Import, newTop);
-                stack.Pop<bool>(out var __ret, newTop);
+                stack.Call(Renderer_GetSpecularLighting_Import, top);
+                stack.Pop<bool>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetTextureAnisotropy(int level)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref level);
-                stack.Call(Renderer_SetTextureAnisotropy_Import, newTop);
+                stack.Call(Renderer_SetTextureAnisotropy_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static int Renderer_GetTextureAnisotropy()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetTextureAnisotropy_Import, newTop);
-                stack.Pop<int>(out var __ret, newTop);
+                stack.Call(Renderer_GetTextureAnisotropy_Import, top);
+                stack.Pop<int>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetTextureFilterMode([CppType("TextureFilterMode")] uint mode)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The filter mode passes as a plain uint typed as TextureFilterMode on the native
                 // side. No range check happens here, so the numeric values must match the native
                 // enum.
                 stack.Push(ref mode);
-                stack.Call(Renderer_SetTextureFilterMode_Import, newTop);
+                stack.Call(Renderer_SetTextureFilterMode_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static uint Renderer_GetTextureFilterMode()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetTextureFilterMode_Import, newTop);
+                stack.Call(Renderer_GetTextureFilterMode_Import, top);
                 // The mode comes back as the raw uint of the native enum, with no conversion to a
                 // managed enum.
-                stack.Pop<uint>(out var __ret, newTop);
+                stack.Pop<uint>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
 
@@ -204,33 +204,33 @@ namespace UrhoClientInterfaceDefinition
         public static void Renderer_SetTextureQuality([CppType("MaterialQuality")] uint quality)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The quality level is pushed as a uint that the native side reads as
                 // MaterialQuality. Out-of-range values are passed through unchanged.
                 stack.Push(ref quality);
-                stack.Call(Renderer_SetTextureQuality_Import, newTop);
+                stack.Call(Renderer_SetTextureQuality_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static uint Renderer_GetTextureQuality()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetTextureQuality_Import, newTop);
-                stack.Pop<uint>(out var __ret, newTop);
+                stack.Call(Renderer_GetTextureQuality_Import, top);
+                stack.Pop<uint>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
 
@@ -239,168 +239,168 @@ namespace UrhoClientInterfaceDefinition
         public static void Renderer_SetMaterialQuality([CppType("MaterialQuality")] uint quality)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // This uses the same MaterialQuality encoding as the texture quality setter, but
                 // it goes to a separate native setting.
                 stack.Push(ref quality);
-                stack.Call(Renderer_SetMaterialQuality_Import, newTop);
+                stack.Call(Renderer_SetMaterialQuality_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static uint Renderer_GetMaterialQuality()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetMaterialQuality_Import, newTop);
-                stack.Pop<uint>(out var __ret, newTop);
+                stack.Call(Renderer_GetMaterialQuality_Import, top);
+                stack.Pop<uint>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetDrawShadows(bool enable)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref enable);
-                stack.Call(Renderer_SetDrawShadows_Import, newTop);
+                stack.Call(Renderer_SetDrawShadows_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static bool Renderer_GetDrawShadows()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetDrawShadows_Import, newTop);
-                stack.Pop<bool>(out var __ret, newTop);
+                stack.Call(Renderer_GetDrawShadows_Import, top);
+                stack.Pop<bool>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetShadowMapSize(int size)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The size passes through unchanged. Any clamping or rounding happens natively, so
                 // reading it back can return a different value.
                 stack.Push(ref size);
-                stack.Call(Renderer_SetShadowMapSize_Import, newTop);
+                stack.Call(Renderer_SetShadowMapSize_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static int Renderer_GetShadowMapSize()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetShadowMapSize_Import, newTop);
-                stack.Pop<int>(out var __ret, newTop);
+                stack.Call(Renderer_GetShadowMapSize_Import, top);
+                stack.Pop<int>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetShadowQuality([CppType("ShadowQuality")] uint quality)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The shadow quality is pushed as a uint that the native side reads as
                 // ShadowQuality. The managed side does not validate it.
                 stack.Push(ref quality);
-                stack.Call(Renderer_SetShadowQuality_Import, newTop);
+                stack.Call(Renderer_SetShadowQuality_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static uint Renderer_GetShadowQuality()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetShadowQuality_Import, newTop);
-                stack.Pop<uint>(out var __ret, newTop);
+                stack.Call(Renderer_GetShadowQuality_Import, top);
+                stack.Pop<uint>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetShadowSoftness(float softness)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref softness);
-                stack.Call(Renderer_SetShadowSoftness_Import, newTop);
+                stack.Call(Renderer_SetShadowSoftness_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static float Renderer_GetShadowSoftness()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetShadowSoftness_Import, newTop);
-                stack.Pop<float>(out var __ret, newTop);
+                stack.Call(Renderer_GetShadowSoftness_Import, top);
+                stack.Pop<float>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetVSMShadowParameters(float minVariance, float lightBleedingReduction)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The two floats are pushed in this order, minVariance and then
@@ -408,671 +408,671 @@ namespace UrhoClientInterfaceDefinition
                 // native side.
                 stack.Push(ref minVariance);
                 stack.Push(ref lightBleedingReduction);
-                stack.Call(Renderer_SetVSMShadowParameters_Import, newTop);
+                stack.Call(Renderer_SetVSMShadowParameters_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static Vector2 Renderer_GetVSMShadowParameters()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetVSMShadowParameters_Import, newTop);
+                stack.Call(Renderer_GetVSMShadowParameters_Import, top);
                 // The two VSM parameters come back packed into a Vector2, two consecutive floats
                 // starting at the frame base. The component order is whatever the native side
                 // writes.
-                stack.Pop<Vector2>(out var __ret, newTop);
+                stack.Pop<Vector2>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetVSMMultiSample(int multiSample)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The sample count passes through unvalidated. The effective value is whatever the
                 // native side stores.
                 stack.Push(ref multiSample);
-                stack.Call(Renderer_SetVSMMultiSample_Import, newTop);
+                stack.Call(Renderer_SetVSMMultiSample_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static int Renderer_GetVSMMultiSample()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetVSMMultiSample_Import, newTop);
-                stack.Pop<int>(out var __ret, newTop);
+                stack.Call(Renderer_GetVSMMultiSample_Import, top);
+                stack.Pop<int>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetReuseShadowMaps(bool enable)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref enable);
-                stack.Call(Renderer_SetReuseShadowMaps_Import, newTop);
+                stack.Call(Renderer_SetReuseShadowMaps_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static bool Renderer_GetReuseShadowMaps()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetReuseShadowMaps_Import, newTop);
-                stack.Pop<bool>(out var __ret, newTop);
+                stack.Call(Renderer_GetReuseShadowMaps_Import, top);
+                stack.Pop<bool>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetMaxShadowMaps(int shadowMaps)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The count is pushed as is, including zero or negative values. How those are
                 // handled is up to the native side.
                 stack.Push(ref shadowMaps);
-                stack.Call(Renderer_SetMaxShadowMaps_Import, newTop);
+                stack.Call(Renderer_SetMaxShadowMaps_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static int Renderer_GetMaxShadowMaps()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetMaxShadowMaps_Import, newTop);
-                stack.Pop<int>(out var __ret, newTop);
+                stack.Call(Renderer_GetMaxShadowMaps_Import, top);
+                stack.Pop<int>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetDynamicInstancing(bool enable)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref enable);
-                stack.Call(Renderer_SetDynamicInstancing_Import, newTop);
+                stack.Call(Renderer_SetDynamicInstancing_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static bool Renderer_GetDynamicInstancing()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetDynamicInstancing_Import, newTop);
-                stack.Pop<bool>(out var __ret, newTop);
+                stack.Call(Renderer_GetDynamicInstancing_Import, top);
+                stack.Pop<bool>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetNumExtraInstancingBufferElements(int elements)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The element count is forwarded without checks, and the native side decides how
                 // the instancing buffer uses it.
                 stack.Push(ref elements);
-                stack.Call(Renderer_SetNumExtraInstancingBufferElements_Import, newTop);
+                stack.Call(Renderer_SetNumExtraInstancingBufferElements_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static int Renderer_GetNumExtraInstancingBufferElements()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetNumExtraInstancingBufferElements_Import, newTop);
-                stack.Pop<int>(out var __ret, newTop);
+                stack.Call(Renderer_GetNumExtraInstancingBufferElements_Import, top);
+                stack.Pop<int>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetMinInstances(int instances)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // No minimum is enforced here. The value goes straight to the native renderer.
                 stack.Push(ref instances);
-                stack.Call(Renderer_SetMinInstances_Import, newTop);
+                stack.Call(Renderer_SetMinInstances_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static int Renderer_GetMinInstances()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetMinInstances_Import, newTop);
-                stack.Pop<int>(out var __ret, newTop);
+                stack.Call(Renderer_GetMinInstances_Import, top);
+                stack.Pop<int>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetMaxSortedInstances(int instances)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The value is forwarded unchanged to the native sorted-instance limit.
                 stack.Push(ref instances);
-                stack.Call(Renderer_SetMaxSortedInstances_Import, newTop);
+                stack.Call(Renderer_SetMaxSortedInstances_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static int Renderer_GetMaxSortedInstances()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetMaxSortedInstances_Import, newTop);
-                stack.Pop<int>(out var __ret, newTop);
+                stack.Call(Renderer_GetMaxSortedInstances_Import, top);
+                stack.Pop<int>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetMaxOccluderTriangles(int triangles)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The triangle budget is passed through unvalidated.
                 stack.Push(ref triangles);
-                stack.Call(Renderer_SetMaxOccluderTriangles_Import, newTop);
+                stack.Call(Renderer_SetMaxOccluderTriangles_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static int Renderer_GetMaxOccluderTriangles()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetMaxOccluderTriangles_Import, newTop);
-                stack.Pop<int>(out var __ret, newTop);
+                stack.Call(Renderer_GetMaxOccluderTriangles_Import, top);
+                stack.Pop<int>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetOcclusionBufferSize(int size)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The buffer size is forwarded unchanged. Any clamping happens natively.
                 stack.Push(ref size);
-                stack.Call(Renderer_SetOcclusionBufferSize_Import, newTop);
+                stack.Call(Renderer_SetOcclusionBufferSize_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static int Renderer_GetOcclusionBufferSize()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetOcclusionBufferSize_Import, newTop);
-                stack.Pop<int>(out var __ret, newTop);
+                stack.Call(Renderer_GetOcclusionBufferSize_Import, top);
+                stack.Pop<int>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetOccluderSizeThreshold(float screenSize)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The screen-size threshold passes as a raw float, and no range is enforced on the
                 // managed side.
                 stack.Push(ref screenSize);
-                stack.Call(Renderer_SetOccluderSizeThreshold_Import, newTop);
+                stack.Call(Renderer_SetOccluderSizeThreshold_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static float Renderer_GetOccluderSizeThreshold()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetOccluderSizeThreshold_Import, newTop);
-                stack.Pop<float>(out var __ret, newTop);
+                stack.Call(Renderer_GetOccluderSizeThreshold_Import, top);
+                stack.Pop<float>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetThreadedOcclusion(bool enable)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // Only the flag is forwarded. Whether threading is actually used is decided
                 // natively.
                 stack.Push(ref enable);
-                stack.Call(Renderer_SetThreadedOcclusion_Import, newTop);
+                stack.Call(Renderer_SetThreadedOcclusion_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static bool Renderer_GetThreadedOcclusion()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetThreadedOcclusion_Import, newTop);
-                stack.Pop<bool>(out var __ret, newTop);
+                stack.Call(Renderer_GetThreadedOcclusion_Import, top);
+                stack.Pop<bool>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetMobileShadowBiasMul(float value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The float is forwarded unchanged to the native mobile shadow bias multiplier.
                 stack.Push(ref value);
-                stack.Call(Renderer_SetMobileShadowBiasMul_Import, newTop);
+                stack.Call(Renderer_SetMobileShadowBiasMul_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static float Renderer_GetMobileShadowBiasMul()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetMobileShadowBiasMul_Import, newTop);
-                stack.Pop<float>(out var __ret, newTop);
+                stack.Call(Renderer_GetMobileShadowBiasMul_Import, top);
+                stack.Pop<float>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetMobileShadowBiasAdd(float value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The float is forwarded unchanged to the native mobile shadow bias offset.
                 stack.Push(ref value);
-                stack.Call(Renderer_SetMobileShadowBiasAdd_Import, newTop);
+                stack.Call(Renderer_SetMobileShadowBiasAdd_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static float Renderer_GetMobileShadowBiasAdd()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetMobileShadowBiasAdd_Import, newTop);
-                stack.Pop<float>(out var __ret, newTop);
+                stack.Call(Renderer_GetMobileShadowBiasAdd_Import, top);
+                stack.Pop<float>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_SetMobileNormalOffsetMul(float value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The float is forwarded unchanged to the native mobile normal-offset multiplier.
                 stack.Push(ref value);
-                stack.Call(Renderer_SetMobileNormalOffsetMul_Import, newTop);
+                stack.Call(Renderer_SetMobileNormalOffsetMul_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static float Renderer_GetMobileNormalOffsetMul()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetMobileNormalOffsetMul_Import, newTop);
-                stack.Pop<float>(out var __ret, newTop);
+                stack.Call(Renderer_GetMobileNormalOffsetMul_Import, top);
+                stack.Pop<float>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_ReloadShaders()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // This call takes no arguments and returns nothing. The frame stays empty, but Top
                 // is still restored.
-                stack.Call(Renderer_ReloadShaders_Import, newTop);
+                stack.Call(Renderer_ReloadShaders_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static void Renderer_DrawDebugGeometry(bool depthTest)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The depthTest flag is the only argument. Any further context for drawing comes
                 // from native state.
                 stack.Push(ref depthTest);
-                stack.Call(Renderer_DrawDebugGeometry_Import, newTop);
+                stack.Call(Renderer_DrawDebugGeometry_Import, top);
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static uint Renderer_GetNumViews()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // Statistics getters return unsigned counts as uint, read from the frame base.
-                stack.Call(Renderer_GetNumViews_Import, newTop);
-                stack.Pop<uint>(out var __ret, newTop);
+                stack.Call(Renderer_GetNumViews_Import, top);
+                stack.Pop<uint>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static uint Renderer_GetNumPrimitives()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetNumPrimitives_Import, newTop);
-                stack.Pop<uint>(out var __ret, newTop);
+                stack.Call(Renderer_GetNumPrimitives_Import, top);
+                stack.Pop<uint>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static uint Renderer_GetNumBatches()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetNumBatches_Import, newTop);
-                stack.Pop<uint>(out var __ret, newTop);
+                stack.Call(Renderer_GetNumBatches_Import, top);
+                stack.Pop<uint>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static uint Renderer_GetNumGeometries(bool allViews)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The allViews flag selects the scope of the count natively. Every Get...(bool
                 // allViews) wrapper pushes it the same way.
                 stack.Push(ref allViews);
-                stack.Call(Renderer_GetNumGeometries_Import, newTop);
-                stack.Pop<uint>(out var __ret, newTop);
+                stack.Call(Renderer_GetNumGeometries_Import, top);
+                stack.Pop<uint>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static uint Renderer_GetNumLights(bool allViews)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref allViews);
-                stack.Call(Renderer_GetNumLights_Import, newTop);
-                stack.Pop<uint>(out var __ret, newTop);
+                stack.Call(Renderer_GetNumLights_Import, top);
+                stack.Pop<uint>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static uint Renderer_GetNumShadowMaps(bool allViews)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref allViews);
-                stack.Call(Renderer_GetNumShadowMaps_Import, newTop);
-                stack.Pop<uint>(out var __ret, newTop);
+                stack.Call(Renderer_GetNumShadowMaps_Import, top);
+                stack.Pop<uint>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static uint Renderer_GetNumOccluders(bool allViews)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref allViews);
-                stack.Call(Renderer_GetNumOccluders_Import, newTop);
-                stack.Pop<uint>(out var __ret, newTop);
+                stack.Call(Renderer_GetNumOccluders_Import, top);
+                stack.Pop<uint>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static uint Renderer_GetNumDrawTagPrimitives(uint drawTag)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The drawTag is pushed as a uint and the count is read back over it at the frame
                 // base.
                 stack.Push(ref drawTag);
-                stack.Call(Renderer_GetNumDrawTagPrimitives_Import, newTop);
-                stack.Pop<uint>(out var __ret, newTop);
+                stack.Call(Renderer_GetNumDrawTagPrimitives_Import, top);
+                stack.Pop<uint>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
         public static uint Renderer_GetNumDrawTagBatches(uint drawTag)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // This uses the same frame layout as the primitive count: the uint tag in, the
-                // uint count out at newTop.
+                // uint count out at top.
                 stack.Push(ref drawTag);
-                stack.Call(Renderer_GetNumDrawTagBatches_Import, newTop);
-                stack.Pop<uint>(out var __ret, newTop);
+                stack.Call(Renderer_GetNumDrawTagBatches_Import, top);
+                stack.Pop<uint>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
@@ -1080,22 +1080,22 @@ namespace UrhoClientInterfaceDefinition
         public static NativePtr Renderer_GetViewportForScene([CppType("Scene*")] NativePtr scene, uint index)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The scene pointer must be pushed before index, because the native side reads
                 // them in that order.
                 stack.Push(ref scene);
                 stack.Push(ref index);
-                stack.Call(Renderer_GetViewportForScene_Import, newTop);
+                stack.Call(Renderer_GetViewportForScene_Import, top);
                 // The returned Viewport* is a raw NativePtr. This wrapper neither takes ownership
                 // of it nor checks it for null.
-                stack.Pop<NativePtr>(out var __ret, newTop);
+                stack.Pop<NativePtr>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
@@ -1103,18 +1103,18 @@ namespace UrhoClientInterfaceDefinition
         public static NativePtr Renderer_GetDefaultRenderPath()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetDefaultRenderPath_Import, newTop);
+                stack.Call(Renderer_GetDefaultRenderPath_Import, top);
                 // The RenderPath* is returned as a raw pointer, and ownership stays on the native
                 // side as far as this code shows.
-                stack.Pop<NativePtr>(out var __ret, newTop);
+                stack.Pop<NativePtr>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
@@ -1122,18 +1122,18 @@ namespace UrhoClientInterfaceDefinition
         public static NativePtr Renderer_GetDefaultMaterial()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetDefaultMaterial_Import, newTop);
+                stack.Call(Renderer_GetDefaultMaterial_Import, top);
                 // The Material* is returned as a raw pointer, and this wrapper does not manage its
                 // lifetime.
-                stack.Pop<NativePtr>(out var __ret, newTop);
+                stack.Pop<NativePtr>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
         [CppManual]
@@ -1141,18 +1141,18 @@ namespace UrhoClientInterfaceDefinition
         public static NativePtr Renderer_GetDefaultZone()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int newTop = stack.Top;
+            int top = stack.Top;
             try
             {
-                stack.Call(Renderer_GetDefaultZone_Import, newTop);
+                stack.Call(Renderer_GetDefaultZone_Import, top);
                 // The Zone* is returned as a raw pointer, and this wrapper does not manage its
                 // lifetime.
-                stack.Pop<NativePtr>(out var __ret, newTop);
+                stack.Pop<NativePtr>(out var __ret, top);
                 return __ret;
             }
             finally
             {
-                stack.Top = newTop;
+                stack.Top = top;
             }
         }
 

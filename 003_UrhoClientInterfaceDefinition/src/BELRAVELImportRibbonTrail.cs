@@ -25,23 +25,23 @@ internal class BELRAVELImportRibbonTrail {
     /// native trail.
     /// </summary>
     public static void RibbonTrail_Commit(NativePtr ribbonTrail) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
+        var stack = UnmanagedMemoryStack.Instance;
         // The mark is taken before anything is pushed, so everything from here up to Top belongs
         // to this call alone. The finally block winds the stack back to this point even if the
         // native side throws.
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
+            stack.Push<NativePtr>(ref ribbonTrail);
             // The native entry point takes no parameters. It finds the pushed arguments through
             // the mark, so the pushes before it must follow the order and types the native side
             // reads: handle first, then any value.
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_Commit_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Call(RibbonTrail_Commit_Import, top);
         }
         finally {
             // Restoring Top in finally keeps the shared stack balanced on every exit path.
             // Otherwise a failed call would leave its arguments behind and shift every later
             // frame.
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -75,22 +75,22 @@ internal class BELRAVELImportRibbonTrail {
     /// </summary>
     [return: CppType("Material*")]
     public static NativePtr RibbonTrail_GetMaterial(NativePtr ribbonTrail) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_GetMaterial_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Call(RibbonTrail_GetMaterial_Import, top);
             NativePtr __result;
             // The result is read at the same mark that was passed to Call, so it comes from this
             // call's frame and not from whatever happens to sit on top. It must be popped before
             // the finally block resets Top.
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Pop<NativePtr>(out __result, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Pop<NativePtr>(out __result, top);
             // The value is copied into a local before returning, so resetting Top in finally
             // afterwards cannot change what the caller gets.
             return __result;
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -163,17 +163,17 @@ internal class BELRAVELImportRibbonTrail {
     /// Swapping the two pushes would make the native side treat the material as the trail.
     /// </summary>
     public static void RibbonTrail_SetMaterial(NativePtr ribbonTrail, [CppType("Material*")] NativePtr material) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
+            stack.Push<NativePtr>(ref ribbonTrail);
             // The material handle is pushed as given, with no null check. How a null handle is
             // treated is left to the native side.
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref material);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_SetMaterial_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref material);
+            stack.Call(RibbonTrail_SetMaterial_Import, top);
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -210,15 +210,15 @@ internal class BELRAVELImportRibbonTrail {
     /// values go straight to the native trail.
     /// </summary>
     public static void RibbonTrail_SetVertexDistance(NativePtr ribbonTrail, float length) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<float>(ref length);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_SetVertexDistance_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Push<float>(ref length);
+            stack.Call(RibbonTrail_SetVertexDistance_Import, top);
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -227,17 +227,17 @@ internal class BELRAVELImportRibbonTrail {
     /// is whatever Pop writes.
     /// </summary>
     public static float RibbonTrail_GetVertexDistance(NativePtr ribbonTrail) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_GetVertexDistance_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Call(RibbonTrail_GetVertexDistance_Import, top);
             float __result = default;
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Pop<float>(out __result, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Pop<float>(out __result, top);
             return __result;
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -250,15 +250,15 @@ internal class BELRAVELImportRibbonTrail {
     /// the native side.
     /// </summary>
     public static void RibbonTrail_SetWidth(NativePtr ribbonTrail, float width) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<float>(ref width);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_SetWidth_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Push<float>(ref width);
+            stack.Call(RibbonTrail_SetWidth_Import, top);
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -266,17 +266,17 @@ internal class BELRAVELImportRibbonTrail {
     /// Returns the width as stored natively. It is read from this call's frame through the mark.
     /// </summary>
     public static float RibbonTrail_GetWidth(NativePtr ribbonTrail) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_GetWidth_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Call(RibbonTrail_GetWidth_Import, top);
             float __result = default;
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Pop<float>(out __result, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Pop<float>(out __result, top);
             return __result;
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -285,15 +285,15 @@ internal class BELRAVELImportRibbonTrail {
     /// reads for a colour, or every channel is misread.
     /// </summary>
     public static void RibbonTrail_SetStartColor(NativePtr ribbonTrail, Color color) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<Color>(ref color);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_SetStartColor_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Push<Color>(ref color);
+            stack.Call(RibbonTrail_SetStartColor_Import, top);
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -302,17 +302,17 @@ internal class BELRAVELImportRibbonTrail {
     /// the same layout used by the setter.
     /// </summary>
     public static Color RibbonTrail_GetStartColor(NativePtr ribbonTrail) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_GetStartColor_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Call(RibbonTrail_GetStartColor_Import, top);
             Color __result;
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Pop<Color>(out __result, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Pop<Color>(out __result, top);
             return __result;
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -320,15 +320,15 @@ internal class BELRAVELImportRibbonTrail {
     /// Same frame layout as the start colour setter: handle, then a Color pushed by value.
     /// </summary>
     public static void RibbonTrail_SetEndColor(NativePtr ribbonTrail, Color color) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<Color>(ref color);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_SetEndColor_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Push<Color>(ref color);
+            stack.Call(RibbonTrail_SetEndColor_Import, top);
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -336,17 +336,17 @@ internal class BELRAVELImportRibbonTrail {
     /// Reads the end colour back from this call's frame, using the same mark as the call.
     /// </summary>
     public static Color RibbonTrail_GetEndColor(NativePtr ribbonTrail) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_GetEndColor_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Call(RibbonTrail_GetEndColor_Import, top);
             Color __result;
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Pop<Color>(out __result, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Pop<Color>(out __result, top);
             return __result;
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -354,15 +354,15 @@ internal class BELRAVELImportRibbonTrail {
     /// The scale float goes unchecked after the handle.
     /// </summary>
     public static void RibbonTrail_SetStartScale(NativePtr ribbonTrail, float scale) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<float>(ref scale);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_SetStartScale_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Push<float>(ref scale);
+            stack.Call(RibbonTrail_SetStartScale_Import, top);
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -370,17 +370,17 @@ internal class BELRAVELImportRibbonTrail {
     /// Returns the start scale stored on the native trail.
     /// </summary>
     public static float RibbonTrail_GetStartScale(NativePtr ribbonTrail) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_GetStartScale_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Call(RibbonTrail_GetStartScale_Import, top);
             float __result = default;
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Pop<float>(out __result, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Pop<float>(out __result, top);
             return __result;
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -388,15 +388,15 @@ internal class BELRAVELImportRibbonTrail {
     /// Same layout as the start scale setter; the two differ only in the import they call.
     /// </summary>
     public static void RibbonTrail_SetEndScale(NativePtr ribbonTrail, float scale) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<float>(ref scale);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_SetEndScale_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Push<float>(ref scale);
+            stack.Call(RibbonTrail_SetEndScale_Import, top);
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -404,17 +404,17 @@ internal class BELRAVELImportRibbonTrail {
     /// Returns the end scale stored on the native trail.
     /// </summary>
     public static float RibbonTrail_GetEndScale(NativePtr ribbonTrail) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_GetEndScale_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Call(RibbonTrail_GetEndScale_Import, top);
             float __result = default;
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Pop<float>(out __result, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Pop<float>(out __result, top);
             return __result;
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -423,15 +423,15 @@ internal class BELRAVELImportRibbonTrail {
     /// size the native side reads. An out-of-range value is not filtered here.
     /// </summary>
     public static void RibbonTrail_SetTrailType(NativePtr ribbonTrail, TrailType type) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<TrailType>(ref type);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_SetTrailType_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Push<TrailType>(ref type);
+            stack.Call(RibbonTrail_SetTrailType_Import, top);
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -440,17 +440,17 @@ internal class BELRAVELImportRibbonTrail {
     /// unnamed enum value rather than failing.
     /// </summary>
     public static TrailType RibbonTrail_GetTrailType(NativePtr ribbonTrail) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_GetTrailType_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Call(RibbonTrail_GetTrailType_Import, top);
             TrailType __result = default;
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Pop<TrailType>(out __result, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Pop<TrailType>(out __result, top);
             return __result;
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -459,15 +459,15 @@ internal class BELRAVELImportRibbonTrail {
     /// reads.
     /// </summary>
     public static void RibbonTrail_SetBaseVelocity(NativePtr ribbonTrail, Vector3 velocity) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<Vector3>(ref velocity);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_SetBaseVelocity_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Push<Vector3>(ref velocity);
+            stack.Call(RibbonTrail_SetBaseVelocity_Import, top);
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -475,17 +475,17 @@ internal class BELRAVELImportRibbonTrail {
     /// The velocity is popped straight into an out local, so no default initialisation is needed.
     /// </summary>
     public static Vector3 RibbonTrail_GetBaseVelocity(NativePtr ribbonTrail) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_GetBaseVelocity_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Call(RibbonTrail_GetBaseVelocity_Import, top);
             Vector3 __result;
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Pop<Vector3>(out __result, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Pop<Vector3>(out __result, top);
             return __result;
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -494,15 +494,15 @@ internal class BELRAVELImportRibbonTrail {
     /// neighbouring bytes would be taken as part of the flag.
     /// </summary>
     public static void RibbonTrail_SetSorted(NativePtr ribbonTrail, bool enable) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<bool>(ref enable);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_SetSorted_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Push<bool>(ref enable);
+            stack.Call(RibbonTrail_SetSorted_Import, top);
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -510,17 +510,17 @@ internal class BELRAVELImportRibbonTrail {
     /// The flag is popped at managed bool size from this call's frame.
     /// </summary>
     public static bool RibbonTrail_IsSorted(NativePtr ribbonTrail) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_IsSorted_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Call(RibbonTrail_IsSorted_Import, top);
             bool __result = default;
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Pop<bool>(out __result, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Pop<bool>(out __result, top);
             return __result;
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -528,15 +528,15 @@ internal class BELRAVELImportRibbonTrail {
     /// The lifetime is passed through unchanged; zero and negative values are not rejected here.
     /// </summary>
     public static void RibbonTrail_SetLifetime(NativePtr ribbonTrail, float time) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<float>(ref time);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_SetLifetime_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Push<float>(ref time);
+            stack.Call(RibbonTrail_SetLifetime_Import, top);
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -544,17 +544,17 @@ internal class BELRAVELImportRibbonTrail {
     /// Returns the lifetime stored on the native trail.
     /// </summary>
     public static float RibbonTrail_GetLifetime(NativePtr ribbonTrail) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_GetLifetime_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Call(RibbonTrail_GetLifetime_Import, top);
             float __result = default;
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Pop<float>(out __result, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Pop<float>(out __result, top);
             return __result;
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -563,15 +563,15 @@ internal class BELRAVELImportRibbonTrail {
     /// setters.
     /// </summary>
     public static void RibbonTrail_SetEmitting(NativePtr ribbonTrail, bool emitting) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<bool>(ref emitting);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_SetEmitting_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Push<bool>(ref emitting);
+            stack.Call(RibbonTrail_SetEmitting_Import, top);
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -579,17 +579,17 @@ internal class BELRAVELImportRibbonTrail {
     /// Reads the emitting state from the native trail.
     /// </summary>
     public static bool RibbonTrail_IsEmitting(NativePtr ribbonTrail) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_IsEmitting_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Call(RibbonTrail_IsEmitting_Import, top);
             bool __result = default;
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Pop<bool>(out __result, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Pop<bool>(out __result, top);
             return __result;
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -597,15 +597,15 @@ internal class BELRAVELImportRibbonTrail {
     /// Pushes the update-invisible flag after the handle, using the same bool width rule.
     /// </summary>
     public static void RibbonTrail_SetUpdateInvisible(NativePtr ribbonTrail, bool enable) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<bool>(ref enable);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_SetUpdateInvisible_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Push<bool>(ref enable);
+            stack.Call(RibbonTrail_SetUpdateInvisible_Import, top);
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -613,17 +613,17 @@ internal class BELRAVELImportRibbonTrail {
     /// Returns the update-invisible flag from the native trail.
     /// </summary>
     public static bool RibbonTrail_GetUpdateInvisible(NativePtr ribbonTrail) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_GetUpdateInvisible_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Call(RibbonTrail_GetUpdateInvisible_Import, top);
             bool __result = default;
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Pop<bool>(out __result, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Pop<bool>(out __result, top);
             return __result;
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -632,15 +632,15 @@ internal class BELRAVELImportRibbonTrail {
     /// bound is enforced here.
     /// </summary>
     public static void RibbonTrail_SetTailColumn(NativePtr ribbonTrail, uint columns) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<uint>(ref columns);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_SetTailColumn_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Push<uint>(ref columns);
+            stack.Call(RibbonTrail_SetTailColumn_Import, top);
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -648,17 +648,17 @@ internal class BELRAVELImportRibbonTrail {
     /// Returns the column count as a uint; it is never negative on this side.
     /// </summary>
     public static uint RibbonTrail_GetTailColumn(NativePtr ribbonTrail) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_GetTailColumn_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Call(RibbonTrail_GetTailColumn_Import, top);
             uint __result = default;
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Pop<uint>(out __result, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Pop<uint>(out __result, top);
             return __result;
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -666,15 +666,15 @@ internal class BELRAVELImportRibbonTrail {
     /// The bias float goes unchecked after the handle.
     /// </summary>
     public static void RibbonTrail_SetAnimationLodBias(NativePtr ribbonTrail, float bias) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<float>(ref bias);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_SetAnimationLodBias_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Push<float>(ref bias);
+            stack.Call(RibbonTrail_SetAnimationLodBias_Import, top);
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 
@@ -682,17 +682,17 @@ internal class BELRAVELImportRibbonTrail {
     /// Returns the animation LOD bias stored natively.
     /// </summary>
     public static float RibbonTrail_GetAnimationLodBias(NativePtr ribbonTrail) {
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Instance = UnmanagedMemoryStack.Instance;
-        var BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__ = BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var top = stack.Top;
         try {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Push<NativePtr>(ref ribbonTrail);
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Call(RibbonTrail_GetAnimationLodBias_Import, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Push<NativePtr>(ref ribbonTrail);
+            stack.Call(RibbonTrail_GetAnimationLodBias_Import, top);
             float __result = default;
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Pop<float>(out __result, BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__);
+            stack.Pop<float>(out __result, top);
             return __result;
         }
         finally {
-            BELRAVEL__Extension__UnmanagedMemoryStack__Instance.Top = BELRAVEL__Extension__UnmanagedMemoryStack__Mark__Result__;
+            stack.Top = top;
         }
     }
 }

@@ -130,7 +130,7 @@ using namespace Urho3D;
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
             // The current top is the base of this call's frame. It is passed to both Call and Pop,
             // and finally puts Top back to it.
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 // The push order is the argument order: the Text3D pointer first, then the name,
@@ -141,11 +141,11 @@ using namespace Urho3D;
                 // it.
                 stack.Push(fontName);
                 stack.Push(ref size);
-                stack.Call(Text3D_SetFont_Import, ptr);
+                stack.Call(Text3D_SetFont_Import, top);
 
                 // This starts as false, and Pop overwrites it with the result left in the frame.
                 bool ret = false;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
@@ -153,7 +153,7 @@ using namespace Urho3D;
                 // Resetting Top drops everything pushed for this call, even when Call or Pop
                 // throws. Without it, the shared stack would stay grown by one frame after each
                 // failed call.
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
@@ -161,43 +161,43 @@ using namespace Urho3D;
         public static bool Text3D_SetFontSize(NativePtr text3D, float size)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 // The frame has the same layout as Text3D_SetFont without the font name, and the
                 // bool result is read back the same way.
                 stack.Push(ref text3D);
                 stack.Push(ref size);
-                stack.Call(Text3D_SetFontSize_Import, ptr);
+                stack.Call(Text3D_SetFontSize_Import, top);
 
                 bool ret = false;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static float Text3D_GetFontSize(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 // A getter pushes only the Text3D pointer. The value comes back through Pop from
                 // the same frame base given to Call.
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetFontSize_Import, ptr);
+                stack.Call(Text3D_GetFontSize_Import, top);
 
                 float ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
@@ -208,16 +208,16 @@ using namespace Urho3D;
         public static void Text3D_SetMaterial(NativePtr text3D, [CppType("Material*")] NativePtr material)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 stack.Push(ref material);
-                stack.Call(Text3D_SetMaterial_Import, ptr);
+                stack.Call(Text3D_SetMaterial_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
@@ -229,65 +229,65 @@ using namespace Urho3D;
         public static NativePtr Text3D_GetMaterial(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetMaterial_Import, ptr);
+                stack.Call(Text3D_GetMaterial_Import, top);
 
                 NativePtr ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetText(NativePtr text3D, UTF8String text)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 // The text goes through the string overload, as the font name does in
                 // Text3D_SetFont.
                 stack.Push(text);
-                stack.Call(Text3D_SetText_Import, ptr);
+                stack.Call(Text3D_SetText_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static UTF8String Text3D_GetText(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetText_Import, ptr);
+                stack.Call(Text3D_GetText_Import, top);
 
                 // The string result is read from the frame base, the same way as the value
                 // getters.
                 UTF8String ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetAlignment(NativePtr text3D, HorizontalAlignment horizontal, VerticalAlignment vertical)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
@@ -296,81 +296,81 @@ using namespace Urho3D;
                 // the two on its own.
                 stack.Push(ref horizontal);
                 stack.Push(ref vertical);
-                stack.Call(Text3D_SetAlignment_Import, ptr);
+                stack.Call(Text3D_SetAlignment_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetHorizontalAlignment(NativePtr text3D, HorizontalAlignment align)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 stack.Push(ref align);
-                stack.Call(Text3D_SetHorizontalAlignment_Import, ptr);
+                stack.Call(Text3D_SetHorizontalAlignment_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static HorizontalAlignment Text3D_GetHorizontalAlignment(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetHorizontalAlignment_Import, ptr);
+                stack.Call(Text3D_GetHorizontalAlignment_Import, top);
 
                 HorizontalAlignment ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetVerticalAlignment(NativePtr text3D, VerticalAlignment align)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 stack.Push(ref align);
-                stack.Call(Text3D_SetVerticalAlignment_Import, ptr);
+                stack.Call(Text3D_SetVerticalAlignment_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static VerticalAlignment Text3D_GetVerticalAlignment(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetVerticalAlignment_Import, ptr);
+                stack.Call(Text3D_GetVerticalAlignment_Import, top);
 
                 VerticalAlignment ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
@@ -382,105 +382,105 @@ using namespace Urho3D;
         public static void Text3D_SetTextAlignment(NativePtr text3D, HorizontalAlignment align)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 stack.Push(ref align);
-                stack.Call(Text3D_SetTextAlignment_Import, ptr);
+                stack.Call(Text3D_SetTextAlignment_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static HorizontalAlignment Text3D_GetTextAlignment(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetTextAlignment_Import, ptr);
+                stack.Call(Text3D_GetTextAlignment_Import, top);
 
                 HorizontalAlignment ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetRowSpacing(NativePtr text3D, float spacing)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 stack.Push(ref spacing);
-                stack.Call(Text3D_SetRowSpacing_Import, ptr);
+                stack.Call(Text3D_SetRowSpacing_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static float Text3D_GetRowSpacing(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetRowSpacing_Import, ptr);
+                stack.Call(Text3D_GetRowSpacing_Import, top);
 
                 float ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetWordwrap(NativePtr text3D, bool enable)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 stack.Push(ref enable);
-                stack.Call(Text3D_SetWordwrap_Import, ptr);
+                stack.Call(Text3D_SetWordwrap_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static bool Text3D_GetWordwrap(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetWordwrap_Import, ptr);
+                stack.Call(Text3D_GetWordwrap_Import, top);
 
                 bool ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
@@ -491,303 +491,303 @@ using namespace Urho3D;
         public static void Text3D_SetTextEffect(NativePtr text3D, TextEffect textEffect)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 // The enum is pushed by ref like any other value, so its managed size has to match
                 // what the native side reads.
                 stack.Push(ref textEffect);
-                stack.Call(Text3D_SetTextEffect_Import, ptr);
+                stack.Call(Text3D_SetTextEffect_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static TextEffect Text3D_GetTextEffect(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetTextEffect_Import, ptr);
+                stack.Call(Text3D_GetTextEffect_Import, top);
 
                 TextEffect ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetEffectShadowOffset(NativePtr text3D, IntVector2 offset)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 // The offset is an integer pair pushed as one value after the pointer.
                 stack.Push(ref offset);
-                stack.Call(Text3D_SetEffectShadowOffset_Import, ptr);
+                stack.Call(Text3D_SetEffectShadowOffset_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static IntVector2 Text3D_GetEffectShadowOffset(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetEffectShadowOffset_Import, ptr);
+                stack.Call(Text3D_GetEffectShadowOffset_Import, top);
 
                 IntVector2 ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetEffectStrokeThickness(NativePtr text3D, int thickness)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 stack.Push(ref thickness);
-                stack.Call(Text3D_SetEffectStrokeThickness_Import, ptr);
+                stack.Call(Text3D_SetEffectStrokeThickness_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static int Text3D_GetEffectStrokeThickness(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetEffectStrokeThickness_Import, ptr);
+                stack.Call(Text3D_GetEffectStrokeThickness_Import, top);
 
                 int ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetEffectRoundStroke(NativePtr text3D, bool roundStroke)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 stack.Push(ref roundStroke);
-                stack.Call(Text3D_SetEffectRoundStroke_Import, ptr);
+                stack.Call(Text3D_SetEffectRoundStroke_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static bool Text3D_GetEffectRoundStroke(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetEffectRoundStroke_Import, ptr);
+                stack.Call(Text3D_GetEffectRoundStroke_Import, top);
 
                 bool ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetEffectShadowColor(NativePtr text3D, Color shadowColor)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 // The shadow colour goes through a separate import from Text3D_SetEffectColor.
                 stack.Push(ref shadowColor);
-                stack.Call(Text3D_SetEffectShadowColor_Import, ptr);
+                stack.Call(Text3D_SetEffectShadowColor_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetEffectColor(NativePtr text3D, Color effectColor)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 stack.Push(ref effectColor);
-                stack.Call(Text3D_SetEffectColor_Import, ptr);
+                stack.Call(Text3D_SetEffectColor_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static Color Text3D_GetEffectColor(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetEffectColor_Import, ptr);
+                stack.Call(Text3D_GetEffectColor_Import, top);
 
                 Color ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetEffectDepthBias(NativePtr text3D, float bias)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 stack.Push(ref bias);
-                stack.Call(Text3D_SetEffectDepthBias_Import, ptr);
+                stack.Call(Text3D_SetEffectDepthBias_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static float Text3D_GetEffectDepthBias(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetEffectDepthBias_Import, ptr);
+                stack.Call(Text3D_GetEffectDepthBias_Import, top);
 
                 float ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetWidth(NativePtr text3D, int width)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 stack.Push(ref width);
-                stack.Call(Text3D_SetWidth_Import, ptr);
+                stack.Call(Text3D_SetWidth_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static int Text3D_GetWidth(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetWidth_Import, ptr);
+                stack.Call(Text3D_GetWidth_Import, top);
 
                 int ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static int Text3D_GetHeight(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetHeight_Import, ptr);
+                stack.Call(Text3D_GetHeight_Import, top);
 
                 int ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static int Text3D_GetRowHeight(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetRowHeight_Import, ptr);
+                stack.Call(Text3D_GetRowHeight_Import, top);
 
                 int ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
@@ -798,19 +798,19 @@ using namespace Urho3D;
         public static uint Text3D_GetNumRows(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetNumRows_Import, ptr);
+                stack.Call(Text3D_GetNumRows_Import, top);
 
                 uint ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
@@ -821,19 +821,19 @@ using namespace Urho3D;
         public static uint Text3D_GetNumChars(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetNumChars_Import, ptr);
+                stack.Call(Text3D_GetNumChars_Import, top);
 
                 uint ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
@@ -841,86 +841,86 @@ using namespace Urho3D;
         public static int Text3D_GetRowWidth(NativePtr text3D, uint index)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 // The index is pushed after the pointer with no range check on this side. Callers
                 // keep it below Text3D_GetNumRows.
                 stack.Push(ref index);
-                stack.Call(Text3D_GetRowWidth_Import, ptr);
+                stack.Call(Text3D_GetRowWidth_Import, top);
 
                 int ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static Vector2 Text3D_GetCharPosition(NativePtr text3D, uint index)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 // The index goes through unchecked, as in Text3D_GetRowWidth. Callers keep it
                 // below Text3D_GetNumChars.
                 stack.Push(ref index);
-                stack.Call(Text3D_GetCharPosition_Import, ptr);
+                stack.Call(Text3D_GetCharPosition_Import, top);
 
                 // This is System.Numerics.Vector2, two 32-bit floats, read back from the frame as
                 // one value.
                 Vector2 ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static Vector2 Text3D_GetCharSize(NativePtr text3D, uint index)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 // The same index rule and the same Vector2 result apply as in
                 // Text3D_GetCharPosition.
                 stack.Push(ref index);
-                stack.Call(Text3D_GetCharSize_Import, ptr);
+                stack.Call(Text3D_GetCharSize_Import, top);
 
                 Vector2 ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetColor(NativePtr text3D, Color color)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 // This sets one colour for the whole text. Text3D_SetCornerColor sets a single
                 // corner.
                 stack.Push(ref text3D);
                 stack.Push(ref color);
-                stack.Call(Text3D_SetColor_Import, ptr);
+                stack.Call(Text3D_SetColor_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
@@ -932,18 +932,18 @@ using namespace Urho3D;
         public static void Text3D_SetCornerColor(NativePtr text3D, Corner corner, Color color)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 // The corner is pushed before the colour, matching the overload's parameter order.
                 stack.Push(ref corner);
                 stack.Push(ref color);
-                stack.Call(Text3D_SetCornerColor_Import, ptr);
+                stack.Call(Text3D_SetCornerColor_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
@@ -955,129 +955,129 @@ using namespace Urho3D;
         public static Color Text3D_GetCornerColor(NativePtr text3D, Corner corner)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 // The corner is the only argument after the pointer. The colour comes back through
                 // Pop like any other getter result.
                 stack.Push(ref corner);
-                stack.Call(Text3D_GetCornerColor_Import, ptr);
+                stack.Call(Text3D_GetCornerColor_Import, top);
 
                 Color ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetOpacity(NativePtr text3D, float opacity)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 stack.Push(ref opacity);
-                stack.Call(Text3D_SetOpacity_Import, ptr);
+                stack.Call(Text3D_SetOpacity_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static float Text3D_GetOpacity(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetOpacity_Import, ptr);
+                stack.Call(Text3D_GetOpacity_Import, top);
 
                 float ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetFixedScreenSize(NativePtr text3D, bool enable)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 stack.Push(ref enable);
-                stack.Call(Text3D_SetFixedScreenSize_Import, ptr);
+                stack.Call(Text3D_SetFixedScreenSize_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static bool Text3D_IsFixedScreenSize(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_IsFixedScreenSize_Import, ptr);
+                stack.Call(Text3D_IsFixedScreenSize_Import, top);
 
                 bool ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static void Text3D_SetFaceCameraMode(NativePtr text3D, FaceCameraMode mode)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
                 // The mode enum is pushed by ref after the pointer, like the other enum setters in
                 // this class.
                 stack.Push(ref mode);
-                stack.Call(Text3D_SetFaceCameraMode_Import, ptr);
+                stack.Call(Text3D_SetFaceCameraMode_Import, top);
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
 
         public static FaceCameraMode Text3D_GetFaceCameraMode(NativePtr text3D)
         {
             var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var ptr = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref text3D);
-                stack.Call(Text3D_GetFaceCameraMode_Import, ptr);
+                stack.Call(Text3D_GetFaceCameraMode_Import, top);
 
                 FaceCameraMode ret = default;
-                stack.Pop(out ret, ptr);
+                stack.Pop(out ret, top);
                 return ret;
             }
             finally
             {
-                stack.Top = ptr;
+                stack.Top = top;
             }
         }
     }

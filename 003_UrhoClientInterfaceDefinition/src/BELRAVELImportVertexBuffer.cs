@@ -89,27 +89,27 @@ namespace UrhoClientInterfaceDefinition
         {
             // Instance is shared by every wrapper, so the frame this call builds sits on top of
             // whatever an outer caller has already pushed.
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
             // oldTop is the frame base. Call and Pop both take it, and the finally block rewinds
             // to it.
-            var oldTop = caller.Top;
+            var oldTop = stack.Top;
             {
                 try
                 {
                     // The import has no parameters, so these pushes are the only arguments the
                     // host sees. Their order and declared types fix the frame layout, and
                     // reordering them or changing a parameter type changes what is read.
-                    caller.Push(ref buffer);
-                    caller.Push(ref enable);
+                    stack.Push(ref buffer);
+                    stack.Push(ref enable);
                     // This wrapper returns void, so nothing is read back after Call.
-                    caller.Call(VertexBuffer_SetShadowed_Import, oldTop);
+                    stack.Call(VertexBuffer_SetShadowed_Import, oldTop);
 
                 }
                 finally
                 {
                     // Rewinding in finally releases the frame even when a push or Call throws, so
                     // the next wrapper starts from the same Top this one did.
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
@@ -120,30 +120,30 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static bool VertexBuffer_SetSize(NativePtr buffer, uint vertexCount, uint elementMask, bool @dynamic, uint usageFlags)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Push(ref vertexCount);
-                    caller.Push(ref elementMask);
+                    stack.Push(ref buffer);
+                    stack.Push(ref vertexCount);
+                    stack.Push(ref elementMask);
                     // The @ only escapes the identifier in the signature, and the value pushed
                     // here is that same parameter.
-                    caller.Push(ref dynamic);
-                    caller.Push(ref usageFlags);
-                    caller.Call(VertexBuffer_SetSize_Import, oldTop);
+                    stack.Push(ref dynamic);
+                    stack.Push(ref usageFlags);
+                    stack.Call(VertexBuffer_SetSize_Import, oldTop);
                     bool __result;
 
                     // The result is read relative to oldTop, the same base handed to Call, rather
                     // than from the current Top.
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
@@ -156,184 +156,184 @@ namespace UrhoClientInterfaceDefinition
         [CppBind(MethodName = "SetSize")]
         public static bool VertexBuffer_SetSizeElements(NativePtr buffer, uint vertexCount, VertexElement[] elements, bool @dynamic, uint usageFlags)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Push(ref vertexCount);
+                    stack.Push(ref buffer);
+                    stack.Push(ref vertexCount);
                     // The array is pushed without ref, unlike the scalars around it, but its slot
                     // between vertexCount and dynamic is still part of the frame layout.
-                    caller.Push(elements);
-                    caller.Push(ref dynamic);
-                    caller.Push(ref usageFlags);
-                    caller.Call(VertexBuffer_SetSizeElements_Import, oldTop);
+                    stack.Push(elements);
+                    stack.Push(ref dynamic);
+                    stack.Push(ref usageFlags);
+                    stack.Call(VertexBuffer_SetSizeElements_Import, oldTop);
                     bool __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
 
         public static bool VertexBuffer_IsShadowed(NativePtr buffer)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Call(VertexBuffer_IsShadowed_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Call(VertexBuffer_IsShadowed_Import, oldTop);
                     bool __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
 
         public static bool VertexBuffer_IsDynamic(NativePtr buffer)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Call(VertexBuffer_IsDynamic_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Call(VertexBuffer_IsDynamic_Import, oldTop);
                     bool __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
 
         public static uint VertexBuffer_GetVertexCount(NativePtr buffer)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Call(VertexBuffer_GetVertexCount_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Call(VertexBuffer_GetVertexCount_Import, oldTop);
                     uint __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
 
         public static uint VertexBuffer_GetVertexSize(NativePtr buffer)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Call(VertexBuffer_GetVertexSize_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Call(VertexBuffer_GetVertexSize_Import, oldTop);
                     uint __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
 
         public static uint VertexBuffer_GetElementMask(NativePtr buffer)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Call(VertexBuffer_GetElementMask_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Call(VertexBuffer_GetElementMask_Import, oldTop);
                     uint __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
 
         public static uint VertexBuffer_GetUsageFlags(NativePtr buffer)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Call(VertexBuffer_GetUsageFlags_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Call(VertexBuffer_GetUsageFlags_Import, oldTop);
                     uint __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
 
         public static bool VertexBuffer_HasElement(NativePtr buffer, VertexElementSemantic semantic, byte index)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Push(ref semantic);
-                    caller.Push(ref index);
-                    caller.Call(VertexBuffer_HasElement_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Push(ref semantic);
+                    stack.Push(ref index);
+                    stack.Call(VertexBuffer_HasElement_Import, oldTop);
                     bool __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
@@ -345,51 +345,51 @@ namespace UrhoClientInterfaceDefinition
         [CppBind(MethodName = "HasElement")]
         public static bool VertexBuffer_HasElementTyped(NativePtr buffer, VertexElementType type, VertexElementSemantic semantic, byte index)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
+                    stack.Push(ref buffer);
                     // type goes before semantic and index, so the typed frame is not the untyped
                     // frame with one value appended.
-                    caller.Push(ref type);
-                    caller.Push(ref semantic);
-                    caller.Push(ref index);
-                    caller.Call(VertexBuffer_HasElementTyped_Import, oldTop);
+                    stack.Push(ref type);
+                    stack.Push(ref semantic);
+                    stack.Push(ref index);
+                    stack.Call(VertexBuffer_HasElementTyped_Import, oldTop);
                     bool __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
 
         public static uint VertexBuffer_GetElementOffset(NativePtr buffer, VertexElementSemantic semantic, byte index)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Push(ref semantic);
-                    caller.Push(ref index);
-                    caller.Call(VertexBuffer_GetElementOffset_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Push(ref semantic);
+                    stack.Push(ref index);
+                    stack.Call(VertexBuffer_GetElementOffset_Import, oldTop);
                     uint __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
@@ -402,25 +402,25 @@ namespace UrhoClientInterfaceDefinition
         [CppBind(MethodName = "GetElementOffset")]
         public static uint VertexBuffer_GetElementOffsetTyped(NativePtr buffer, VertexElementType type, VertexElementSemantic semantic, byte index)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Push(ref type);
-                    caller.Push(ref semantic);
-                    caller.Push(ref index);
-                    caller.Call(VertexBuffer_GetElementOffsetTyped_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Push(ref type);
+                    stack.Push(ref semantic);
+                    stack.Push(ref index);
+                    stack.Call(VertexBuffer_GetElementOffsetTyped_Import, oldTop);
                     uint __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
@@ -431,23 +431,23 @@ namespace UrhoClientInterfaceDefinition
         [CppManual]
         public static bool VertexBuffer_SetData(NativePtr buffer, ArrayView<byte> data)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Push(ref data);
-                    caller.Call(VertexBuffer_SetData_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Push(ref data);
+                    stack.Call(VertexBuffer_SetData_Import, oldTop);
                     bool __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
@@ -459,26 +459,26 @@ namespace UrhoClientInterfaceDefinition
         [CppManual]
         public static bool VertexBuffer_SetDataRange(NativePtr buffer, ArrayView<byte> data, uint start, uint count, bool discard)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Push(ref data);
-                    caller.Push(ref start);
-                    caller.Push(ref count);
-                    caller.Push(ref discard);
-                    caller.Call(VertexBuffer_SetDataRange_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Push(ref data);
+                    stack.Push(ref start);
+                    stack.Push(ref count);
+                    stack.Push(ref discard);
+                    stack.Call(VertexBuffer_SetDataRange_Import, oldTop);
                     bool __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
@@ -491,22 +491,22 @@ namespace UrhoClientInterfaceDefinition
 
         public static byte[] VertexBuffer_GetData(NativePtr buffer)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Call(VertexBuffer_GetData_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Call(VertexBuffer_GetData_Import, oldTop);
                     byte[] __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }
@@ -519,22 +519,22 @@ namespace UrhoClientInterfaceDefinition
 
         public static VertexElement[] VertexBuffer_GetElements(NativePtr buffer)
         {
-            var caller = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
-            var oldTop = caller.Top;
+            var stack = BELRAVEL.Extension.UnmanagedMemoryStack.Instance;
+            var oldTop = stack.Top;
             {
                 try
                 {
-                    caller.Push(ref buffer);
-                    caller.Call(VertexBuffer_GetElements_Import, oldTop);
+                    stack.Push(ref buffer);
+                    stack.Call(VertexBuffer_GetElements_Import, oldTop);
                     VertexElement[] __result;
 
-                    caller.Pop(out __result, oldTop);
+                    stack.Pop(out __result, oldTop);
 
                     return __result;
                 }
                 finally
                 {
-                    caller.Top = oldTop;
+                    stack.Top = oldTop;
                 }
             }
         }

@@ -181,25 +181,25 @@ struct WasmXMLElementHandle;")]
 		/// </summary>
 		public static bool XMLFile_FromString(NativePtr file, UTF8String source) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			// baseAddress marks where this frame starts. The call and the result read are both
+			// top marks where this frame starts. The call and the result read are both
 			// anchored to it, not to the Top after pushing.
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				// The file pointer goes first and the text second. Swapping these pushes would
 				// make the native side read the string bytes as a pointer.
 				stack.Push(ref file);
 				stack.Push(source);
-				// The result is read from baseAddress, so it occupies the argument slots. Any
+				// The result is read from top, so it occupies the argument slots. Any
 				// arguments are already consumed by the time Pop runs.
-				stack.Call(XMLFile_FromString_Import, baseAddress);
+				stack.Call(XMLFile_FromString_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
 				// This runs even if Call or Pop throws, so a failed native call still releases its
 				// frame.
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
@@ -210,17 +210,17 @@ struct WasmXMLElementHandle;")]
 		[CppBind( MethodName = "ToString" )]
 		public static UTF8String XMLFile_ToString(NativePtr file, UTF8String indentation) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref file);
 				stack.Push(indentation);
-				stack.Call(XMLFile_ToString_Import, baseAddress);
+				stack.Call(XMLFile_ToString_Import, top);
 				UTF8String __ret = default(UTF8String);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
@@ -232,19 +232,19 @@ struct WasmXMLElementHandle;")]
 		[return: CppType("WasmXMLElementHandle*")]
 		public static NativePtr XMLFile_CreateRoot(NativePtr file, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				// file is pushed by ref as a raw pointer value. name is pushed as a UTF8String,
 				// which has its own Push overload.
 				stack.Push(ref file);
 				stack.Push(name);
-				stack.Call(XMLFile_CreateRoot_Import, baseAddress);
+				stack.Call(XMLFile_CreateRoot_Import, top);
 				NativePtr __ret = default(NativePtr);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
@@ -252,17 +252,17 @@ struct WasmXMLElementHandle;")]
 		[return: CppType("WasmXMLElementHandle*")]
 		public static NativePtr XMLFile_GetOrCreateRoot(NativePtr file, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref file);
 				stack.Push(name);
-				stack.Call(XMLFile_GetOrCreateRoot_Import, baseAddress);
+				stack.Call(XMLFile_GetOrCreateRoot_Import, top);
 				NativePtr __ret = default(NativePtr);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
@@ -270,45 +270,45 @@ struct WasmXMLElementHandle;")]
 		[return: CppType("WasmXMLElementHandle*")]
 		public static NativePtr XMLFile_GetRoot(NativePtr file, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref file);
 				stack.Push(name);
-				stack.Call(XMLFile_GetRoot_Import, baseAddress);
+				stack.Call(XMLFile_GetRoot_Import, top);
 				NativePtr __ret = default(NativePtr);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static void XMLFile_PatchFile(NativePtr file, [CppType("XMLFile*")] NativePtr patch) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref file);
 				stack.Push(ref patch);
-				stack.Call(XMLFile_PatchFile_Import, baseAddress);
+				stack.Call(XMLFile_PatchFile_Import, top);
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static void XMLFile_PatchElement(NativePtr file, [CppType("WasmXMLElementHandle*")] NativePtr patch) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref file);
 				stack.Push(ref patch);
-				stack.Call(XMLFile_PatchElement_Import, baseAddress);
+				stack.Call(XMLFile_PatchElement_Import, top);
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
@@ -316,17 +316,17 @@ struct WasmXMLElementHandle;")]
 		[return: CppType("WasmXMLElementHandle*")]
 		public static NativePtr XMLElement_CreateChild([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_CreateChild_Import, baseAddress);
+				stack.Call(XMLElement_CreateChild_Import, top);
 				NativePtr __ret = default(NativePtr);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
@@ -334,17 +334,17 @@ struct WasmXMLElementHandle;")]
 		[return: CppType("WasmXMLElementHandle*")]
 		public static NativePtr XMLElement_GetOrCreateChild([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_GetOrCreateChild_Import, baseAddress);
+				stack.Call(XMLElement_GetOrCreateChild_Import, top);
 				NativePtr __ret = default(NativePtr);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
@@ -352,17 +352,17 @@ struct WasmXMLElementHandle;")]
 		[return: CppType("WasmXMLElementHandle*")]
 		public static NativePtr XMLElement_GetChild([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_GetChild_Import, baseAddress);
+				stack.Call(XMLElement_GetChild_Import, top);
 				NativePtr __ret = default(NativePtr);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
@@ -370,17 +370,17 @@ struct WasmXMLElementHandle;")]
 		[return: CppType("WasmXMLElementHandle*")]
 		public static NativePtr XMLElement_GetNext([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_GetNext_Import, baseAddress);
+				stack.Call(XMLElement_GetNext_Import, top);
 				NativePtr __ret = default(NativePtr);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
@@ -388,607 +388,607 @@ struct WasmXMLElementHandle;")]
 		[return: CppType("WasmXMLElementHandle*")]
 		public static NativePtr XMLElement_GetParent([CppType("WasmXMLElementHandle*")] NativePtr element) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
-				stack.Call(XMLElement_GetParent_Import, baseAddress);
+				stack.Call(XMLElement_GetParent_Import, top);
 				NativePtr __ret = default(NativePtr);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static void XMLElement_Destroy([CppType("WasmXMLElementHandle*")] NativePtr element) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
-				stack.Call(XMLElement_Destroy_Import, baseAddress);
+				stack.Call(XMLElement_Destroy_Import, top);
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_AppendChild([CppType("WasmXMLElementHandle*")] NativePtr element, [CppType("WasmXMLElementHandle*")] NativePtr child, bool asCopy) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(ref child);
 				stack.Push(ref asCopy);
-				stack.Call(XMLElement_AppendChild_Import, baseAddress);
+				stack.Call(XMLElement_AppendChild_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_Remove([CppType("WasmXMLElementHandle*")] NativePtr element) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
-				stack.Call(XMLElement_Remove_Import, baseAddress);
+				stack.Call(XMLElement_Remove_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_RemoveChild([CppType("WasmXMLElementHandle*")] NativePtr element, [CppType("WasmXMLElementHandle*")] NativePtr child) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(ref child);
-				stack.Call(XMLElement_RemoveChild_Import, baseAddress);
+				stack.Call(XMLElement_RemoveChild_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_RemoveChildByName([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_RemoveChildByName_Import, baseAddress);
+				stack.Call(XMLElement_RemoveChildByName_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_RemoveChildren([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_RemoveChildren_Import, baseAddress);
+				stack.Call(XMLElement_RemoveChildren_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_IsNull([CppType("WasmXMLElementHandle*")] NativePtr element) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
-				stack.Call(XMLElement_IsNull_Import, baseAddress);
+				stack.Call(XMLElement_IsNull_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_NotNull([CppType("WasmXMLElementHandle*")] NativePtr element) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
-				stack.Call(XMLElement_NotNull_Import, baseAddress);
+				stack.Call(XMLElement_NotNull_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static UTF8String XMLElement_GetName([CppType("WasmXMLElementHandle*")] NativePtr element) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
-				stack.Call(XMLElement_GetName_Import, baseAddress);
+				stack.Call(XMLElement_GetName_Import, top);
 				UTF8String __ret = default(UTF8String);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_HasChild([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_HasChild_Import, baseAddress);
+				stack.Call(XMLElement_HasChild_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static uint XMLElement_GetNumAttributes([CppType("WasmXMLElementHandle*")] NativePtr element) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
-				stack.Call(XMLElement_GetNumAttributes_Import, baseAddress);
+				stack.Call(XMLElement_GetNumAttributes_Import, top);
 				uint __ret = default(uint);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_HasAttribute([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_HasAttribute_Import, baseAddress);
+				stack.Call(XMLElement_HasAttribute_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static UTF8String XMLElement_GetValue([CppType("WasmXMLElementHandle*")] NativePtr element) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
-				stack.Call(XMLElement_GetValue_Import, baseAddress);
+				stack.Call(XMLElement_GetValue_Import, top);
 				UTF8String __ret = default(UTF8String);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static UTF8String XMLElement_GetText([CppType("WasmXMLElementHandle*")] NativePtr element) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
-				stack.Call(XMLElement_GetText_Import, baseAddress);
+				stack.Call(XMLElement_GetText_Import, top);
 				UTF8String __ret = default(UTF8String);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static UTF8String XMLElement_GetAttribute([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_GetAttribute_Import, baseAddress);
+				stack.Call(XMLElement_GetAttribute_Import, top);
 				UTF8String __ret = default(UTF8String);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static UTF8String XMLElement_GetAttributeLower([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_GetAttributeLower_Import, baseAddress);
+				stack.Call(XMLElement_GetAttributeLower_Import, top);
 				UTF8String __ret = default(UTF8String);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static UTF8String XMLElement_GetAttributeUpper([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_GetAttributeUpper_Import, baseAddress);
+				stack.Call(XMLElement_GetAttributeUpper_Import, top);
 				UTF8String __ret = default(UTF8String);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static UTF8String XMLElement_GetAttributeNames([CppType("WasmXMLElementHandle*")] NativePtr element, uint index) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(ref index);
-				stack.Call(XMLElement_GetAttributeNames_Import, baseAddress);
+				stack.Call(XMLElement_GetAttributeNames_Import, top);
 				UTF8String __ret = default(UTF8String);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_SetValue([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String value) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(value);
-				stack.Call(XMLElement_SetValue_Import, baseAddress);
+				stack.Call(XMLElement_SetValue_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static void XMLElement_Copy([CppType("WasmXMLElementHandle*")] NativePtr element, [CppType("WasmXMLElementHandle*")] NativePtr source) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(ref source);
-				stack.Call(XMLElement_Copy_Import, baseAddress);
+				stack.Call(XMLElement_Copy_Import, top);
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_SetAttribute([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name, UTF8String value) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
 				stack.Push(value);
-				stack.Call(XMLElement_SetAttribute_Import, baseAddress);
+				stack.Call(XMLElement_SetAttribute_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_SetString([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name, UTF8String value) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
 				stack.Push(value);
-				stack.Call(XMLElement_SetString_Import, baseAddress);
+				stack.Call(XMLElement_SetString_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_SetBool([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name, bool value) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
 				stack.Push(ref value);
-				stack.Call(XMLElement_SetBool_Import, baseAddress);
+				stack.Call(XMLElement_SetBool_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_SetFloat([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name, float value) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
 				stack.Push(ref value);
-				stack.Call(XMLElement_SetFloat_Import, baseAddress);
+				stack.Call(XMLElement_SetFloat_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_SetDouble([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name, double value) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
 				stack.Push(ref value);
-				stack.Call(XMLElement_SetDouble_Import, baseAddress);
+				stack.Call(XMLElement_SetDouble_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_SetUInt([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name, uint value) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
 				stack.Push(ref value);
-				stack.Call(XMLElement_SetUInt_Import, baseAddress);
+				stack.Call(XMLElement_SetUInt_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_SetInt([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name, int value) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
 				stack.Push(ref value);
-				stack.Call(XMLElement_SetInt_Import, baseAddress);
+				stack.Call(XMLElement_SetInt_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_SetUInt64([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name, [CppType("uint64_t")] ulong value) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
 				stack.Push(ref value);
-				stack.Call(XMLElement_SetUInt64_Import, baseAddress);
+				stack.Call(XMLElement_SetUInt64_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_SetInt64([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name, [CppType("int64_t")] long value) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
 				stack.Push(ref value);
-				stack.Call(XMLElement_SetInt64_Import, baseAddress);
+				stack.Call(XMLElement_SetInt64_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_RemoveAttribute([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_RemoveAttribute_Import, baseAddress);
+				stack.Call(XMLElement_RemoveAttribute_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static bool XMLElement_GetBool([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_GetBool_Import, baseAddress);
+				stack.Call(XMLElement_GetBool_Import, top);
 				bool __ret = default(bool);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static float XMLElement_GetFloat([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_GetFloat_Import, baseAddress);
+				stack.Call(XMLElement_GetFloat_Import, top);
 				float __ret = default(float);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static double XMLElement_GetDouble([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_GetDouble_Import, baseAddress);
+				stack.Call(XMLElement_GetDouble_Import, top);
 				double __ret = default(double);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static uint XMLElement_GetUInt([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_GetUInt_Import, baseAddress);
+				stack.Call(XMLElement_GetUInt_Import, top);
 				uint __ret = default(uint);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
 		[CppManual]
 		public static int XMLElement_GetInt([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_GetInt_Import, baseAddress);
+				stack.Call(XMLElement_GetInt_Import, top);
 				int __ret = default(int);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
@@ -996,17 +996,17 @@ struct WasmXMLElementHandle;")]
 		[return: CppType("uint64_t")]
 		public static ulong XMLElement_GetUInt64([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_GetUInt64_Import, baseAddress);
+				stack.Call(XMLElement_GetUInt64_Import, top);
 				ulong __ret = default(ulong);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 
@@ -1014,17 +1014,17 @@ struct WasmXMLElementHandle;")]
 		[return: CppType("int64_t")]
 		public static long XMLElement_GetInt64([CppType("WasmXMLElementHandle*")] NativePtr element, UTF8String name) {
 			UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-			int baseAddress = stack.Top;
+			int top = stack.Top;
 			try {
 				stack.Push(ref element);
 				stack.Push(name);
-				stack.Call(XMLElement_GetInt64_Import, baseAddress);
+				stack.Call(XMLElement_GetInt64_Import, top);
 				long __ret = default(long);
-				stack.Pop(out __ret, baseAddress);
+				stack.Pop(out __ret, top);
 				return __ret;
 			}
 			finally {
-				stack.Top = baseAddress;
+				stack.Top = top;
 			}
 		}
 	}

@@ -20,15 +20,15 @@ namespace UrhoClientInterfaceDefinition
         public static bool LightGroup_IsFading()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            // The top is captured before anything is pushed, so pos marks the start of this call's
-            // frame. Everything from pos upward belongs to this call until the finally block
+            // The top is captured before anything is pushed, so top marks the start of this call's
+            // frame. Everything from top upward belongs to this call until the finally block
             // resets it.
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(LightGroup_IsFading_Import, pos);
+                stack.Call(LightGroup_IsFading_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
@@ -36,7 +36,7 @@ namespace UrhoClientInterfaceDefinition
                 // Restoring Top in finally releases this call's frame even when Call or Pop
                 // throws. Without it, each failed call would leave the shared stack grown, and
                 // every later wrapper would build its frame above stale bytes.
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         /// <summary>
@@ -52,16 +52,16 @@ namespace UrhoClientInterfaceDefinition
         public static void LightGroup_ResetFade()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
                 // A void call pushes nothing and pops nothing. The frame stays empty and is still
                 // released in finally.
-                stack.Call(LightGroup_ResetFade_Import, pos);
+                stack.Call(LightGroup_ResetFade_Import, top);
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -75,7 +75,7 @@ namespace UrhoClientInterfaceDefinition
         public static bool LightGroup_StartFade(UTF8String resourcePath, float fadeInTime, bool bakeShadowMap)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
                 // Push order must match the native parameter order exactly, because the
@@ -86,15 +86,15 @@ namespace UrhoClientInterfaceDefinition
                 stack.Push(ref bakeShadowMap);
                 // Call receives the frame start so the native side knows where this call's
                 // arguments begin.
-                stack.Call(LightGroup_StartFade_Import, pos);
+                stack.Call(LightGroup_StartFade_Import, top);
                 bool result = false;
-                // The result is read relative to the frame start pos, not from the current top.
-                stack.Pop(out result, pos);
+                // The result is read relative to the frame start top, not from the current top.
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -106,17 +106,17 @@ namespace UrhoClientInterfaceDefinition
         public static bool TerrainData_HasTerrainData()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(TerrainData_HasTerrainData_Import, pos);
+                stack.Call(TerrainData_HasTerrainData_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -127,17 +127,17 @@ namespace UrhoClientInterfaceDefinition
         public static bool TerrainData_GetEnabled()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(TerrainData_GetEnabled_Import, pos);
+                stack.Call(TerrainData_GetEnabled_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -148,18 +148,18 @@ namespace UrhoClientInterfaceDefinition
         public static bool TerrainData_SetEnabled(bool enable)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref enable);
-                stack.Call(TerrainData_SetEnabled_Import, pos);
+                stack.Call(TerrainData_SetEnabled_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -170,17 +170,17 @@ namespace UrhoClientInterfaceDefinition
         public static bool TerrainData_GetUseWeatherEffect()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(TerrainData_GetUseWeatherEffect_Import, pos);
+                stack.Call(TerrainData_GetUseWeatherEffect_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -191,18 +191,18 @@ namespace UrhoClientInterfaceDefinition
         public static bool TerrainData_SetUseWeatherEffect(bool enable)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref enable);
-                stack.Call(TerrainData_SetUseWeatherEffect_Import, pos);
+                stack.Call(TerrainData_SetUseWeatherEffect_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -217,17 +217,17 @@ namespace UrhoClientInterfaceDefinition
         public static Color TerrainData_GetFogColor()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(TerrainData_GetFogColor_Import, pos);
+                stack.Call(TerrainData_GetFogColor_Import, top);
                 Color result = new Color();
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -242,18 +242,18 @@ namespace UrhoClientInterfaceDefinition
         public static bool TerrainData_SetFogColor(Color color)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref color);
-                stack.Call(TerrainData_SetFogColor_Import, pos);
+                stack.Call(TerrainData_SetFogColor_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -264,7 +264,7 @@ namespace UrhoClientInterfaceDefinition
         public static bool TerrainData_SetCloudShadowColor(int x, int y, Color color, bool immediately)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
                 // x is pushed before y; reversing them would still compile but would transpose the
@@ -274,14 +274,14 @@ namespace UrhoClientInterfaceDefinition
                 // color sits after both coordinates and before the immediately flag.
                 stack.Push(ref color);
                 stack.Push(ref immediately);
-                stack.Call(TerrainData_SetCloudShadowColor_Import, pos);
+                stack.Call(TerrainData_SetCloudShadowColor_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -292,14 +292,14 @@ namespace UrhoClientInterfaceDefinition
         public static void TerrainData_RefreshCloudShadow()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(TerrainData_RefreshCloudShadow_Import, pos);
+                stack.Call(TerrainData_RefreshCloudShadow_Import, top);
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -315,18 +315,18 @@ namespace UrhoClientInterfaceDefinition
         public static bool FogOfWar_Open(bool enable)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref enable);
-                stack.Call(FogOfWar_Open_Import, pos);
+                stack.Call(FogOfWar_Open_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -337,17 +337,17 @@ namespace UrhoClientInterfaceDefinition
         public static bool FogOfWar_IsOpen()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(FogOfWar_IsOpen_Import, pos);
+                stack.Call(FogOfWar_IsOpen_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -358,17 +358,17 @@ namespace UrhoClientInterfaceDefinition
         public static bool FogOfWar_GetEnabled()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(FogOfWar_GetEnabled_Import, pos);
+                stack.Call(FogOfWar_GetEnabled_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -379,18 +379,18 @@ namespace UrhoClientInterfaceDefinition
         public static bool FogOfWar_SetEnabled(bool enable)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref enable);
-                stack.Call(FogOfWar_SetEnabled_Import, pos);
+                stack.Call(FogOfWar_SetEnabled_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -405,17 +405,17 @@ namespace UrhoClientInterfaceDefinition
         public static IntVector2 FogOfWar_GetSize()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(FogOfWar_GetSize_Import, pos);
+                stack.Call(FogOfWar_GetSize_Import, top);
                 IntVector2 result = new IntVector2();
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -429,17 +429,17 @@ namespace UrhoClientInterfaceDefinition
         public static float FogOfWar_GetBlend()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(FogOfWar_GetBlend_Import, pos);
+                stack.Call(FogOfWar_GetBlend_Import, top);
                 float result = 0;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -450,17 +450,17 @@ namespace UrhoClientInterfaceDefinition
         public static float FogOfWar_GetOpenSpeed()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(FogOfWar_GetOpenSpeed_Import, pos);
+                stack.Call(FogOfWar_GetOpenSpeed_Import, top);
                 float result = 0;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -471,17 +471,17 @@ namespace UrhoClientInterfaceDefinition
         public static float FogOfWar_GetBrightness()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(FogOfWar_GetBrightness_Import, pos);
+                stack.Call(FogOfWar_GetBrightness_Import, top);
                 float result = 0;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -492,17 +492,17 @@ namespace UrhoClientInterfaceDefinition
         public static Color FogOfWar_GetFogColor()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(FogOfWar_GetFogColor_Import, pos);
+                stack.Call(FogOfWar_GetFogColor_Import, top);
                 Color result = new Color();
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -513,17 +513,17 @@ namespace UrhoClientInterfaceDefinition
         public static Color FogOfWar_GetRangeColor()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(FogOfWar_GetRangeColor_Import, pos);
+                stack.Call(FogOfWar_GetRangeColor_Import, top);
                 Color result = new Color();
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -534,7 +534,7 @@ namespace UrhoClientInterfaceDefinition
         public static bool FogOfWar_SetAttributes(float blend, float openSpeed, float brightness, Color fogColor, Color fogRangeColor)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
                 // Five values are pushed in the declared parameter order. fogColor and
@@ -545,14 +545,14 @@ namespace UrhoClientInterfaceDefinition
                 stack.Push(ref brightness);
                 stack.Push(ref fogColor);
                 stack.Push(ref fogRangeColor);
-                stack.Call(FogOfWar_SetAttributes_Import, pos);
+                stack.Call(FogOfWar_SetAttributes_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -563,7 +563,7 @@ namespace UrhoClientInterfaceDefinition
         public static bool FogOfWar_SetWeight(int x, int y, float weight, bool immediately)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
                 // SetWeight, AddWeight and MixWeight build the same frame of x, y, weight and
@@ -573,14 +573,14 @@ namespace UrhoClientInterfaceDefinition
                 stack.Push(ref y);
                 stack.Push(ref weight);
                 stack.Push(ref immediately);
-                stack.Call(FogOfWar_SetWeight_Import, pos);
+                stack.Call(FogOfWar_SetWeight_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -591,21 +591,21 @@ namespace UrhoClientInterfaceDefinition
         public static bool FogOfWar_AddWeight(int x, int y, float weight, bool immediately)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref x);
                 stack.Push(ref y);
                 stack.Push(ref weight);
                 stack.Push(ref immediately);
-                stack.Call(FogOfWar_AddWeight_Import, pos);
+                stack.Call(FogOfWar_AddWeight_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -616,21 +616,21 @@ namespace UrhoClientInterfaceDefinition
         public static bool FogOfWar_MixWeight(int x, int y, float weight, bool immediately)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref x);
                 stack.Push(ref y);
                 stack.Push(ref weight);
                 stack.Push(ref immediately);
-                stack.Call(FogOfWar_MixWeight_Import, pos);
+                stack.Call(FogOfWar_MixWeight_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -644,18 +644,18 @@ namespace UrhoClientInterfaceDefinition
         public static bool FogOfWar_Refresh(bool force)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref force);
-                stack.Call(FogOfWar_Refresh_Import, pos);
+                stack.Call(FogOfWar_Refresh_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -666,17 +666,17 @@ namespace UrhoClientInterfaceDefinition
         public static bool FogOfWar_SwapLayer()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(FogOfWar_SwapLayer_Import, pos);
+                stack.Call(FogOfWar_SwapLayer_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneEnvironment")]
@@ -695,16 +695,16 @@ namespace UrhoClientInterfaceDefinition
         public static void SetNodeReplicatedEventEnabled(bool enabled)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
                 // The flag is the only value in the frame.
                 stack.Push(ref enabled);
-                stack.Call(SetNodeReplicatedEventEnabled_Import, pos);
+                stack.Call(SetNodeReplicatedEventEnabled_Import, top);
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneGraph")]
@@ -718,17 +718,17 @@ namespace UrhoClientInterfaceDefinition
         public static bool IsNodeReplicatedEventEnabled()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(IsNodeReplicatedEventEnabled_Import, pos);
+                stack.Call(IsNodeReplicatedEventEnabled_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneGraph")]
@@ -738,15 +738,15 @@ namespace UrhoClientInterfaceDefinition
         public static void SetNodeUnreplicatedEventEnabled(bool enabled)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
                 stack.Push(ref enabled);
-                stack.Call(SetNodeUnreplicatedEventEnabled_Import, pos);
+                stack.Call(SetNodeUnreplicatedEventEnabled_Import, top);
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneGraph")]
@@ -756,17 +756,17 @@ namespace UrhoClientInterfaceDefinition
         public static bool IsNodeUnreplicatedEventEnabled()
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
-                stack.Call(IsNodeUnreplicatedEventEnabled_Import, pos);
+                stack.Call(IsNodeUnreplicatedEventEnabled_Import, top);
                 bool result = false;
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSceneGraph")]
@@ -793,22 +793,22 @@ using namespace Urho3D;")]
         public static NativePtr SkinTextureBuffer_GetSkinTexture(NativePtr skinTextureBuffer)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var pos = stack.Top;
+            var top = stack.Top;
             try
             {
                 // The buffer is passed as a raw native pointer value in the frame. Nothing is
                 // dereferenced on the managed side.
                 stack.Push(ref skinTextureBuffer);
-                stack.Call(SkinTextureBuffer_GetSkinTexture_Import, pos);
+                stack.Call(SkinTextureBuffer_GetSkinTexture_Import, top);
                 NativePtr result = new NativePtr();
                 // The popped pointer refers to native memory that managed code does not own. It is
                 // returned as is, without a lifetime being attached.
-                stack.Pop(out result, pos);
+                stack.Pop(out result, top);
                 return result;
             }
             finally
             {
-                stack.Top = pos;
+                stack.Top = top;
             }
         }
         [DllImport("BELRAVELImportSkinTextureBuffer")]

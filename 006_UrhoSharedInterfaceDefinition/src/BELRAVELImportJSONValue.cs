@@ -236,19 +236,19 @@ namespace UrhoSharedInterfaceDefinition
             // Capture the stack top before pushing anything. This value marks the start of this
             // call's frame: it is handed to Call and Pop, and written back in the finally block,
             // so the stack is left exactly as it was found.
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The import takes no C# parameters. It reads its arguments from the shared stack,
                 // starting at the frame base passed here, and writes its result back onto the same
                 // stack. That is why every extern in this class is declared as parameterless and
                 // returning void.
-                stack.Call(JSONValue_Create_Import, sizes);
+                stack.Call(JSONValue_Create_Import, top);
                 NativePtr _result = default;
                 // Pop is given the same frame base as Call, so it reads the result this call
                 // produced. It has to run before Top is restored in finally, because restoring Top
                 // discards the frame.
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
@@ -257,7 +257,7 @@ namespace UrhoSharedInterfaceDefinition
                 // even when Call or Pop throws. Without it, each failed call would leave its frame
                 // on the shared stack and shift every later call's frame. Every wrapper in this
                 // class repeats this pattern, and each new wrapper must keep it.
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -266,21 +266,21 @@ namespace UrhoSharedInterfaceDefinition
         public static NativePtr JSONValue_CreateBool(bool value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 // Value types are pushed by ref, which copies their bytes onto the stack. The
                 // native side reads a bool here, so its size on the stack has to agree with what
                 // the native function expects.
                 stack.Push(ref value);
-                stack.Call(JSONValue_CreateBool_Import, sizes);
+                stack.Call(JSONValue_CreateBool_Import, top);
                 NativePtr _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -289,18 +289,18 @@ namespace UrhoSharedInterfaceDefinition
         public static NativePtr JSONValue_CreateInt(int value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_CreateInt_Import, sizes);
+                stack.Call(JSONValue_CreateInt_Import, top);
                 NativePtr _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -309,18 +309,18 @@ namespace UrhoSharedInterfaceDefinition
         public static NativePtr JSONValue_CreateUInt(uint value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_CreateUInt_Import, sizes);
+                stack.Call(JSONValue_CreateUInt_Import, top);
                 NativePtr _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -329,21 +329,21 @@ namespace UrhoSharedInterfaceDefinition
         public static NativePtr JSONValue_CreateFloat(float value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 // A float is pushed as 4 bytes; the double overload pushes 8 bytes. Choosing the
                 // wrong overload would make the native side read a different width than was
                 // written.
                 stack.Push(ref value);
-                stack.Call(JSONValue_CreateFloat_Import, sizes);
+                stack.Call(JSONValue_CreateFloat_Import, top);
                 NativePtr _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -352,18 +352,18 @@ namespace UrhoSharedInterfaceDefinition
         public static NativePtr JSONValue_CreateDouble(double value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_CreateDouble_Import, sizes);
+                stack.Call(JSONValue_CreateDouble_Import, top);
                 NativePtr _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -372,20 +372,20 @@ namespace UrhoSharedInterfaceDefinition
         public static NativePtr JSONValue_CreateString(UTF8String value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 // UTF8String goes through the non-ref Push overload, unlike the blittable
                 // arguments. How the string data is placed on the stack is up to that overload.
                 stack.Push(value);
-                stack.Call(JSONValue_CreateString_Import, sizes);
+                stack.Call(JSONValue_CreateString_Import, top);
                 NativePtr _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -398,20 +398,20 @@ namespace UrhoSharedInterfaceDefinition
         public static NativePtr JSONValue_Copy([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The argument is a handle to another native value, not the value's contents, so
                 // only the pointer is pushed.
                 stack.Push(ref value);
-                stack.Call(JSONValue_Copy_Import, sizes);
+                stack.Call(JSONValue_Copy_Import, top);
                 NativePtr _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -423,17 +423,17 @@ namespace UrhoSharedInterfaceDefinition
         public static void JSONValue_Destroy([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 // No result is popped for void imports. Restoring Top in finally is then the only
                 // cleanup step.
                 stack.Push(ref value);
-                stack.Call(JSONValue_Destroy_Import, sizes);
+                stack.Call(JSONValue_Destroy_Import, top);
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -445,15 +445,15 @@ namespace UrhoSharedInterfaceDefinition
         public static void JSONValue_SetNull([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_SetNull_Import, sizes);
+                stack.Call(JSONValue_SetNull_Import, top);
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -461,18 +461,18 @@ namespace UrhoSharedInterfaceDefinition
         public static void JSONValue_SetBool([CppType("JSONValue*")] NativePtr value, bool data)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The target handle has to be pushed before the data. Swapping these two pushes
                 // would make the native side read the bool bytes as part of a pointer.
                 stack.Push(ref value);
                 stack.Push(ref data);
-                stack.Call(JSONValue_SetBool_Import, sizes);
+                stack.Call(JSONValue_SetBool_Import, top);
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -480,16 +480,16 @@ namespace UrhoSharedInterfaceDefinition
         public static void JSONValue_SetInt([CppType("JSONValue*")] NativePtr value, int data)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
                 stack.Push(ref data);
-                stack.Call(JSONValue_SetInt_Import, sizes);
+                stack.Call(JSONValue_SetInt_Import, top);
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -497,16 +497,16 @@ namespace UrhoSharedInterfaceDefinition
         public static void JSONValue_SetUInt([CppType("JSONValue*")] NativePtr value, uint data)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
                 stack.Push(ref data);
-                stack.Call(JSONValue_SetUInt_Import, sizes);
+                stack.Call(JSONValue_SetUInt_Import, top);
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -514,16 +514,16 @@ namespace UrhoSharedInterfaceDefinition
         public static void JSONValue_SetFloat([CppType("JSONValue*")] NativePtr value, float data)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
                 stack.Push(ref data);
-                stack.Call(JSONValue_SetFloat_Import, sizes);
+                stack.Call(JSONValue_SetFloat_Import, top);
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -531,16 +531,16 @@ namespace UrhoSharedInterfaceDefinition
         public static void JSONValue_SetDouble([CppType("JSONValue*")] NativePtr value, double data)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
                 stack.Push(ref data);
-                stack.Call(JSONValue_SetDouble_Import, sizes);
+                stack.Call(JSONValue_SetDouble_Import, top);
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -548,18 +548,18 @@ namespace UrhoSharedInterfaceDefinition
         public static void JSONValue_SetString([CppType("JSONValue*")] NativePtr value, UTF8String data)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The handle is pushed by ref, but the string is pushed through the plain
                 // overload. The order must stay handle first, then string.
                 stack.Push(ref value);
                 stack.Push(data);
-                stack.Call(JSONValue_SetString_Import, sizes);
+                stack.Call(JSONValue_SetString_Import, top);
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -567,20 +567,20 @@ namespace UrhoSharedInterfaceDefinition
         public static JSONValueType JSONValue_GetValueType([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_GetValueType_Import, sizes);
+                stack.Call(JSONValue_GetValueType_Import, top);
                 // The initial value is only a placeholder, because Pop assigns the out parameter.
                 // Null is the default here, not a fallback for failure.
                 JSONValueType _result = JSONValueType.Null;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -588,20 +588,20 @@ namespace UrhoSharedInterfaceDefinition
         public static JSONNumberType JSONValue_GetNumberType([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_GetNumberType_Import, sizes);
+                stack.Call(JSONValue_GetNumberType_Import, top);
                 // As above, NaN is a placeholder that Pop overwrites. It is not a sentinel
                 // returned on error.
                 JSONNumberType _result = JSONNumberType.NaN;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -609,20 +609,20 @@ namespace UrhoSharedInterfaceDefinition
         public static UTF8String JSONValue_GetValueTypeName([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_GetValueTypeName_Import, sizes);
+                stack.Call(JSONValue_GetValueTypeName_Import, top);
                 // The returned UTF8String is produced by the native side and popped before the
                 // frame is discarded.
                 UTF8String _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -630,18 +630,18 @@ namespace UrhoSharedInterfaceDefinition
         public static UTF8String JSONValue_GetNumberTypeName([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_GetNumberTypeName_Import, sizes);
+                stack.Call(JSONValue_GetNumberTypeName_Import, top);
                 UTF8String _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -653,18 +653,18 @@ namespace UrhoSharedInterfaceDefinition
         public static bool JSONValue_IsNull([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_IsNull_Import, sizes);
+                stack.Call(JSONValue_IsNull_Import, top);
                 bool _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -672,18 +672,18 @@ namespace UrhoSharedInterfaceDefinition
         public static bool JSONValue_IsBool([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_IsBool_Import, sizes);
+                stack.Call(JSONValue_IsBool_Import, top);
                 bool _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -691,18 +691,18 @@ namespace UrhoSharedInterfaceDefinition
         public static bool JSONValue_IsNumber([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_IsNumber_Import, sizes);
+                stack.Call(JSONValue_IsNumber_Import, top);
                 bool _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -710,18 +710,18 @@ namespace UrhoSharedInterfaceDefinition
         public static bool JSONValue_IsString([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_IsString_Import, sizes);
+                stack.Call(JSONValue_IsString_Import, top);
                 bool _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -729,18 +729,18 @@ namespace UrhoSharedInterfaceDefinition
         public static bool JSONValue_IsArray([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_IsArray_Import, sizes);
+                stack.Call(JSONValue_IsArray_Import, top);
                 bool _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -748,18 +748,18 @@ namespace UrhoSharedInterfaceDefinition
         public static bool JSONValue_IsObject([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_IsObject_Import, sizes);
+                stack.Call(JSONValue_IsObject_Import, top);
                 bool _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -771,18 +771,18 @@ namespace UrhoSharedInterfaceDefinition
         public static bool JSONValue_GetBool([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_GetBool_Import, sizes);
+                stack.Call(JSONValue_GetBool_Import, top);
                 bool _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -794,18 +794,18 @@ namespace UrhoSharedInterfaceDefinition
         public static int JSONValue_GetInt([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_GetInt_Import, sizes);
+                stack.Call(JSONValue_GetInt_Import, top);
                 int _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -813,18 +813,18 @@ namespace UrhoSharedInterfaceDefinition
         public static uint JSONValue_GetUInt([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_GetUInt_Import, sizes);
+                stack.Call(JSONValue_GetUInt_Import, top);
                 uint _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -832,18 +832,18 @@ namespace UrhoSharedInterfaceDefinition
         public static float JSONValue_GetFloat([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_GetFloat_Import, sizes);
+                stack.Call(JSONValue_GetFloat_Import, top);
                 float _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -851,18 +851,18 @@ namespace UrhoSharedInterfaceDefinition
         public static double JSONValue_GetDouble([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_GetDouble_Import, sizes);
+                stack.Call(JSONValue_GetDouble_Import, top);
                 double _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -873,18 +873,18 @@ namespace UrhoSharedInterfaceDefinition
         public static UTF8String JSONValue_GetString([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_GetString_Import, sizes);
+                stack.Call(JSONValue_GetString_Import, top);
                 UTF8String _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -898,21 +898,21 @@ namespace UrhoSharedInterfaceDefinition
         public static NativePtr JSONValue_GetIndex([CppType("JSONValue*")] NativePtr value, uint index)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The push order is handle, then index. The native function must read them in the
                 // same order.
                 stack.Push(ref value);
                 stack.Push(ref index);
-                stack.Call(JSONValue_GetIndex_Import, sizes);
+                stack.Call(JSONValue_GetIndex_Import, top);
                 NativePtr _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -925,7 +925,7 @@ namespace UrhoSharedInterfaceDefinition
         public static void JSONValue_SetIndex([CppType("JSONValue*")] NativePtr value, uint index, [CppType("JSONValue*")] NativePtr child)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 // Keep this order in step with the native reader. Inserting or reordering a push
@@ -933,11 +933,11 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Push(ref value);
                 stack.Push(ref index);
                 stack.Push(ref child);
-                stack.Call(JSONValue_SetIndex_Import, sizes);
+                stack.Call(JSONValue_SetIndex_Import, top);
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -950,19 +950,19 @@ namespace UrhoSharedInterfaceDefinition
         public static NativePtr JSONValue_GetKey([CppType("JSONValue*")] NativePtr value, UTF8String key)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
                 stack.Push(key);
-                stack.Call(JSONValue_GetKey_Import, sizes);
+                stack.Call(JSONValue_GetKey_Import, top);
                 NativePtr _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -974,16 +974,16 @@ namespace UrhoSharedInterfaceDefinition
         public static void JSONValue_Push([CppType("JSONValue*")] NativePtr value, [CppType("JSONValue*")] NativePtr child)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
                 stack.Push(ref child);
-                stack.Call(JSONValue_Push_Import, sizes);
+                stack.Call(JSONValue_Push_Import, top);
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -995,15 +995,15 @@ namespace UrhoSharedInterfaceDefinition
         public static void JSONValue_Pop([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_Pop_Import, sizes);
+                stack.Call(JSONValue_Pop_Import, top);
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -1015,17 +1015,17 @@ namespace UrhoSharedInterfaceDefinition
         public static void JSONValue_Insert([CppType("JSONValue*")] NativePtr value, uint index, [CppType("JSONValue*")] NativePtr child)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
                 stack.Push(ref index);
                 stack.Push(ref child);
-                stack.Call(JSONValue_Insert_Import, sizes);
+                stack.Call(JSONValue_Insert_Import, top);
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -1037,17 +1037,17 @@ namespace UrhoSharedInterfaceDefinition
         public static void JSONValue_EraseIndex([CppType("JSONValue*")] NativePtr value, uint index, uint length)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
                 stack.Push(ref index);
                 stack.Push(ref length);
-                stack.Call(JSONValue_EraseIndex_Import, sizes);
+                stack.Call(JSONValue_EraseIndex_Import, top);
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -1059,16 +1059,16 @@ namespace UrhoSharedInterfaceDefinition
         public static void JSONValue_Resize([CppType("JSONValue*")] NativePtr value, uint size)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
                 stack.Push(ref size);
-                stack.Call(JSONValue_Resize_Import, sizes);
+                stack.Call(JSONValue_Resize_Import, top);
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -1080,18 +1080,18 @@ namespace UrhoSharedInterfaceDefinition
         public static uint JSONValue_Size([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_Size_Import, sizes);
+                stack.Call(JSONValue_Size_Import, top);
                 uint _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -1103,17 +1103,17 @@ namespace UrhoSharedInterfaceDefinition
         public static void JSONValue_SetKey([CppType("JSONValue*")] NativePtr value, UTF8String key, [CppType("JSONValue*")] NativePtr child)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
                 stack.Push(key);
                 stack.Push(ref child);
-                stack.Call(JSONValue_SetKey_Import, sizes);
+                stack.Call(JSONValue_SetKey_Import, top);
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -1125,19 +1125,19 @@ namespace UrhoSharedInterfaceDefinition
         public static bool JSONValue_EraseKey([CppType("JSONValue*")] NativePtr value, UTF8String key)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
                 stack.Push(key);
-                stack.Call(JSONValue_EraseKey_Import, sizes);
+                stack.Call(JSONValue_EraseKey_Import, top);
                 bool _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -1149,19 +1149,19 @@ namespace UrhoSharedInterfaceDefinition
         public static bool JSONValue_ContainsKey([CppType("JSONValue*")] NativePtr value, UTF8String key)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
                 stack.Push(key);
-                stack.Call(JSONValue_ContainsKey_Import, sizes);
+                stack.Call(JSONValue_ContainsKey_Import, top);
                 bool _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -1173,19 +1173,19 @@ namespace UrhoSharedInterfaceDefinition
         public static UTF8String JSONValue_GetMemberName([CppType("JSONValue*")] NativePtr value, uint index)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
                 stack.Push(ref index);
-                stack.Call(JSONValue_GetMemberName_Import, sizes);
+                stack.Call(JSONValue_GetMemberName_Import, top);
                 UTF8String _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -1197,15 +1197,15 @@ namespace UrhoSharedInterfaceDefinition
         public static void JSONValue_Clear([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_Clear_Import, sizes);
+                stack.Call(JSONValue_Clear_Import, top);
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -1216,18 +1216,18 @@ namespace UrhoSharedInterfaceDefinition
         public static UTF8String JSONValue_ToString([CppType("JSONValue*")] NativePtr value)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
-                stack.Call(JSONValue_ToString_Import, sizes);
+                stack.Call(JSONValue_ToString_Import, top);
                 UTF8String _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -1239,19 +1239,19 @@ namespace UrhoSharedInterfaceDefinition
         public static UTF8String JSONValue_ToStyledString([CppType("JSONValue*")] NativePtr value, UTF8String indentation)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref value);
                 stack.Push(indentation);
-                stack.Call(JSONValue_ToStyledString_Import, sizes);
+                stack.Call(JSONValue_ToStyledString_Import, top);
                 UTF8String _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -1263,20 +1263,20 @@ namespace UrhoSharedInterfaceDefinition
         public static UTF8String JSONValue_GetValueTypeNameStatic(JSONValueType type)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 // The only argument is the enum, so it sits at the frame base where instance
                 // wrappers put the handle.
                 stack.Push(ref type);
-                stack.Call(JSONValue_GetValueTypeNameStatic_Import, sizes);
+                stack.Call(JSONValue_GetValueTypeNameStatic_Import, top);
                 UTF8String _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
 
@@ -1288,18 +1288,18 @@ namespace UrhoSharedInterfaceDefinition
         public static UTF8String JSONValue_GetNumberTypeNameStatic(JSONNumberType type)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            int sizes = stack.Top;
+            int top = stack.Top;
             try
             {
                 stack.Push(ref type);
-                stack.Call(JSONValue_GetNumberTypeNameStatic_Import, sizes);
+                stack.Call(JSONValue_GetNumberTypeNameStatic_Import, top);
                 UTF8String _result = default;
-                stack.Pop(out _result, sizes);
+                stack.Pop(out _result, top);
                 return _result;
             }
             finally
             {
-                stack.Top = sizes;
+                stack.Top = top;
             }
         }
     }

@@ -90,23 +90,23 @@ namespace UrhoSharedInterfaceDefinition
             // restores it in finally; arguments pushed after this mark are discarded even if the
             // native call throws.
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 // Passing the saved top tells the native side where this call's arguments begin;
                 // with no pushes the frame is empty and only a result is read back.
-                memoryStack.Call(Spline_Create_Import, arguments0);
+                memoryStack.Call(Spline_Create_Import, top);
                 var __result0 = NativePtr.Null; 
                 // The result is read relative to the saved top, so it must be popped before the
                 // finally block resets the stack and the slot is reused by the next call.
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
                 // Restoring the top rather than popping a fixed count keeps the stack balanced
                 // whatever number of values were pushed or popped above.
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         [CppManual]
@@ -114,18 +114,18 @@ namespace UrhoSharedInterfaceDefinition
         public static NativePtr Spline_CreateWithMode(SplineInterpolationMode mode)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref mode);
-                memoryStack.Call(Spline_CreateWithMode_Import, arguments0);
+                memoryStack.Call(Spline_CreateWithMode_Import, top);
                 var __result0 = NativePtr.Null; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -138,7 +138,7 @@ namespace UrhoSharedInterfaceDefinition
         public static NativePtr Spline_CreateWithKnots(uint[] types, UTF8String[] values, SplineInterpolationMode mode)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 // Push order defines the native argument layout: types, then values, then mode.
@@ -147,14 +147,14 @@ namespace UrhoSharedInterfaceDefinition
                 memoryStack.Push(types);
                 memoryStack.Push(values);
                 memoryStack.Push(ref mode);
-                memoryStack.Call(Spline_CreateWithKnots_Import, arguments0);
+                memoryStack.Call(Spline_CreateWithKnots_Import, top);
                 var __result0 = NativePtr.Null; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -166,18 +166,18 @@ namespace UrhoSharedInterfaceDefinition
         public static NativePtr Spline_Copy([CppType("Spline*")] NativePtr spline)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref spline);
-                memoryStack.Call(Spline_Copy_Import, arguments0);
+                memoryStack.Call(Spline_Copy_Import, top);
                 var __result0 = NativePtr.Null; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -187,88 +187,88 @@ namespace UrhoSharedInterfaceDefinition
         public static void Spline_Destroy([CppType("Spline*")] NativePtr spline)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref spline);
-                memoryStack.Call(Spline_Destroy_Import, arguments0);
+                memoryStack.Call(Spline_Destroy_Import, top);
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         [CppManual]
         public static bool Spline_Equals([CppType("Spline*")] NativePtr spline, [CppType("Spline*")] NativePtr other)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref spline);
                 memoryStack.Push(ref other);
-                memoryStack.Call(Spline_Equals_Import, arguments0);
+                memoryStack.Call(Spline_Equals_Import, top);
                 var __result0 = false; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         [CppManual]
         public static SplineInterpolationMode Spline_GetInterpolationMode([CppType("Spline*")] NativePtr spline)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref spline);
-                memoryStack.Call(Spline_GetInterpolationMode_Import, arguments0);
+                memoryStack.Call(Spline_GetInterpolationMode_Import, top);
                 // The initial value is only a placeholder for the out parameter and is overwritten
                 // by the pop; it is not a fallback mode.
                 var __result0 = SplineInterpolationMode.BezierCurve; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         [CppManual]
         public static void Spline_SetInterpolationMode([CppType("Spline*")] NativePtr spline, SplineInterpolationMode mode)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref spline);
                 memoryStack.Push(ref mode);
-                memoryStack.Call(Spline_SetInterpolationMode_Import, arguments0);
+                memoryStack.Call(Spline_SetInterpolationMode_Import, top);
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         [CppManual]
         public static uint Spline_GetKnotCount([CppType("Spline*")] NativePtr spline)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref spline);
-                memoryStack.Call(Spline_GetKnotCount_Import, arguments0);
+                memoryStack.Call(Spline_GetKnotCount_Import, top);
                 var __result0 = 0U; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -280,19 +280,19 @@ namespace UrhoSharedInterfaceDefinition
         public static NativePtr Spline_GetKnot([CppType("Spline*")] NativePtr spline, uint index)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref spline);
                 memoryStack.Push(ref index);
-                memoryStack.Call(Spline_GetKnot_Import, arguments0);
+                memoryStack.Call(Spline_GetKnot_Import, top);
                 var __result0 = NativePtr.Null; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -304,19 +304,19 @@ namespace UrhoSharedInterfaceDefinition
         public static NativePtr Spline_GetPoint([CppType("Spline*")] NativePtr spline, float factor)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref spline);
                 memoryStack.Push(ref factor);
-                memoryStack.Call(Spline_GetPoint_Import, arguments0);
+                memoryStack.Call(Spline_GetPoint_Import, top);
                 var __result0 = NativePtr.Null; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -327,7 +327,7 @@ namespace UrhoSharedInterfaceDefinition
         public static bool Spline_SetKnots([CppType("Spline*")] NativePtr spline, uint[] types, UTF8String[] values)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 // The spline handle goes first and the arrays follow, the same order the native
@@ -335,14 +335,14 @@ namespace UrhoSharedInterfaceDefinition
                 memoryStack.Push(ref spline);
                 memoryStack.Push(types);
                 memoryStack.Push(values);
-                memoryStack.Call(Spline_SetKnots_Import, arguments0);
+                memoryStack.Call(Spline_SetKnots_Import, top);
                 var __result0 = false; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -353,7 +353,7 @@ namespace UrhoSharedInterfaceDefinition
         public static bool Spline_SetKnot([CppType("Spline*")] NativePtr spline, uint type, UTF8String value, uint index)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref spline);
@@ -362,14 +362,14 @@ namespace UrhoSharedInterfaceDefinition
                 memoryStack.Push(ref type);
                 memoryStack.Push(value);
                 memoryStack.Push(ref index);
-                memoryStack.Call(Spline_SetKnot_Import, arguments0);
+                memoryStack.Call(Spline_SetKnot_Import, top);
                 var __result0 = false; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -380,41 +380,41 @@ namespace UrhoSharedInterfaceDefinition
         public static bool Spline_AddKnot([CppType("Spline*")] NativePtr spline, uint type, UTF8String value)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref spline);
                 memoryStack.Push(ref type);
                 memoryStack.Push(value);
-                memoryStack.Call(Spline_AddKnot_Import, arguments0);
+                memoryStack.Call(Spline_AddKnot_Import, top);
                 var __result0 = false; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         [CppManual]
         public static bool Spline_InsertKnot([CppType("Spline*")] NativePtr spline, uint type, UTF8String value, uint index)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref spline);
                 memoryStack.Push(ref type);
                 memoryStack.Push(value);
                 memoryStack.Push(ref index);
-                memoryStack.Call(Spline_InsertKnot_Import, arguments0);
+                memoryStack.Call(Spline_InsertKnot_Import, top);
                 var __result0 = false; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -425,37 +425,37 @@ namespace UrhoSharedInterfaceDefinition
         public static bool Spline_RemoveLastKnot([CppType("Spline*")] NativePtr spline)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref spline);
-                memoryStack.Call(Spline_RemoveLastKnot_Import, arguments0);
+                memoryStack.Call(Spline_RemoveLastKnot_Import, top);
                 var __result0 = false; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         [CppManual]
         public static bool Spline_RemoveKnot([CppType("Spline*")] NativePtr spline, uint index)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref spline);
                 memoryStack.Push(ref index);
-                memoryStack.Call(Spline_RemoveKnot_Import, arguments0);
+                memoryStack.Call(Spline_RemoveKnot_Import, top);
                 var __result0 = false; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -466,15 +466,15 @@ namespace UrhoSharedInterfaceDefinition
         public static void Spline_Clear([CppType("Spline*")] NativePtr spline)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref spline);
-                memoryStack.Call(Spline_Clear_Import, arguments0);
+                memoryStack.Call(Spline_Clear_Import, top);
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
     }

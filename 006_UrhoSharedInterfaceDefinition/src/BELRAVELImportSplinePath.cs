@@ -87,7 +87,7 @@ using namespace Urho3D;")]
         public static void SplinePath_AddControlPoint(NativePtr splinePath, [CppType("Node*")] NativePtr point, uint index)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 // Every method here reuses the shared stack protocol: mark the top, push arguments
@@ -95,11 +95,11 @@ using namespace Urho3D;")]
                 memoryStack.Push(ref splinePath);
                 memoryStack.Push(ref point);
                 memoryStack.Push(ref index);
-                memoryStack.Call(SplinePath_AddControlPoint_Import, arguments0);
+                memoryStack.Call(SplinePath_AddControlPoint_Import, top);
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -109,16 +109,16 @@ using namespace Urho3D;")]
         public static void SplinePath_RemoveControlPoint(NativePtr splinePath, [CppType("Node*")] NativePtr point)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref splinePath);
                 memoryStack.Push(ref point);
-                memoryStack.Call(SplinePath_RemoveControlPoint_Import, arguments0);
+                memoryStack.Call(SplinePath_RemoveControlPoint_Import, top);
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -128,48 +128,48 @@ using namespace Urho3D;")]
         public static void SplinePath_ClearControlPoints(NativePtr splinePath)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref splinePath);
-                memoryStack.Call(SplinePath_ClearControlPoints_Import, arguments0);
+                memoryStack.Call(SplinePath_ClearControlPoints_Import, top);
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         public static void SplinePath_SetInterpolationMode(NativePtr splinePath, SplineInterpolationMode mode)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref splinePath);
                 memoryStack.Push(ref mode);
-                memoryStack.Call(SplinePath_SetInterpolationMode_Import, arguments0);
+                memoryStack.Call(SplinePath_SetInterpolationMode_Import, top);
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         public static SplineInterpolationMode SplinePath_GetInterpolationMode(NativePtr splinePath)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref splinePath);
-                memoryStack.Call(SplinePath_GetInterpolationMode_Import, arguments0);
+                memoryStack.Call(SplinePath_GetInterpolationMode_Import, top);
                 // Placeholder for the out parameter only; the popped value always replaces it.
                 var __result0 = SplineInterpolationMode.BezierCurve; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -179,33 +179,33 @@ using namespace Urho3D;")]
         public static void SplinePath_SetSpeed(NativePtr splinePath, float speed)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref splinePath);
                 memoryStack.Push(ref speed);
-                memoryStack.Call(SplinePath_SetSpeed_Import, arguments0);
+                memoryStack.Call(SplinePath_SetSpeed_Import, top);
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         public static float SplinePath_GetSpeed(NativePtr splinePath)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref splinePath);
-                memoryStack.Call(SplinePath_GetSpeed_Import, arguments0);
+                memoryStack.Call(SplinePath_GetSpeed_Import, top);
                 var __result0 = 0.0f; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -214,18 +214,18 @@ using namespace Urho3D;")]
         public static float SplinePath_GetLength(NativePtr splinePath)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref splinePath);
-                memoryStack.Call(SplinePath_GetLength_Import, arguments0);
+                memoryStack.Call(SplinePath_GetLength_Import, top);
                 var __result0 = 0.0f; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -235,16 +235,16 @@ using namespace Urho3D;")]
         public static void SplinePath_SetPosition(NativePtr splinePath, float factor)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref splinePath);
                 memoryStack.Push(ref factor);
-                memoryStack.Call(SplinePath_SetPosition_Import, arguments0);
+                memoryStack.Call(SplinePath_SetPosition_Import, top);
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -254,18 +254,18 @@ using namespace Urho3D;")]
         public static Vector3 SplinePath_GetPosition(NativePtr splinePath)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref splinePath);
-                memoryStack.Call(SplinePath_GetPosition_Import, arguments0);
+                memoryStack.Call(SplinePath_GetPosition_Import, top);
                 var __result0 = default(Vector3); 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -274,19 +274,19 @@ using namespace Urho3D;")]
         public static Vector3 SplinePath_GetPoint(NativePtr splinePath, float factor)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref splinePath);
                 memoryStack.Push(ref factor);
-                memoryStack.Call(SplinePath_GetPoint_Import, arguments0);
+                memoryStack.Call(SplinePath_GetPoint_Import, top);
                 var __result0 = default(Vector3); 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -295,34 +295,34 @@ using namespace Urho3D;")]
         public static void SplinePath_SetControlledNode(NativePtr splinePath, [CppType("Node*")] NativePtr controlledNode)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref splinePath);
                 memoryStack.Push(ref controlledNode);
-                memoryStack.Call(SplinePath_SetControlledNode_Import, arguments0);
+                memoryStack.Call(SplinePath_SetControlledNode_Import, top);
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         [return: CppType("Node*")]
         public static NativePtr SplinePath_GetControlledNode(NativePtr splinePath)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref splinePath);
-                memoryStack.Call(SplinePath_GetControlledNode_Import, arguments0);
+                memoryStack.Call(SplinePath_GetControlledNode_Import, top);
                 var __result0 = NativePtr.Null; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -332,16 +332,16 @@ using namespace Urho3D;")]
         public static void SplinePath_Move(NativePtr splinePath, float timeStep)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref splinePath);
                 memoryStack.Push(ref timeStep);
-                memoryStack.Call(SplinePath_Move_Import, arguments0);
+                memoryStack.Call(SplinePath_Move_Import, top);
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         /// <summary>
@@ -351,32 +351,32 @@ using namespace Urho3D;")]
         public static void SplinePath_Reset(NativePtr splinePath)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref splinePath);
-                memoryStack.Call(SplinePath_Reset_Import, arguments0);
+                memoryStack.Call(SplinePath_Reset_Import, top);
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
         public static bool SplinePath_IsFinished(NativePtr splinePath)
         {
             var memoryStack = UnmanagedMemoryStack.Instance;
-            var arguments0 = memoryStack.Top;
+            var top = memoryStack.Top;
             try
             {
                 memoryStack.Push(ref splinePath);
-                memoryStack.Call(SplinePath_IsFinished_Import, arguments0);
+                memoryStack.Call(SplinePath_IsFinished_Import, top);
                 var __result0 = false; 
-                memoryStack.Pop(out __result0, arguments0);
+                memoryStack.Pop(out __result0, top);
                 return __result0;
             }
             finally
             {
-                memoryStack.Top = arguments0;
+                memoryStack.Top = top;
             }
         }
     }

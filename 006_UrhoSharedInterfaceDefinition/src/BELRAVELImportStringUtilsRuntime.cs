@@ -19,7 +19,7 @@ namespace UrhoSharedInterfaceDefinition
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
             // The top is saved before anything is pushed. It marks where this call's frame begins,
             // and Call and Pop both take it as their reference point.
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
@@ -27,11 +27,11 @@ namespace UrhoSharedInterfaceDefinition
                 // The import takes no arguments and returns nothing. It finds its inputs from the
                 // frame that starts at the saved top, so pushing after this call would leave the
                 // host reading an empty frame.
-                stack.Call(StringUtils_ToBool_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToBool_Import, top);
                 bool ret_result = default;
                 // Pop is given the same saved top as Call, so it reads the result from this call's
                 // frame rather than wherever the top happens to be.
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (bool)ret_result;
             }
             finally
@@ -39,7 +39,7 @@ namespace UrhoSharedInterfaceDefinition
                 // Restoring the top in finally drops everything pushed for this call, even if
                 // Push, Call or Pop throws. Without it, every failed call would leave its
                 // arguments behind and the shared stack would keep growing.
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -51,19 +51,19 @@ namespace UrhoSharedInterfaceDefinition
         public static float StringUtils_ToFloat (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(source);
-                stack.Call(StringUtils_ToFloat_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToFloat_Import, top);
                 float ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (float)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -75,19 +75,19 @@ namespace UrhoSharedInterfaceDefinition
         public static double StringUtils_ToDouble (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(source);
-                stack.Call(StringUtils_ToDouble_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToDouble_Import, top);
                 double ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (double)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -99,7 +99,7 @@ namespace UrhoSharedInterfaceDefinition
         public static int StringUtils_ToInt (UTF8String source, int numberBase = 10)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
@@ -108,14 +108,14 @@ namespace UrhoSharedInterfaceDefinition
                 // so swapping these two lines would hand the host the base where it expects the
                 // text.
                 stack.Push(ref numberBase);
-                stack.Call(StringUtils_ToInt_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToInt_Import, top);
                 int ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (int)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -127,20 +127,20 @@ namespace UrhoSharedInterfaceDefinition
         public static uint StringUtils_ToUInt (UTF8String source, int numberBase = 10)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(source);
                 stack.Push(ref numberBase);
-                stack.Call(StringUtils_ToUInt_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToUInt_Import, top);
                 uint ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (uint)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -152,20 +152,20 @@ namespace UrhoSharedInterfaceDefinition
         public static long StringUtils_ToInt64 (UTF8String source, int numberBase = 10)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(source);
                 stack.Push(ref numberBase);
-                stack.Call(StringUtils_ToInt64_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToInt64_Import, top);
                 long ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (long)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -177,20 +177,20 @@ namespace UrhoSharedInterfaceDefinition
         public static ulong StringUtils_ToUInt64 (UTF8String source, int numberBase = 10)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(source);
                 stack.Push(ref numberBase);
-                stack.Call(StringUtils_ToUInt64_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToUInt64_Import, top);
                 ulong ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (ulong)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -202,19 +202,19 @@ namespace UrhoSharedInterfaceDefinition
         public static Color StringUtils_ToColor (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(source);
-                stack.Call(StringUtils_ToColor_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToColor_Import, top);
                 Color ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (Color)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -226,19 +226,19 @@ namespace UrhoSharedInterfaceDefinition
         public static IntRect StringUtils_ToIntRect (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(source);
-                stack.Call(StringUtils_ToIntRect_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToIntRect_Import, top);
                 IntRect ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (IntRect)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -246,19 +246,19 @@ namespace UrhoSharedInterfaceDefinition
         public static IntVector2 StringUtils_ToIntVector2 (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(source);
-                stack.Call(StringUtils_ToIntVector2_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToIntVector2_Import, top);
                 IntVector2 ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (IntVector2)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -266,19 +266,19 @@ namespace UrhoSharedInterfaceDefinition
         public static IntVector3 StringUtils_ToIntVector3 (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(source);
-                stack.Call(StringUtils_ToIntVector3_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToIntVector3_Import, top);
                 IntVector3 ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (IntVector3)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -290,19 +290,19 @@ namespace UrhoSharedInterfaceDefinition
         public static System.Numerics.Quaternion StringUtils_ToQuaternion (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(source);
-                stack.Call(StringUtils_ToQuaternion_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToQuaternion_Import, top);
                 System.Numerics.Quaternion ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (System.Numerics.Quaternion)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -310,19 +310,19 @@ namespace UrhoSharedInterfaceDefinition
         public static Rect StringUtils_ToRect (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(source);
-                stack.Call(StringUtils_ToRect_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToRect_Import, top);
                 Rect ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (Rect)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -330,19 +330,19 @@ namespace UrhoSharedInterfaceDefinition
         public static System.Numerics.Vector2 StringUtils_ToVector2 (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(source);
-                stack.Call(StringUtils_ToVector2_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToVector2_Import, top);
                 System.Numerics.Vector2 ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (System.Numerics.Vector2)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -350,19 +350,19 @@ namespace UrhoSharedInterfaceDefinition
         public static System.Numerics.Vector3 StringUtils_ToVector3 (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(source);
-                stack.Call(StringUtils_ToVector3_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToVector3_Import, top);
                 System.Numerics.Vector3 ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (System.Numerics.Vector3)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -374,7 +374,7 @@ namespace UrhoSharedInterfaceDefinition
         public static System.Numerics.Vector4 StringUtils_ToVector4 (UTF8String source, bool allowMissingCoords = default)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
@@ -382,14 +382,14 @@ namespace UrhoSharedInterfaceDefinition
                 // This flag is pushed by reference, the same way as the numeric arguments, while
                 // the source string uses the Push overload without ref.
                 stack.Push(ref allowMissingCoords);
-                stack.Call(StringUtils_ToVector4_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToVector4_Import, top);
                 System.Numerics.Vector4 ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (System.Numerics.Vector4)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -401,19 +401,19 @@ namespace UrhoSharedInterfaceDefinition
         public static Matrix3 StringUtils_ToMatrix3 (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(source);
-                stack.Call(StringUtils_ToMatrix3_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToMatrix3_Import, top);
                 Matrix3 ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (Matrix3)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -421,19 +421,19 @@ namespace UrhoSharedInterfaceDefinition
         public static Matrix3x4 StringUtils_ToMatrix3x4 (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(source);
-                stack.Call(StringUtils_ToMatrix3x4_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToMatrix3x4_Import, top);
                 Matrix3x4 ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (Matrix3x4)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -441,19 +441,19 @@ namespace UrhoSharedInterfaceDefinition
         public static Matrix4 StringUtils_ToMatrix4 (UTF8String source)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(source);
-                stack.Call(StringUtils_ToMatrix4_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToMatrix4_Import, top);
                 Matrix4 ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (Matrix4)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -465,21 +465,21 @@ namespace UrhoSharedInterfaceDefinition
         public static EngineCommon.UTF8String StringUtils_ToStringHex (uint value)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(ref value);
-                stack.Call(StringUtils_ToStringHex_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToStringHex_Import, top);
                 EngineCommon.UTF8String ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 // The string is popped before finally lowers the top, so the frame is still intact
                 // while it is read.
                 return ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -491,19 +491,19 @@ namespace UrhoSharedInterfaceDefinition
         public static EngineCommon.UTF8String StringUtils_GetFileSizeString (ulong memorySize)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(ref memorySize);
-                stack.Call(StringUtils_GetFileSizeString_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_GetFileSizeString_Import, top);
                 EngineCommon.UTF8String ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -515,19 +515,19 @@ namespace UrhoSharedInterfaceDefinition
         public static bool StringUtils_IsAlpha (uint value)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(ref value);
-                stack.Call(StringUtils_IsAlpha_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_IsAlpha_Import, top);
                 bool ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (bool)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -535,19 +535,19 @@ namespace UrhoSharedInterfaceDefinition
         public static bool StringUtils_IsDigit (uint value)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(ref value);
-                stack.Call(StringUtils_IsDigit_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_IsDigit_Import, top);
                 bool ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (bool)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -559,19 +559,19 @@ namespace UrhoSharedInterfaceDefinition
         public static uint StringUtils_ToUpper (uint value)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(ref value);
-                stack.Call(StringUtils_ToUpper_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToUpper_Import, top);
                 uint ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (uint)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -583,19 +583,19 @@ namespace UrhoSharedInterfaceDefinition
         public static uint StringUtils_ToLower (uint value)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(ref value);
-                stack.Call(StringUtils_ToLower_Import, callCachedTopOfStackPointer);
+                stack.Call(StringUtils_ToLower_Import, top);
                 uint ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (uint)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         

@@ -16,22 +16,22 @@ namespace UrhoSharedInterfaceDefinition
         public static uint Time_GetFrameNumber ()
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 // No arguments are pushed, but the saved top still gives Call and Pop a fixed
                 // frame start for the result.
-                stack.Call(Time_GetFrameNumber_Import, callCachedTopOfStackPointer);
+                stack.Call(Time_GetFrameNumber_Import, top);
                 uint ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (uint)ret_result;
             }
             finally
             {
                 // Resetting here keeps the shared stack balanced even when reading the result
                 // throws.
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -42,18 +42,18 @@ namespace UrhoSharedInterfaceDefinition
         public static float Time_GetTimeStep ()
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
-                stack.Call(Time_GetTimeStep_Import, callCachedTopOfStackPointer);
+                stack.Call(Time_GetTimeStep_Import, top);
                 float ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (float)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -61,18 +61,18 @@ namespace UrhoSharedInterfaceDefinition
         public static uint Time_GetTimerPeriod ()
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
-                stack.Call(Time_GetTimerPeriod_Import, callCachedTopOfStackPointer);
+                stack.Call(Time_GetTimerPeriod_Import, top);
                 uint ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (uint)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -84,18 +84,18 @@ namespace UrhoSharedInterfaceDefinition
         public static void Time_SetTimerPeriod (uint milliseconds)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 // The period is passed by reference into the frame, and the host reads it from the
                 // saved top.
                 stack.Push(ref milliseconds);
-                stack.Call(Time_SetTimerPeriod_Import, callCachedTopOfStackPointer);
+                stack.Call(Time_SetTimerPeriod_Import, top);
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -103,18 +103,18 @@ namespace UrhoSharedInterfaceDefinition
         public static float Time_GetElapsedTime ()
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
-                stack.Call(Time_GetElapsedTime_Import, callCachedTopOfStackPointer);
+                stack.Call(Time_GetElapsedTime_Import, top);
                 float ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (float)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -122,18 +122,18 @@ namespace UrhoSharedInterfaceDefinition
         public static float Time_GetFramesPerSecond ()
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
-                stack.Call(Time_GetFramesPerSecond_Import, callCachedTopOfStackPointer);
+                stack.Call(Time_GetFramesPerSecond_Import, top);
                 float ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (float)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -145,18 +145,18 @@ namespace UrhoSharedInterfaceDefinition
         public static uint Time_GetSystemTime ()
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
-                stack.Call(Time_GetSystemTime_Import, callCachedTopOfStackPointer);
+                stack.Call(Time_GetSystemTime_Import, top);
                 uint ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (uint)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -168,18 +168,18 @@ namespace UrhoSharedInterfaceDefinition
         public static double Time_GetHiresSystemTime ()
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
-                stack.Call(Time_GetHiresSystemTime_Import, callCachedTopOfStackPointer);
+                stack.Call(Time_GetHiresSystemTime_Import, top);
                 double ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (double)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -187,18 +187,18 @@ namespace UrhoSharedInterfaceDefinition
         public static ulong Time_GetHiresSystemTime2 ()
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
-                stack.Call(Time_GetHiresSystemTime2_Import, callCachedTopOfStackPointer);
+                stack.Call(Time_GetHiresSystemTime2_Import, top);
                 ulong ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (ulong)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -210,18 +210,18 @@ namespace UrhoSharedInterfaceDefinition
         public static uint Time_GetTimeSinceEpoch ()
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
-                stack.Call(Time_GetTimeSinceEpoch_Import, callCachedTopOfStackPointer);
+                stack.Call(Time_GetTimeSinceEpoch_Import, top);
                 uint ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (uint)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -229,18 +229,18 @@ namespace UrhoSharedInterfaceDefinition
         public static ulong Time_GetTimeSinceEpochMs ()
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
-                stack.Call(Time_GetTimeSinceEpochMs_Import, callCachedTopOfStackPointer);
+                stack.Call(Time_GetTimeSinceEpochMs_Import, top);
                 ulong ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return (ulong)ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -251,18 +251,18 @@ namespace UrhoSharedInterfaceDefinition
         public static EngineCommon.UTF8String Time_GetTimeStamp ()
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
-                stack.Call(Time_GetTimeStamp_Import, callCachedTopOfStackPointer);
+                stack.Call(Time_GetTimeStamp_Import, top);
                 EngineCommon.UTF8String ret_result = default;
-                stack.Pop(out ret_result, callCachedTopOfStackPointer);
+                stack.Pop(out ret_result, top);
                 return ret_result;
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         
@@ -274,16 +274,16 @@ namespace UrhoSharedInterfaceDefinition
         public static void Time_Sleep (uint milliseconds)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            int callCachedTopOfStackPointer = stack.Top;
+            int top = stack.Top;
             
             try
             {
                 stack.Push(ref milliseconds);
-                stack.Call(Time_Sleep_Import, callCachedTopOfStackPointer);
+                stack.Call(Time_Sleep_Import, top);
             }
             finally
             {
-                stack.Top = callCachedTopOfStackPointer;
+                stack.Top = top;
             }
         }
         

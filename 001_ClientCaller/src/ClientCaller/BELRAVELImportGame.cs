@@ -24,20 +24,20 @@ internal class BELRAVELImportGame
 
     public static void SimpleOut()
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
             // Call is given oldTop, the position before this call pushed anything. With no
             // arguments, Top still equals oldTop here.
-            scope.Call(SimpleOut_Import, oldTop);
+            stack.Call(SimpleOut_Import, oldTop);
         }
         finally
         {
             // Restoring Top in finally drops both the pushed arguments and any unread results,
             // even when Call or Pop throws. Without it the shared stack would grow with every
             // call.
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -46,18 +46,18 @@ internal class BELRAVELImportGame
 
     public static void SimpleInTest(int count)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
             // The value is pushed by ref, which is why the parameter is a local that can be
             // referenced rather than a constant.
-            scope.Push(ref count);
-            scope.Call(SimpleInTest_Import, oldTop);
+            stack.Push(ref count);
+            stack.Call(SimpleInTest_Import, oldTop);
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -67,18 +67,18 @@ internal class BELRAVELImportGame
 
     public static long game_session_id()
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Call(game_session_id_Import, oldTop);
+            stack.Call(game_session_id_Import, oldTop);
             long retVal_0 = 0;
-            scope.Pop(out retVal_0, oldTop);
+            stack.Pop(out retVal_0, oldTop);
             return retVal_0;
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -88,16 +88,16 @@ internal class BELRAVELImportGame
 
     public static void set_post_update_enabled(bool enabled)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Push(ref enabled);
-            scope.Call(set_post_update_enabled_Import, oldTop);
+            stack.Push(ref enabled);
+            stack.Call(set_post_update_enabled_Import, oldTop);
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -107,16 +107,16 @@ internal class BELRAVELImportGame
 
     public static void set_pre_render_update_enabled(bool enabled)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Push(ref enabled);
-            scope.Call(set_pre_render_update_enabled_Import, oldTop);
+            stack.Push(ref enabled);
+            stack.Call(set_pre_render_update_enabled_Import, oldTop);
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -126,21 +126,21 @@ internal class BELRAVELImportGame
 
     public static bool debug_overlay_set_mode(int mode)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Push(ref mode);
-            scope.Call(debug_overlay_set_mode_Import, oldTop);
+            stack.Push(ref mode);
+            stack.Call(debug_overlay_set_mode_Import, oldTop);
             // The initial false is overwritten by Pop. It is returned unchanged only if Pop leaves
             // it untouched.
             bool retVal_0 = false;
-            scope.Pop(out retVal_0, oldTop);
+            stack.Pop(out retVal_0, oldTop);
             return retVal_0;
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -150,16 +150,16 @@ internal class BELRAVELImportGame
 
     public static void send_ui_message(UTF8String message)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Push(message);
-            scope.Call(send_ui_message_Import, oldTop);
+            stack.Push(message);
+            stack.Call(send_ui_message_Import, oldTop);
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -169,16 +169,16 @@ internal class BELRAVELImportGame
 
     public static void control_move_to_direction(Vector3 dir)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Push(ref dir);
-            scope.Call(control_move_to_direction_Import, oldTop);
+            stack.Push(ref dir);
+            stack.Call(control_move_to_direction_Import, oldTop);
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -188,15 +188,15 @@ internal class BELRAVELImportGame
 
     public static void control_stop_move_to_direction()
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Call(control_stop_move_to_direction_Import, oldTop);
+            stack.Call(control_stop_move_to_direction_Import, oldTop);
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -210,24 +210,24 @@ internal class BELRAVELImportGame
         bool randomMap,
         bool asyncLoadingBlock)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
             // Arguments go in declaration order. The UTF8String values use the Push overload
             // without ref, and the bools follow them by ref.
-            scope.Push(sceneName);
-            scope.Push(templateSceneName);
-            scope.Push(ref randomMap);
-            scope.Push(ref asyncLoadingBlock);
-            scope.Call(load_client_scene_Import, oldTop);
+            stack.Push(sceneName);
+            stack.Push(templateSceneName);
+            stack.Push(ref randomMap);
+            stack.Push(ref asyncLoadingBlock);
+            stack.Call(load_client_scene_Import, oldTop);
             bool retVal_0 = false;
-            scope.Pop(out retVal_0, oldTop);
+            stack.Pop(out retVal_0, oldTop);
             return retVal_0;
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -241,21 +241,21 @@ internal class BELRAVELImportGame
         bool randomMap,
         bool asyncLoadingBlock)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
             // sceneName is pushed before the three flags. The flags keep the order cacheShadowMap,
             // randomMap, asyncLoadingBlock.
-            scope.Push(sceneName);
-            scope.Push(ref cacheShadowMap);
-            scope.Push(ref randomMap);
-            scope.Push(ref asyncLoadingBlock);
-            scope.Call(load_map_to_cache_Import, oldTop);
+            stack.Push(sceneName);
+            stack.Push(ref cacheShadowMap);
+            stack.Push(ref randomMap);
+            stack.Push(ref asyncLoadingBlock);
+            stack.Call(load_map_to_cache_Import, oldTop);
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -267,19 +267,19 @@ internal class BELRAVELImportGame
         UTF8String sceneName,
         int asyncLoadingMode)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
             // The scene name comes first and the mode int follows it. The mode value is not
             // checked here.
-            scope.Push(sceneName);
-            scope.Push(ref asyncLoadingMode);
-            scope.Call(set_cache_map_async_loading_mode_Import, oldTop);
+            stack.Push(sceneName);
+            stack.Push(ref asyncLoadingMode);
+            stack.Call(set_cache_map_async_loading_mode_Import, oldTop);
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -289,16 +289,16 @@ internal class BELRAVELImportGame
 
     public static void purge_map_from_cache(UTF8String sceneName)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Push(sceneName);
-            scope.Call(purge_map_from_cache_Import, oldTop);
+            stack.Push(sceneName);
+            stack.Call(purge_map_from_cache_Import, oldTop);
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -308,19 +308,19 @@ internal class BELRAVELImportGame
 
     public static float get_ground_z(ScenePoint point)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Push(ref point);
-            scope.Call(get_ground_z_Import, oldTop);
+            stack.Push(ref point);
+            stack.Call(get_ground_z_Import, oldTop);
             float retVal_0 = 0;
-            scope.Pop(out retVal_0, oldTop);
+            stack.Pop(out retVal_0, oldTop);
             return retVal_0;
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -330,22 +330,22 @@ internal class BELRAVELImportGame
 
     public static uint get_collision_flag(ScenePoint point, bool checkBuilding = false)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Push(ref point);
+            stack.Push(ref point);
             // checkBuilding is pushed even when it is left at its default of false, so the host
             // always receives the point and then the flag.
-            scope.Push(ref checkBuilding);
-            scope.Call(get_collision_flag_Import, oldTop);
+            stack.Push(ref checkBuilding);
+            stack.Call(get_collision_flag_Import, oldTop);
             uint retVal_0 = 0;
-            scope.Pop(out retVal_0, oldTop);
+            stack.Pop(out retVal_0, oldTop);
             return retVal_0;
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -356,24 +356,24 @@ internal class BELRAVELImportGame
     [return: WasmCppReturn(CppReturnKind.Ptr)]
     public static (UTF8String, bool) get_game_attribute(UTF8String key)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Push(key);
-            scope.Call(get_game_attribute_Import, oldTop);
+            stack.Push(key);
+            stack.Call(get_game_attribute_Import, oldTop);
             bool retVal_1 = false;
-            scope.Pop(out retVal_1, oldTop);
+            stack.Pop(out retVal_1, oldTop);
             UTF8String retVal_0 = new UTF8String();
             // The string is read only after the bool, even though it comes first in the returned
             // tuple. Results are always taken from the last one back to the first, so swapping
             // these two Pops would give each value the wrong type and slot.
-            scope.Pop(out retVal_0, oldTop);
+            stack.Pop(out retVal_0, oldTop);
             return (retVal_0, retVal_1);
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -383,22 +383,22 @@ internal class BELRAVELImportGame
 
     public static (bool, Vector2) world_to_screen(Vector3 worldPos)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Push(ref worldPos);
-            scope.Call(world_to_screen_Import, oldTop);
+            stack.Push(ref worldPos);
+            stack.Call(world_to_screen_Import, oldTop);
             Vector2 retVal_1 = new Vector2();
             // Results are read in reverse tuple order, so the vector is popped before the flag.
-            scope.Pop(out retVal_1, oldTop);
+            stack.Pop(out retVal_1, oldTop);
             bool retVal_0 = false;
-            scope.Pop(out retVal_0, oldTop);
+            stack.Pop(out retVal_0, oldTop);
             return (retVal_0, retVal_1);
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -408,26 +408,26 @@ internal class BELRAVELImportGame
 
     public static (bool, Vector3, Vector3) screen_to_landscape(Vector2 screenPos)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Push(ref screenPos);
-            scope.Call(screen_to_landscape_Import, oldTop);
+            stack.Push(ref screenPos);
+            stack.Call(screen_to_landscape_Import, oldTop);
             Vector3 retVal_2 = new Vector3();
             // Three results come back and are read last to first: the second vector, then the
             // first vector, then the flag. Keep this order, because each Pop takes the next value
             // off the shared stack.
-            scope.Pop(out retVal_2, oldTop);
+            stack.Pop(out retVal_2, oldTop);
             Vector3 retVal_1 = new Vector3();
-            scope.Pop(out retVal_1, oldTop);
+            stack.Pop(out retVal_1, oldTop);
             bool retVal_0 = false;
-            scope.Pop(out retVal_0, oldTop);
+            stack.Pop(out retVal_0, oldTop);
             return (retVal_0, retVal_1, retVal_2);
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -441,22 +441,22 @@ internal class BELRAVELImportGame
     /// </summary>
     public static (bool, Vector3) screen_to_xy(Vector2 screenPos, float z)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Push(ref screenPos);
-            scope.Push(ref z);
-            scope.Call(screen_to_xy_Import, oldTop);
+            stack.Push(ref screenPos);
+            stack.Push(ref z);
+            stack.Call(screen_to_xy_Import, oldTop);
             Vector3 retVal_1 = new Vector3();
-            scope.Pop(out retVal_1, oldTop);
+            stack.Pop(out retVal_1, oldTop);
             bool retVal_0 = false;
-            scope.Pop(out retVal_0, oldTop);
+            stack.Pop(out retVal_0, oldTop);
             return (retVal_0, retVal_1);
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -466,22 +466,22 @@ internal class BELRAVELImportGame
 
     public static (bool, Vector3) screen_to_yz(Vector2 screenPos, float x)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Push(ref screenPos);
-            scope.Push(ref x);
-            scope.Call(screen_to_yz_Import, oldTop);
+            stack.Push(ref screenPos);
+            stack.Push(ref x);
+            stack.Call(screen_to_yz_Import, oldTop);
             Vector3 retVal_1 = new Vector3();
-            scope.Pop(out retVal_1, oldTop);
+            stack.Pop(out retVal_1, oldTop);
             bool retVal_0 = false;
-            scope.Pop(out retVal_0, oldTop);
+            stack.Pop(out retVal_0, oldTop);
             return (retVal_0, retVal_1);
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -491,22 +491,22 @@ internal class BELRAVELImportGame
 
     public static (bool, Vector3) screen_to_xz(Vector2 screenPos, float y)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Push(ref screenPos);
-            scope.Push(ref y);
-            scope.Call(screen_to_xz_Import, oldTop);
+            stack.Push(ref screenPos);
+            stack.Push(ref y);
+            stack.Call(screen_to_xz_Import, oldTop);
             Vector3 retVal_1 = new Vector3();
-            scope.Pop(out retVal_1, oldTop);
+            stack.Pop(out retVal_1, oldTop);
             bool retVal_0 = false;
-            scope.Pop(out retVal_0, oldTop);
+            stack.Pop(out retVal_0, oldTop);
             return (retVal_0, retVal_1);
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -516,18 +516,18 @@ internal class BELRAVELImportGame
 
     public static bool game_is_editor_debug()
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Call(game_is_editor_debug_Import, oldTop);
+            stack.Call(game_is_editor_debug_Import, oldTop);
             bool retVal_0 = false;
-            scope.Pop(out retVal_0, oldTop);
+            stack.Pop(out retVal_0, oldTop);
             return retVal_0;
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 
@@ -550,30 +550,30 @@ internal class BELRAVELImportGame
         float rayLength,
         int queryLevel)
     {
-        var scope = UnmanagedMemoryStack.Instance;
-        var oldTop = scope.Top;
+        var stack = UnmanagedMemoryStack.Instance;
+        var oldTop = stack.Top;
         try
         {
-            scope.Push(ref origin);
-            scope.Push(ref direction);
-            scope.Push(ref rayLength);
+            stack.Push(ref origin);
+            stack.Push(ref direction);
+            stack.Push(ref rayLength);
             // queryLevel is passed as a raw int with no range check here. Any value, including
             // ones outside RayQueryLevel, reaches the host unchanged.
-            scope.Push(ref queryLevel);
-            scope.Call(raycast_Import, oldTop);
+            stack.Push(ref queryLevel);
+            stack.Call(raycast_Import, oldTop);
             Vector3 retVal_2 = new Vector3();
             // Same reverse read as screen_to_landscape: the second vector first and the flag last.
             // Reordering these Pops would mix up the returned tuple.
-            scope.Pop(out retVal_2, oldTop);
+            stack.Pop(out retVal_2, oldTop);
             Vector3 retVal_1 = new Vector3();
-            scope.Pop(out retVal_1, oldTop);
+            stack.Pop(out retVal_1, oldTop);
             bool retVal_0 = false;
-            scope.Pop(out retVal_0, oldTop);
+            stack.Pop(out retVal_0, oldTop);
             return (retVal_0, retVal_1, retVal_2);
         }
         finally
         {
-            scope.Top = oldTop;
+            stack.Top = oldTop;
         }
     }
 }

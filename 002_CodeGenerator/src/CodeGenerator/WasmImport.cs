@@ -148,9 +148,9 @@ internal class WasmCppFieldAttribute : Attribute
     /// <summary>
     /// Sets only the read mode; CppFieldName stays null.
     /// </summary>
-    public WasmCppFieldAttribute(CppFieldRead convertType)
+    public WasmCppFieldAttribute(CppFieldRead readMode)
     {
-        CppFieldReadMode = convertType;
+        CppFieldReadMode = readMode;
     }
 
     /// <summary>

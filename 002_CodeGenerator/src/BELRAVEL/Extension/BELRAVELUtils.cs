@@ -42,10 +42,10 @@ public class BELRAVELUtils
     {
         // The id's four bytes, little-endian on wasm and x86, become the name; e.g. 0x64636261
         // gives "abcd".
-        ReadOnlySpan<byte> anyName = stackalloc byte[sizeof(Int32)];
-        fixed (byte* bytes = &anyName.GetPinnableReference())
+        ReadOnlySpan<byte> name = stackalloc byte[sizeof(Int32)];
+        fixed (byte* bytes = &name.GetPinnableReference())
             *(Int32*)bytes = (Int32)id;
-        return anyName;
+        return name;
     }
     public static UTF8String link_id_to_name(Int32 id) => link_id_to_name((UInt32)id);
 

@@ -179,7 +179,7 @@ internal unsafe partial class UnmanagedMemoryStack : IDisposable
         }
 
         // Byte count, not element count; e.g. three ints give 12.
-        int ByteCount = span.Length * sizeof(T);
+        int byteCount = span.Length * sizeof(T);
 
         // 存储指向数据的指针
         fixed (T* ptr = &span.GetPinnableReference())
@@ -190,7 +190,7 @@ internal unsafe partial class UnmanagedMemoryStack : IDisposable
         info_->top_ += sizeof(ulong);
 
         // 存储数据大小
-        (*(int*)(bottomPtr_ + info_->top_)) = ByteCount;
+        (*(int*)(bottomPtr_ + info_->top_)) = byteCount;
         info_->top_ += sizeof(uint);
     }
 
@@ -241,8 +241,8 @@ internal unsafe partial class UnmanagedMemoryStack : IDisposable
     {
         // The data goes first and the encoding byte last, so Pop reads the encoding first.
         Push<byte>(str.AsSpan());
-        byte a = 1;
-        Push(a);
+        byte encodingWidth = 1;
+        Push(encodingWidth);
     }
     public void Pop(out EngineCommon.UTF8String str, int bottom = 0)
     {
@@ -316,8 +316,8 @@ internal unsafe partial class UnmanagedMemoryStack : IDisposable
     public void Push(string str)
     {
         Push<char>(str.AsSpan());
-        byte a = 2;
-        Push(a);
+        byte encodingWidth = 2;
+        Push(encodingWidth);
     }
     public void Pop(out string str, int bottom = 0)
     {

@@ -18,14 +18,14 @@ public class InputGuiPlatformEventTests
         WasmCommonEvents.OnKeyDownDelegate key = (k, b, q, r) => got.Add($"key {k} {b} {q} {r}");
         WasmCommonEvents.OnMouseDownUpMoveDelegate down = (b, bs, q) => got.Add($"down {b} {bs} {q}");
         WasmCommonEvents.OnMouseWheelDelegate wheel = (w, b, q) => got.Add($"wheel {w} {b} {q}");
-        WasmCommonEvents.OnOnOrientationChangedDelegate turn = o => got.Add($"turn {o}");
-        WasmCommonEvents.OnOnScreenResolutionChangedDelegate size = (w, h) => got.Add($"size {w}x{h}");
+        WasmCommonEvents.OnOrientationChangedDelegate turn = o => got.Add($"turn {o}");
+        WasmCommonEvents.OnScreenResolutionChangedDelegate size = (w, h) => got.Add($"size {w}x{h}");
         Action init = () => got.Add($"authoring {WasmCommonEvents.IsUIAuthoringRuntime}");
         WasmCommonEvents.OnKeyDown += key;
         WasmCommonEvents.OnMouseDown += down;
         WasmCommonEvents.OnMouseWheel += wheel;
-        WasmCommonEvents.OnOnOrientationChanged += turn;
-        WasmCommonEvents.OnOnScreenResolutionChanged += size;
+        WasmCommonEvents.OnOrientationChanged += turn;
+        WasmCommonEvents.OnScreenResolutionChanged += size;
         WasmCommonEvents.OnUIAuthoringRuntimeInitialize += init;
         try
         {
@@ -41,8 +41,8 @@ public class InputGuiPlatformEventTests
             WasmCommonEvents.OnKeyDown -= key;
             WasmCommonEvents.OnMouseDown -= down;
             WasmCommonEvents.OnMouseWheel -= wheel;
-            WasmCommonEvents.OnOnOrientationChanged -= turn;
-            WasmCommonEvents.OnOnScreenResolutionChanged -= size;
+            WasmCommonEvents.OnOrientationChanged -= turn;
+            WasmCommonEvents.OnScreenResolutionChanged -= size;
             WasmCommonEvents.OnUIAuthoringRuntimeInitialize -= init;
         }
         Assert.Equal(["key 65 1 2 True", "down 3 4 5", "wheel -2 6 7", "turn Portrait", "size 1920x1080", "authoring True"], got);

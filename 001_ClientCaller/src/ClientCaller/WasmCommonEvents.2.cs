@@ -15,11 +15,11 @@ internal class WasmCommonEvents
 
     public static bool IsUIAuthoringRuntime { get; private set; } = false;
 
-    public delegate void OnOnScreenResolutionChangedDelegate(int width, int height);
-    public static event OnOnScreenResolutionChangedDelegate? OnOnScreenResolutionChanged;
+    public delegate void OnScreenResolutionChangedDelegate(int width, int height);
+    public static event OnScreenResolutionChangedDelegate? OnScreenResolutionChanged;
 
-    public delegate void OnOnOrientationChangedDelegate(BELRAVELImportCommon.ScreenOrientation orientation);
-    public static event OnOnOrientationChangedDelegate? OnOnOrientationChanged;
+    public delegate void OnOrientationChangedDelegate(BELRAVELImportCommon.ScreenOrientation orientation);
+    public static event OnOrientationChangedDelegate? OnOrientationChanged;
 
     public delegate void OnKeyDownDelegate(int key, int buttons, int qualifiers, bool repeat);
     public static event OnKeyDownDelegate? OnKeyDown;
@@ -47,7 +47,7 @@ internal class WasmCommonEvents
     /// <param name="height">The height of the screen resolution</param>
     public static void on_screen_resolution_changed(int width, int height)
     {
-        OnOnScreenResolutionChanged?.Invoke(width, height);
+        OnScreenResolutionChanged?.Invoke(width, height);
     }
 
     /// <summary>
@@ -60,7 +60,7 @@ internal class WasmCommonEvents
     {
         // The int is cast without a range check, so a value outside the enum reaches subscribers
         // unchanged.
-        OnOnOrientationChanged?.Invoke((BELRAVELImportCommon.ScreenOrientation)screenOrientation);
+        OnOrientationChanged?.Invoke((BELRAVELImportCommon.ScreenOrientation)screenOrientation);
     }
 
     /// <summary>

@@ -23,13 +23,13 @@ internal class WasmCommonEvents
     
     public static void on_screen_resolution_changed(int width, int height)
     {
-        OnOnScreenResolutionChanged?.Invoke(width, height);
+        OnScreenResolutionChanged?.Invoke(width, height);
     }
 
     public static void on_orientation_changed(int screenOrientation)
     {
         // The cast does no range check, so undefined values reach handlers unchanged.
-        OnOnOrientationChanged?.Invoke((BELRAVELImportCommon.ScreenOrientation)screenOrientation);
+        OnOrientationChanged?.Invoke((BELRAVELImportCommon.ScreenOrientation)screenOrientation);
     }
 
     public static void on_key_down(int key, int buttons, int qualifiers, bool repeat)
@@ -67,11 +67,11 @@ internal class WasmCommonEvents
         // Any stops at the first handler that returns true, so later handlers are skipped. A
         // throwing handler is logged and counts as handled. With no subscribers the result is
         // false.
-        return OnUnhandledPointerWheelChanged?.GetInvocationList().Cast<OnUnhandledPointerWheelChangedDelegate>().Any(nc =>
+        return OnUnhandledPointerWheelChanged?.GetInvocationList().Cast<OnUnhandledPointerWheelChangedDelegate>().Any(handler =>
         {
             try
             {
-                return nc.Invoke(deltaX, deltaY, screenX, screenY, buttons, qualifiers);
+                return handler.Invoke(deltaX, deltaY, screenX, screenY, buttons, qualifiers);
             }
             catch (Exception error)
             {
@@ -213,11 +213,11 @@ internal class WasmCommonEvents
         BELRAVELImportCommon.runtime_mcp_response(requestId, response.ToJsonString());
     }
     
-    public delegate void OnOnScreenResolutionChangedDelegate(int width, int height);
-    public static event OnOnScreenResolutionChangedDelegate? OnOnScreenResolutionChanged;
+    public delegate void OnScreenResolutionChangedDelegate(int width, int height);
+    public static event OnScreenResolutionChangedDelegate? OnScreenResolutionChanged;
     
-    public delegate void OnOnOrientationChangedDelegate(BELRAVELImportCommon.ScreenOrientation orientation);
-    public static event OnOnOrientationChangedDelegate? OnOnOrientationChanged;
+    public delegate void OnOrientationChangedDelegate(BELRAVELImportCommon.ScreenOrientation orientation);
+    public static event OnOrientationChangedDelegate? OnOrientationChanged;
     
     public delegate void OnKeyDownDelegate(int key, int buttons, int qualifiers, bool repeat);
     public static event OnKeyDownDelegate? OnKeyDown;

@@ -140,15 +140,15 @@ namespace ClientCaller
         {
             // The cast to int keeps the bits of the uint, so hashes above int.MaxValue become
             // negative. Load start and load end use the same cast, so their values match.
-            uint h = sceneName.get_hash();
-            clientGame.OnSceneHashLoadStartReceived((int)h);
+            uint sceneHash = sceneName.get_hash();
+            clientGame.OnSceneHashLoadStartReceived((int)sceneHash);
         }
 
         [CodeGenerator.WasmExport]
         public static void on_load_scene_over(EngineCommon.UTF8String sceneName, bool succeeded)
         {
-            uint h = sceneName.get_hash();
-            clientGame.OnSceneHashLoadEndReceived((int)h, succeeded);
+            uint sceneHash = sceneName.get_hash();
+            clientGame.OnSceneHashLoadEndReceived((int)sceneHash, succeeded);
         }
         
 

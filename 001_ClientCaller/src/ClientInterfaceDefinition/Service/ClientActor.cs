@@ -565,8 +565,8 @@ public class ClientActor : ClientCoreActor, IViewActor
     {
         // The hash bits are reinterpreted as uint, e.g. -1 becomes 4294967295. Unlike
         // PlayAnimation, only a positive id counts as success.
-        var animId = BELRAVELImportActor.actor_play_advanced_anim(ActorId, (uint)seqConfigHash, triggerEvents, speed);
-        return animId > 0 ? new ClientAnimationSequence(ActorId, animId) : null;
+        var seqIdLocal = BELRAVELImportActor.actor_play_advanced_anim(ActorId, (uint)seqConfigHash, triggerEvents, speed);
+        return seqIdLocal > 0 ? new ClientAnimationSequence(ActorId, seqIdLocal) : null;
     }
 
     public bool RegisterBoneChain(int chainId, IEnumerable<IViewAsyncActor.ModelBoneWeight> modelBoneWeights)

@@ -145,9 +145,9 @@ public class ClientAnimation : IViewAnimation
     /// </summary>
     internal static void InvalidateActor(int actorId)
     {
-        if (!_animations.Remove(actorId, out var val))
+        if (!_animations.Remove(actorId, out var actorAnimations))
             return;
-        foreach (ClientAnimation animation in val.Values)
+        foreach (ClientAnimation animation in actorAnimations.Values)
         {
             animation._invalidated = true;
             animation.TimedEventTriggered = null;

@@ -284,7 +284,7 @@ public class ClientAsyncActor : IViewAsyncActorController, IViewAsyncActor
         else
             
         {
-            ClientCaller.ModelAnimationPlayParamsWasm gameparam = new ClientCaller.ModelAnimationPlayParamsWasm()
+            ClientCaller.ModelAnimationPlayParamsWasm playParams = new ClientCaller.ModelAnimationPlayParamsWasm()
             {
                 logic_layer = (int)param.LogicLayer,
                 loop = param.IsLooping,
@@ -294,7 +294,7 @@ public class ClientAsyncActor : IViewAsyncActorController, IViewAsyncActor
                 start_offset = (float)param.StartOffset.TotalSeconds,
                 body_part = (int)param.BodyPart,
             };
-            id = ClientCaller.BELRAVELImportActor.actor_play_anim_params(ActorId, true, animationName, gameparam);
+            id = ClientCaller.BELRAVELImportActor.actor_play_anim_params(ActorId, true, animationName, playParams);
         }
         // An id of 0 means the play failed. Any other id must not already be registered for this
         // actor, or the constructor throws.
@@ -303,7 +303,7 @@ public class ClientAsyncActor : IViewAsyncActorController, IViewAsyncActor
 
     public IViewAnimation? PlayAnimationBracket(AnimationBracketPlayParam param)
     {
-        ClientCaller.ModelActorBracketAnimPlayParamsWasm gameparam = new ClientCaller.ModelActorBracketAnimPlayParamsWasm()
+        ClientCaller.ModelActorBracketAnimPlayParamsWasm playParams = new ClientCaller.ModelActorBracketAnimPlayParamsWasm()
         {
             logic_layer = (int)param.LogicLayer,
             priority = param.Priority,
@@ -314,7 +314,7 @@ public class ClientAsyncActor : IViewAsyncActorController, IViewAsyncActor
             kill_on_finish = param.KillOnFinish,
             from_stand = param.SkipBirthAnimation,
         };
-        var id = ClientCaller.BELRAVELImportActor.actor_play_anim_bracket_params(ActorId, true, gameparam);
+        var id = ClientCaller.BELRAVELImportActor.actor_play_anim_bracket_params(ActorId, true, playParams);
         return id == 0 ? null : new ClientAnimation(ActorId, id);
     }
 

@@ -23,8 +23,8 @@ namespace ClientInterfaceDefinition.Service
             // true, so a level missing from the map counts as enabled.
             return logLevel != LogLevel.None
                 && (_logLevelDisabled == null
-                    || !_logLevelDisabled.TryGetValue(logLevel, out var bDis)
-                    || !bDis);
+                    || !_logLevelDisabled.TryGetValue(logLevel, out var disabled)
+                    || !disabled);
         }
 
         /// <summary>

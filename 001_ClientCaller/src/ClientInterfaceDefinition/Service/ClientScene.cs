@@ -94,8 +94,8 @@ public class ClientScene : EngineInterface.GoInterface.IViewScene
         }
         // facing is in degrees and becomes the unit direction (cos, sin). For example, 90 gives
         // about (0, 1). centralAngle is passed on in degrees without conversion.
-        const float d1 = MathF.PI / 180.0f;
-        var tempAngle = d1 * facing;
+        const float degreesToRadians = MathF.PI / 180.0f;
+        var facingRadians = degreesToRadians * facing;
         var param = new ClientCaller.SectorSelectorPODParams
         {
             point = new ()
@@ -107,8 +107,8 @@ public class ClientScene : EngineInterface.GoInterface.IViewScene
             },
             radius = radius,
             degree = centralAngle,
-            faceX = (float)Math.Cos(tempAngle),
-            faceY = (float)Math.Sin(tempAngle),
+            faceX = (float)Math.Cos(facingRadians),
+            faceY = (float)Math.Sin(facingRadians),
         };
         return ClientCaller.BELRAVELImportActor.sector_selector(param, "");
     }
@@ -120,8 +120,8 @@ public class ClientScene : EngineInterface.GoInterface.IViewScene
             ClientGame.LogTest(4, "Try to search in another scene!");
             return null;
         }
-        const float d1 = MathF.PI / 180.0f;
-        var tempAngle = d1 * facing;
+        const float degreesToRadians = MathF.PI / 180.0f;
+        var facingRadians = degreesToRadians * facing;
         // size.X is sent as the width and size.Y as the length.
         var param = new ClientCaller.LineSelectorPODParams
         {
@@ -134,8 +134,8 @@ public class ClientScene : EngineInterface.GoInterface.IViewScene
             },
             width = size.X,
             length = size.Y,
-            faceX = (float)Math.Cos(tempAngle),
-            faceY = (float)Math.Sin(tempAngle),
+            faceX = (float)Math.Cos(facingRadians),
+            faceY = (float)Math.Sin(facingRadians),
         };
         return ClientCaller.BELRAVELImportActor.line_selector(param, "");
     }

@@ -35,9 +35,9 @@ public class ClientCoreActor : ICoreActor
     /// <summary>
     /// 修改单位的控制权。
     /// </summary>
-    public bool ChangeOwner(int PlayerId)
+    public bool ChangeOwner(int newPlayerId)
     {
-        return ClientCaller.BELRAVELImportActor.actor_set_owner(ActorId, PlayerId);
+        return ClientCaller.BELRAVELImportActor.actor_set_owner(ActorId, newPlayerId);
     }
 
     /// <summary>

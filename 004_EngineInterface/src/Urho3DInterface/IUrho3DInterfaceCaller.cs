@@ -137,25 +137,25 @@ public interface IUrho3DInterfaceCaller
     /// Each Register method stores a native callback pointer on the script component. The callback
     /// must stay valid for as long as the component can invoke it.
     /// </summary>
-    void ScriptComponentRegisterFuncStart(NativePtr scriptSomponent, NativePtr callback);
+    void ScriptComponentRegisterFuncStart(NativePtr scriptComponent, NativePtr callback);
 
-    void ScriptComponentRegisterFuncDelayedStart(NativePtr scriptSomponent, NativePtr callback);
+    void ScriptComponentRegisterFuncDelayedStart(NativePtr scriptComponent, NativePtr callback);
 
-    void ScriptComponentRegisterFuncStop(NativePtr scriptSomponent, NativePtr callback);
+    void ScriptComponentRegisterFuncStop(NativePtr scriptComponent, NativePtr callback);
 
-    void ScriptComponentRegisterFuncUpdate(NativePtr scriptSomponent, NativePtr callback);
+    void ScriptComponentRegisterFuncUpdate(NativePtr scriptComponent, NativePtr callback);
 
-    void ScriptComponentRegisterFuncPostUpdate(NativePtr scriptSomponent, NativePtr callback);
+    void ScriptComponentRegisterFuncPostUpdate(NativePtr scriptComponent, NativePtr callback);
 
-    void ScriptComponentRegisterFuncFixedUpdate(NativePtr scriptSomponent, NativePtr callback);
+    void ScriptComponentRegisterFuncFixedUpdate(NativePtr scriptComponent, NativePtr callback);
 
-    void ScriptComponentRegisterFuncFixedPostUpdate(NativePtr scriptSomponent, NativePtr callback);
+    void ScriptComponentRegisterFuncFixedPostUpdate(NativePtr scriptComponent, NativePtr callback);
 
-    void ScriptComponentRegisterFuncTriggerEnter(NativePtr scriptSomponent, NativePtr callback);
+    void ScriptComponentRegisterFuncTriggerEnter(NativePtr scriptComponent, NativePtr callback);
 
-    void ScriptComponentRegisterFuncTriggerStay(NativePtr scriptSomponent, NativePtr callback);
+    void ScriptComponentRegisterFuncTriggerStay(NativePtr scriptComponent, NativePtr callback);
 
-    void ScriptComponentRegisterFuncTriggerExit(NativePtr scriptSomponent, NativePtr callback);
+    void ScriptComponentRegisterFuncTriggerExit(NativePtr scriptComponent, NativePtr callback);
 
 
     void RigidBodyApplyForce(NativePtr rigidBody, System.Numerics.Vector3 force);
@@ -386,7 +386,7 @@ public interface IUrho3DInterfaceCaller
     /// These two overloads differ only in the query volume, a sphere given by origin and radius
     /// versus a box given by aabbMin and aabbMax.
     /// </summary>
-    NativePtr[] PhysicsWorldGetRigidBodies(NativePtr physicsWorld, System.Numerics.Vector3 origion, float radius, uint collisionMask);
+    NativePtr[] PhysicsWorldGetRigidBodies(NativePtr physicsWorld, System.Numerics.Vector3 origin, float radius, uint collisionMask);
 
     NativePtr[] PhysicsWorldGetRigidBodies(NativePtr physicsWorld, System.Numerics.Vector3 aabbMin, System.Numerics.Vector3 aabbMax, uint collisionMask);
 

@@ -336,54 +336,54 @@ namespace ClientInterfaceDefinition.PhysicsGame
         /// Whatever the pointer refers to must stay valid for as long as the component can invoke
         /// it.
         /// </summary>
-        public void ScriptComponentRegisterFuncStart(NativePtr scriptSomponent, NativePtr callback)
+        public void ScriptComponentRegisterFuncStart(NativePtr scriptComponent, NativePtr callback)
         {
-            BELRAVELImportEngine.script_component_register_func_start(scriptSomponent, callback);
+            BELRAVELImportEngine.script_component_register_func_start(scriptComponent, callback);
         }
 
-        public void ScriptComponentRegisterFuncDelayedStart(NativePtr scriptSomponent, NativePtr callback)
+        public void ScriptComponentRegisterFuncDelayedStart(NativePtr scriptComponent, NativePtr callback)
         {
-            BELRAVELImportEngine.script_component_register_func_delayed_start(scriptSomponent, callback);
+            BELRAVELImportEngine.script_component_register_func_delayed_start(scriptComponent, callback);
         }
 
-        public void ScriptComponentRegisterFuncStop(NativePtr scriptSomponent, NativePtr callback)
+        public void ScriptComponentRegisterFuncStop(NativePtr scriptComponent, NativePtr callback)
         {
-            BELRAVELImportEngine.script_component_register_func_stop(scriptSomponent, callback);
+            BELRAVELImportEngine.script_component_register_func_stop(scriptComponent, callback);
         }
 
-        public void ScriptComponentRegisterFuncUpdate(NativePtr scriptSomponent, NativePtr callback)
+        public void ScriptComponentRegisterFuncUpdate(NativePtr scriptComponent, NativePtr callback)
         {
-            BELRAVELImportEngine.script_component_register_func_update(scriptSomponent, callback);
+            BELRAVELImportEngine.script_component_register_func_update(scriptComponent, callback);
         }
 
-        public void ScriptComponentRegisterFuncPostUpdate(NativePtr scriptSomponent, NativePtr callback)
+        public void ScriptComponentRegisterFuncPostUpdate(NativePtr scriptComponent, NativePtr callback)
         {
-            BELRAVELImportEngine.script_component_register_func_post_update(scriptSomponent, callback);
+            BELRAVELImportEngine.script_component_register_func_post_update(scriptComponent, callback);
         }
 
-        public void ScriptComponentRegisterFuncFixedUpdate(NativePtr scriptSomponent, NativePtr callback)
+        public void ScriptComponentRegisterFuncFixedUpdate(NativePtr scriptComponent, NativePtr callback)
         {
-            BELRAVELImportEngine.script_component_register_func_fixed_update(scriptSomponent, callback);
+            BELRAVELImportEngine.script_component_register_func_fixed_update(scriptComponent, callback);
         }
 
-        public void ScriptComponentRegisterFuncFixedPostUpdate(NativePtr scriptSomponent, NativePtr callback)
+        public void ScriptComponentRegisterFuncFixedPostUpdate(NativePtr scriptComponent, NativePtr callback)
         {
-            BELRAVELImportEngine.script_component_register_func_fixed_post_update(scriptSomponent, callback);
+            BELRAVELImportEngine.script_component_register_func_fixed_post_update(scriptComponent, callback);
         }
 
-        public void ScriptComponentRegisterFuncTriggerEnter(NativePtr scriptSomponent, NativePtr callback)
+        public void ScriptComponentRegisterFuncTriggerEnter(NativePtr scriptComponent, NativePtr callback)
         {
-            BELRAVELImportEngine.script_component_register_func_trigger_enter(scriptSomponent, callback);
+            BELRAVELImportEngine.script_component_register_func_trigger_enter(scriptComponent, callback);
         }
 
-        public void ScriptComponentRegisterFuncTriggerStay(NativePtr scriptSomponent, NativePtr callback)
+        public void ScriptComponentRegisterFuncTriggerStay(NativePtr scriptComponent, NativePtr callback)
         {
-            BELRAVELImportEngine.script_component_register_func_trigger_stay(scriptSomponent, callback);
+            BELRAVELImportEngine.script_component_register_func_trigger_stay(scriptComponent, callback);
         }
 
-        public void ScriptComponentRegisterFuncTriggerExit(NativePtr scriptSomponent, NativePtr callback)
+        public void ScriptComponentRegisterFuncTriggerExit(NativePtr scriptComponent, NativePtr callback)
         {
-            BELRAVELImportEngine.script_component_register_func_trigger_exit(scriptSomponent, callback);
+            BELRAVELImportEngine.script_component_register_func_trigger_exit(scriptComponent, callback);
         }
 
         /// <summary>
@@ -926,11 +926,11 @@ namespace ClientInterfaceDefinition.PhysicsGame
         }
 
         /// <summary>
-        /// Query by a sphere around origion. A null native result becomes an empty array.
+        /// Query by a sphere around origin. A null native result becomes an empty array.
         /// </summary>
-        public NativePtr[] PhysicsWorldGetRigidBodies(NativePtr physicsWorld, Vector3 origion, float radius, uint collisionMask)
+        public NativePtr[] PhysicsWorldGetRigidBodies(NativePtr physicsWorld, Vector3 origin, float radius, uint collisionMask)
         {
-            var ret = BELRAVELImportEngine.physicsworld_get_rigid_bodies(physicsWorld, origion, radius, collisionMask);
+            var ret = BELRAVELImportEngine.physicsworld_get_rigid_bodies(physicsWorld, origin, radius, collisionMask);
             if (ret == null)
                 return Array.Empty<NativePtr>();
             else

@@ -50,14 +50,14 @@ namespace EngineInterface.BaseType
             if (string.IsNullOrWhiteSpace(uTF8String.ToString()))
                 throw new ArgumentException("VarChar180 cannot contain only whitespace, it will be used as cloud data key", nameof(uTF8String));
 
-            var uTF8Span = uTF8String.Bytes;
-            if (uTF8Span?.Length > MaxLength) // 進行截斷
+            var utf8Bytes = uTF8String.Bytes;
+            if (utf8Bytes?.Length > MaxLength) // 進行截斷
             {
-                int validLength = GetValidUtf8Length(uTF8Span, MaxLength);
-                this.Bytes = uTF8Span.AsSpan(0, validLength).ToArray(); // 截斷
+                int validLength = GetValidUtf8Length(utf8Bytes, MaxLength);
+                this.Bytes = utf8Bytes.AsSpan(0, validLength).ToArray(); // 截斷
             }
             else
-                this.Bytes = uTF8Span;
+                this.Bytes = utf8Bytes;
         }
 
         public bool IsNullOrEmpty => Bytes == null || Bytes.Length == 0;

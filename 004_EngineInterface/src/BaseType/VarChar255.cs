@@ -75,14 +75,14 @@ namespace EngineInterface.BaseType
                 return;
             }
 
-            var uTF8Span = uTF8String.Bytes;
-            if (uTF8Span != null && uTF8Span.Length > MaxLength) // 進行截斷
+            var utf8Bytes = uTF8String.Bytes;
+            if (utf8Bytes != null && utf8Bytes.Length > MaxLength) // 進行截斷
             {
-                int validLength = GetValidUtf8Length(uTF8Span, MaxLength);
-                this.Bytes = uTF8Span.AsSpan(0, validLength).ToArray(); // 截斷
+                int validLength = GetValidUtf8Length(utf8Bytes, MaxLength);
+                this.Bytes = utf8Bytes.AsSpan(0, validLength).ToArray(); // 截斷
             }
             else
-                this.Bytes = uTF8Span;
+                this.Bytes = utf8Bytes;
         }
 
         /// <summary>

@@ -426,8 +426,8 @@ public class GameDataProvider : IGameClass
             file.inheritAssetScaleToChildren_ = model.ApplyAssetLayerScaleToChildren;
             file.upperBodyBone_         = new(model.UpperBodyRootBone, pinner);
             // Only the stand animation is sent from the birth, stand and death setting.
-            if (model.BirthStandDeathAnimation?.StandAnimation is {} birthStandDeath)
-                file.birthStandDeathAnim_   = new(birthStandDeath, pinner);
+            if (model.BirthStandDeathAnimation?.StandAnimation is {} standAnimation)
+                file.birthStandDeathAnim_   = new(standAnimation, pinner);
             if (model.Events is not null)
             {
                 var events = new List<GameConfig.ActorEvent>();
@@ -445,30 +445,30 @@ public class GameDataProvider : IGameClass
             }
             if (model.AnimationMappings is not null)
             {
-                var mapping = new List<SequentialPair<UTF8StringView, UTF8StringView>>();
-                foreach (AnimationMapping animation in model.AnimationMappings)
+                var mappings = new List<SequentialPair<UTF8StringView, UTF8StringView>>();
+                foreach (AnimationMapping mapping in model.AnimationMappings)
                 {
-                    mapping.Add(new()
+                    mappings.Add(new()
                     {
-                        Key = new(animation.AnimationAlias, pinner),
-                        Value = new(animation.AnimationRaw, pinner),
+                        Key = new(mapping.AnimationAlias, pinner),
+                        Value = new(mapping.AnimationRaw, pinner),
                     });
                 }
-                file.animMapping_ = new(mapping.ToArray(), pinner);
+                file.animMapping_ = new(mappings.ToArray(), pinner);
             }
 
             file.dynamicPointLightShaderingEnable_ = model.DynamicPointLightShadingEnabled;
             file.useRoleSH_ = model.RoleSphericalHarmonicsEnabled;
-            if (model.Outline is { } otl)
+            if (model.Outline is { } outline)
             {
                 // Each outline is switched on only when its thickness is set; a missing value
                 // leaves both the flag and the thickness at their defaults.
-                if (otl.InnerOutlineThickness is { } innerThickness)
+                if (outline.InnerOutlineThickness is { } innerThickness)
                 {
                     file.innerstrokeEnable_ = true;
                     file.innerstrokeThickness_ = innerThickness;
                 }
-                if (otl.OuterOutlineThickness is { } outThickness)
+                if (outline.OuterOutlineThickness is { } outThickness)
                 {
                     file.outstrokeEnable_ = true;
                     file.outstrokeThickness_ = outThickness;
@@ -575,10 +575,10 @@ public class GameDataProvider : IGameClass
 
         file.girdSize_ = actorData.GridSize;
         var list = new List<UTF8StringView>();
-        foreach (IGameLink<GameDataModel> data in actorData.StateModels)
+        foreach (IGameLink<GameDataModel> stateModel in actorData.StateModels)
         {
             // Null entries are kept as empty names so each state model keeps its index.
-            UTF8String str = data != null ? LinkIdToName(data.HashCodeLocal) : UTF8String.Empty;
+            UTF8String str = stateModel != null ? LinkIdToName(stateModel.HashCodeLocal) : UTF8String.Empty;
             list.Add(new(str, pinner));
         }
         file.stateModels_ = new(list.ToArray(), pinner);
@@ -592,13 +592,13 @@ public class GameDataProvider : IGameClass
 
         var list = new List<UTF8StringView>();
         var probs = new List<float>();
-        foreach (WeightedLink<IGameLink<GameDataSound>> data in actorSoundData.Sound)
+        foreach (WeightedLink<IGameLink<GameDataSound>> sound in actorSoundData.Sound)
         {
             // A null link still takes a slot with an empty name, keeping sounds and weights the
             // same length and order.
-            UTF8String str = data.Link != null ? LinkIdToName(data.Link.HashCodeLocal) : UTF8String.Empty;
+            UTF8String str = sound.Link != null ? LinkIdToName(sound.Link.HashCodeLocal) : UTF8String.Empty;
             list.Add(new(str, pinner));
-            probs.Add((float) data.Weight);
+            probs.Add((float) sound.Weight);
         }
         file.sounds_ = new(list.ToArray(), pinner);
         file.soundProbs_ = new(probs.ToArray(), pinner);
@@ -660,15 +660,15 @@ public class GameDataProvider : IGameClass
         if (actorData.PropertyAnimations is not null)
         {
             var list = new List<GameConfig.MaterialActorEntry.MatParams>();
-            foreach (MaterialPropertyAnimation pair in actorData.PropertyAnimations)
+            foreach (MaterialPropertyAnimation animation in actorData.PropertyAnimations)
             {
-                var variant = new GameConfig.MaterialActorEntry.MatParams()
+                var param = new GameConfig.MaterialActorEntry.MatParams()
                 {
-                    name_ = new(pair.PropertyName, pinner),
-                    startValue_ = From(pair.StartValue, pinner),
-                    endValue_ = From(pair.EndValue, pinner),
+                    name_ = new(animation.PropertyName, pinner),
+                    startValue_ = From(animation.StartValue, pinner),
+                    endValue_ = From(animation.EndValue, pinner),
                 };
-                list.Add(variant);
+                list.Add(param);
             }
             file.params_ = new(list.ToArray(), pinner);
         }
@@ -758,8 +758,8 @@ public class GameDataProvider : IGameClass
                 case ViewActorAsyncType.Material when model is GameDataActorMaterial materialModel:
                     file.derivedData_ = Get(materialModel, pinner);
                     break;
-                case ViewActorAsyncType.AdditionModel when model is GameDataActorAdditionModel additionalModelModel:
-                    file.derivedData_ = Get(additionalModelModel, pinner);
+                case ViewActorAsyncType.AdditionModel when model is GameDataActorAdditionModel additionModel:
+                    file.derivedData_ = Get(additionModel, pinner);
                     break;
                 case ViewActorAsyncType.Action when model is GameDataActorAction actionModel:
                     file.derivedData_ = Get(actionModel, pinner);
@@ -852,8 +852,7 @@ public class GameDataProvider : IGameClass
         {
             foreach (var pair in statusBarSetting.OverrideByRelationShip)
             {
-                // PlayerUnitRelationShip.Ally = 9
-                list.Add(new((int) pair.Key - 9, new(NativeLinkName(pair.Value), pinner)));
+                list.Add(new((int) pair.Key - (int) PlayerUnitRelationShip.Ally, new(NativeLinkName(pair.Value), pinner)));
             }
         }
         if (statusBarSetting.DefaultStatusBar is not null)

@@ -240,7 +240,7 @@ namespace ClientCaller
             // The observer runs before this check, so it also sees events whose actorId is 0.
             if (actorId == 0)
             {
-                BELRAVELImportLog.log(4, "on_actor_event: actorId is 0, ignoring event.");
+                BELRAVELImportLog.log(BELRAVELImportLog.LogLevel.Error, "on_actor_event: actorId is 0, ignoring event.");
                 return;
             }
             // A zero handle means the event belongs to no animation and goes to the timed asset
@@ -284,7 +284,7 @@ namespace ClientCaller
                 }
                 else
                 {
-                    BELRAVELImportLog.log(4, $"on_actor_animation_event: Animation not found for actorId: {actorId}, animHandle: {animHandle}");
+                    BELRAVELImportLog.log(BELRAVELImportLog.LogLevel.Error, $"on_actor_animation_event: Animation not found for actorId: {actorId}, animHandle: {animHandle}");
                     return;
                 }
             }
@@ -307,7 +307,7 @@ namespace ClientCaller
             var sequence = ClientInterfaceDefinition.Service.ClientAnimationSequence.GetSequence(actorId, seqIdLocal);
             if (sequence == null)
             {
-                BELRAVELImportLog.log(4, $"on_actor_advanced_animation_event: Sequence not found for actorId: {actorId}, seqIdLocal: {seqIdLocal}, eventHash: {eventData.eventHash}, step: {eventData.animStep}");
+                BELRAVELImportLog.log(BELRAVELImportLog.LogLevel.Error, $"on_actor_advanced_animation_event: Sequence not found for actorId: {actorId}, seqIdLocal: {seqIdLocal}, eventHash: {eventData.eventHash}, step: {eventData.animStep}");
                 return;
             }
 

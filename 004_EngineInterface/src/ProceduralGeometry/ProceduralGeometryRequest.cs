@@ -43,7 +43,7 @@ public struct ProceduralGeometryRequest
 
     public static ProceduralGeometryRequest Create(
         ProceduralGeometryShape shape,
-        uint flags = 0)
+        uint flags = ProceduralGeometryFlags.None)
     {
         return new ProceduralGeometryRequest
         {

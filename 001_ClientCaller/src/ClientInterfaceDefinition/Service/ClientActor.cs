@@ -86,7 +86,7 @@ public class ClientActor : ClientCoreActor, IViewActor
             // MoveTo reports the same case as false.
             if (value.Scene.Hash != sceneHash)
             {
-                ClientGame.LogTest(4, $"Scene Hash Mismatch: {value.Scene.Hash} != {sceneHash}");
+                ClientGame.LogTest(ClientCaller.BELRAVELImportLog.LogLevel.Error, $"Scene Hash Mismatch: {value.Scene.Hash} != {sceneHash}");
                 return;
             }
 

@@ -104,7 +104,7 @@ public class ClientPlayer : IViewPlayer
             {
                 return ClientCaller.BELRAVELImportPlayer.get_my_player_info();
             }
-            ClientGame.LogTest(3, $"GetUserId failed for player {playerId}, unknown player info, returning -1");
+            ClientGame.LogTest(ClientCaller.BELRAVELImportLog.LogLevel.Warn, $"GetUserId failed for player {playerId}, unknown player info, returning -1");
             return -1;
         }
     }
@@ -126,7 +126,7 @@ public class ClientPlayer : IViewPlayer
 
         if (sceneHash == 0)
         {
-            ClientGame.LogTest(3, $"GetSceneHash failed for player {playerId}, sceneHash is 0");
+            ClientGame.LogTest(ClientCaller.BELRAVELImportLog.LogLevel.Warn, $"GetSceneHash failed for player {playerId}, sceneHash is 0");
         }
         return sceneHash;
     }
@@ -170,7 +170,7 @@ public class ClientPlayer : IViewPlayer
             rotation.Z,
             componentMask))
         {
-            ClientGame.LogTest(3, $"CreateViewActor failed, unitId {unitId}, playerId{playerId}, linkHash {linkHash}, x {position.X}, y {position.Y}, z {position.Z}, sceneHash {sceneHash}, componentMask {componentMask}");
+            ClientGame.LogTest(ClientCaller.BELRAVELImportLog.LogLevel.Warn, $"CreateViewActor failed, unitId {unitId}, playerId{playerId}, linkHash {linkHash}, x {position.X}, y {position.Y}, z {position.Z}, sceneHash {sceneHash}, componentMask {componentMask}");
             return null;
         }
         return new ClientActor(unitId);

@@ -25,10 +25,10 @@ internal sealed class ProceduralGeometryBatchProvider : IProceduralGeometryBatch
         }
 
         // Fixed size: WriteRequest must fit within these 96 bytes.
-        Span<byte> request_storage = stackalloc byte[96];
+        Span<byte> request_storage = stackalloc byte[ProceduralGeometryBatchCodec.RequestSize];
         ProceduralGeometryBatchCodec.WriteRequest(in request, request_storage);
         // Heap array so it can be pinned and written by native during the call.
-        var status = new byte[128];
+        var status = new byte[ProceduralGeometryBatchCodec.ResultSize];
         // Pins are released on dispose, so the native call and every view it receives must stay
         // inside this block.
         using (var pins = GCPinner.Create())
@@ -66,9 +66,9 @@ internal sealed class ProceduralGeometryBatchProvider : IProceduralGeometryBatch
 
         // This is IPGS fill v2, not legacy IPG1 fill. Group is UInt32 and kept
         // separate from Tangent4.
-        Span<byte> request_storage = stackalloc byte[96];
+        Span<byte> request_storage = stackalloc byte[ProceduralGeometryBatchCodec.RequestSize];
         ProceduralGeometryBatchCodec.WriteRequest(in request, request_storage);
-        var status = new byte[128];
+        var status = new byte[ProceduralGeometryBatchCodec.ResultSize];
         using (var pins = GCPinner.Create())
         {
             var limits_view = limits.Length == 0 ? default : new ArrayView<byte>(limits.ToArray(), pins);
@@ -100,9 +100,9 @@ internal sealed class ProceduralGeometryBatchProvider : IProceduralGeometryBatch
 
         // Parse errors happen before any managed<->native Model wiring. No unowned
         // native handle is produced on malformed status.
-        Span<byte> request_storage = stackalloc byte[96];
+        Span<byte> request_storage = stackalloc byte[ProceduralGeometryBatchCodec.RequestSize];
         ProceduralGeometryBatchCodec.WriteRequest(in request, request_storage);
-        var status = new byte[128];
+        var status = new byte[ProceduralGeometryBatchCodec.ResultSize];
         using (var pins = GCPinner.Create())
         {
             var limits_view = limits.Length == 0 ? default : new ArrayView<byte>(limits.ToArray(), pins);
@@ -182,9 +182,9 @@ internal sealed class ProceduralGeometryProvider : IProceduralGeometryProvider, 
     /// </summary>
     public bool TryQuery(in ProceduralGeometryRequest request, out ProceduralGeometryInfo info, out ProceduralGeometryError error)
     {
-        Span<byte> request_storage = stackalloc byte[64];
+        Span<byte> request_storage = stackalloc byte[ProceduralGeometryCodec.RequestSize];
         ProceduralGeometryCodec.WriteRequest(in request, request_storage);
-        var status = new byte[96];
+        var status = new byte[ProceduralGeometryCodec.ResultSize];
         using (var pins = GCPinner.Create())
         {
             var result_code = ClientCaller.BELRAVELImportProceduralGeometry
@@ -204,9 +204,9 @@ internal sealed class ProceduralGeometryProvider : IProceduralGeometryProvider, 
         ArgumentNullException.ThrowIfNull(texCoords);
         ArgumentNullException.ThrowIfNull(tangents);
 
-        Span<byte> request_storage = stackalloc byte[64];
+        Span<byte> request_storage = stackalloc byte[ProceduralGeometryCodec.RequestSize];
         ProceduralGeometryCodec.WriteRequest(in request, request_storage);
-        var status = new byte[96];
+        var status = new byte[ProceduralGeometryCodec.ResultSize];
         using (var pins = GCPinner.Create())
         {
             var result_code = ClientCaller.BELRAVELImportProceduralGeometry
@@ -225,9 +225,9 @@ internal sealed class ProceduralGeometryProvider : IProceduralGeometryProvider, 
     {
         // The native created object owns its initial Urho model reference and
         // transfers it here. CIDe must not perform a second AddRef.
-        Span<byte> requestStorage = stackalloc byte[64];
+        Span<byte> requestStorage = stackalloc byte[ProceduralGeometryCodec.RequestSize];
         ProceduralGeometryCodec.WriteRequest(in request, requestStorage);
-        var status = new byte[96];
+        var status = new byte[ProceduralGeometryCodec.ResultSize];
         ProceduralGeometryNativeResult parsedStatus;
         using (var pins = GCPinner.Create())
         {

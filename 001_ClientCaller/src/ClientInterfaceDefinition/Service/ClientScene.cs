@@ -30,7 +30,7 @@ public class ClientScene : EngineInterface.GoInterface.IViewScene
         // A hash of 0 is still registered. The stack trace is logged so the caller can be found.
         if (Hash == 0)
         {
-            ClientGame.LogTest(4, $"Scene created with hash 0. \r\n{new StackTrace()}");
+            ClientGame.LogTest(ClientCaller.BELRAVELImportLog.LogLevel.Error, $"Scene created with hash 0. \r\n{new StackTrace()}");
         }
     }
 
@@ -68,7 +68,7 @@ public class ClientScene : EngineInterface.GoInterface.IViewScene
         // null.
         if (center.Scene.Hash != Hash)
         {
-            ClientGame.LogTest(4, "Try to search in another scene!");
+            ClientGame.LogTest(ClientCaller.BELRAVELImportLog.LogLevel.Error, "Try to search in another scene!");
             return null;
         }
         var param = new ClientCaller.CircleSelectorPODParams
@@ -89,7 +89,7 @@ public class ClientScene : EngineInterface.GoInterface.IViewScene
     {
         if (position.Scene.Hash != Hash)
         {
-            ClientGame.LogTest(4, "Try to search in another scene!");
+            ClientGame.LogTest(ClientCaller.BELRAVELImportLog.LogLevel.Error, "Try to search in another scene!");
             return null;
         }
         // facing is in degrees and becomes the unit direction (cos, sin). For example, 90 gives
@@ -117,7 +117,7 @@ public class ClientScene : EngineInterface.GoInterface.IViewScene
     {
         if (position.Scene.Hash != Hash)
         {
-            ClientGame.LogTest(4, "Try to search in another scene!");
+            ClientGame.LogTest(ClientCaller.BELRAVELImportLog.LogLevel.Error, "Try to search in another scene!");
             return null;
         }
         const float degreesToRadians = MathF.PI / 180.0f;

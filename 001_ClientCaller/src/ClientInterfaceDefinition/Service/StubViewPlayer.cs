@@ -84,7 +84,7 @@ namespace ClientInterfaceDefinition.Service
             uint sceneId = ClientCaller.BELRAVELImportScene.get_current_scene_id();
             if (sceneId == 0)
             {
-                ClientGame.LogTest(3, $"Client-only StubViewPlayer failed to get current scene for player {Id}");
+                ClientGame.LogTest(ClientCaller.BELRAVELImportLog.LogLevel.Warn, $"Client-only StubViewPlayer failed to get current scene for player {Id}");
             }
 
             // The uint is cast without a check, so scene ids above int.MaxValue come out negative.

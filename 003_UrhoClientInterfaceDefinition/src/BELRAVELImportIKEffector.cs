@@ -58,13 +58,10 @@ namespace UrhoClientInterfaceDefinition
 
                 NativePtr func_return;
 
-                NativePtr __assign__0;
-                __assign__0 = default(NativePtr);
+                func_return = default(NativePtr);
                 // The result is read back from the same frame the arguments used, starting at top,
                 // so it is popped before the finally block moves Top back.
-                stack.Pop(out __assign__0, top);
-                func_return = __assign__0;
-                ;
+                stack.Pop(out func_return, top);
 
                 return func_return;
             }
@@ -102,7 +99,6 @@ namespace UrhoClientInterfaceDefinition
                 stack.Push(ref effector);
                 stack.Push(ref targetNode);
                 stack.Call(IKEffector_SetTargetNode_Import, top);
-                ;
             }
             finally
             {
@@ -131,13 +127,10 @@ namespace UrhoClientInterfaceDefinition
 
                 UTF8String func_return;
 
-                UTF8String __assign__0;
-                __assign__0 = default(UTF8String);
+                func_return = default(UTF8String);
                 // The string is popped from the frame before Top is restored, so its contents are
                 // read while the frame still holds them.
-                stack.Pop(out __assign__0, top);
-                func_return = __assign__0;
-                ;
+                stack.Pop(out func_return, top);
 
                 return func_return;
             }
@@ -169,7 +162,6 @@ namespace UrhoClientInterfaceDefinition
                 // its bytes are written into the frame through the stack's own string overload.
                 stack.Push(targetName);
                 stack.Call(IKEffector_SetTargetName_Import, top);
-                ;
             }
             finally
             {
@@ -198,11 +190,8 @@ namespace UrhoClientInterfaceDefinition
 
                 Vector3 func_return;
 
-                Vector3 __assign__0;
-                __assign__0 = default(Vector3);
-                stack.Pop(out __assign__0, top);
-                func_return = __assign__0;
-                ;
+                func_return = default(Vector3);
+                stack.Pop(out func_return, top);
 
                 return func_return;
             }
@@ -232,7 +221,6 @@ namespace UrhoClientInterfaceDefinition
                 stack.Push(ref effector);
                 stack.Push(ref targetPosition);
                 stack.Call(IKEffector_SetTargetPosition_Import, top);
-                ;
             }
             finally
             {
@@ -265,11 +253,8 @@ namespace UrhoClientInterfaceDefinition
 
                 Quaternion func_return;
 
-                Quaternion __assign__0;
-                __assign__0 = default(Quaternion);
-                stack.Pop(out __assign__0, top);
-                func_return = __assign__0;
-                ;
+                func_return = default(Quaternion);
+                stack.Pop(out func_return, top);
 
                 return func_return;
             }
@@ -299,7 +284,6 @@ namespace UrhoClientInterfaceDefinition
                 stack.Push(ref effector);
                 stack.Push(ref targetRotation);
                 stack.Call(IKEffector_SetTargetRotation_Import, top);
-                ;
             }
             finally
             {
@@ -332,11 +316,8 @@ namespace UrhoClientInterfaceDefinition
 
                 Vector3 func_return;
 
-                Vector3 __assign__0;
-                __assign__0 = default(Vector3);
-                stack.Pop(out __assign__0, top);
-                func_return = __assign__0;
-                ;
+                func_return = default(Vector3);
+                stack.Pop(out func_return, top);
 
                 return func_return;
             }
@@ -370,7 +351,6 @@ namespace UrhoClientInterfaceDefinition
                 stack.Push(ref effector);
                 stack.Push(ref targetRotationEuler);
                 stack.Call(IKEffector_SetTargetRotationEuler_Import, top);
-                ;
             }
             finally
             {
@@ -406,7 +386,6 @@ namespace UrhoClientInterfaceDefinition
                 // assigned.
                 func_return = default(uint);
                 stack.Pop(out func_return, top);
-                ;
 
                 return func_return;
             }
@@ -439,7 +418,6 @@ namespace UrhoClientInterfaceDefinition
                 stack.Push(ref effector);
                 stack.Push(ref chainLength);
                 stack.Call(IKEffector_SetChainLength_Import, top);
-                ;
             }
             finally
             {
@@ -469,7 +447,6 @@ namespace UrhoClientInterfaceDefinition
                 float func_return;
                 func_return = default(float);
                 stack.Pop(out func_return, top);
-                ;
 
                 return func_return;
             }
@@ -502,7 +479,6 @@ namespace UrhoClientInterfaceDefinition
                 stack.Push(ref effector);
                 stack.Push(ref weight);
                 stack.Call(IKEffector_SetWeight_Import, top);
-                ;
             }
             finally
             {
@@ -532,7 +508,6 @@ namespace UrhoClientInterfaceDefinition
                 float func_return;
                 func_return = default(float);
                 stack.Pop(out func_return, top);
-                ;
 
                 return func_return;
             }
@@ -565,7 +540,6 @@ namespace UrhoClientInterfaceDefinition
                 stack.Push(ref effector);
                 stack.Push(ref weight);
                 stack.Call(IKEffector_SetRotationWeight_Import, top);
-                ;
             }
             finally
             {
@@ -595,7 +569,6 @@ namespace UrhoClientInterfaceDefinition
                 float func_return;
                 func_return = default(float);
                 stack.Pop(out func_return, top);
-                ;
 
                 return func_return;
             }
@@ -628,7 +601,6 @@ namespace UrhoClientInterfaceDefinition
                 stack.Push(ref effector);
                 stack.Push(ref decay);
                 stack.Call(IKEffector_SetRotationDecay_Import, top);
-                ;
             }
             finally
             {
@@ -662,7 +634,6 @@ namespace UrhoClientInterfaceDefinition
                 // size in the frame must match what the native side reads.
                 stack.Push(ref depthTest);
                 stack.Call(IKEffector_DrawDebugGeometry_Import, top);
-                ;
             }
             finally
             {
@@ -697,7 +668,6 @@ namespace UrhoClientInterfaceDefinition
                 bool func_return;
                 func_return = default(bool);
                 stack.Pop(out func_return, top);
-                ;
 
                 return func_return;
             }
@@ -731,7 +701,6 @@ namespace UrhoClientInterfaceDefinition
                 stack.Push(ref effector);
                 stack.Push(ref enable);
                 stack.Call(IKEffector_SetWEIGHT_NLERP_Import, top);
-                ;
             }
             finally
             {
@@ -765,7 +734,6 @@ namespace UrhoClientInterfaceDefinition
                 bool func_return;
                 func_return = default(bool);
                 stack.Pop(out func_return, top);
-                ;
 
                 return func_return;
             }
@@ -800,7 +768,6 @@ namespace UrhoClientInterfaceDefinition
                 stack.Push(ref effector);
                 stack.Push(ref enable);
                 stack.Call(IKEffector_SetINHERIT_PARENT_ROTATION_Import, top);
-                ;
             }
             finally
             {

@@ -49,7 +49,7 @@ internal class BELRAVELImportMesh
         finally
         {
             // Runs even if the call or pop throws, so the pushed frame is always discarded.
-            stack.Top = top!;
+            stack.Top = top;
         }
     }
 }

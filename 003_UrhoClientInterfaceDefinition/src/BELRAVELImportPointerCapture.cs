@@ -37,7 +37,7 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Call((Action)PointerCapture_Request_Import, top);
+                stack.Call(PointerCapture_Request_Import, top);
                 bool ok = false;
                 // The host's answer is read back from the frame that starts at the recorded
                 // top.
@@ -59,7 +59,7 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Call((Action)PointerCapture_Release_Import, top);
+                stack.Call(PointerCapture_Release_Import, top);
             }
             finally
             {
@@ -77,7 +77,7 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Call((Action)PointerCapture_GetState_Import, top);
+                stack.Call(PointerCapture_GetState_Import, top);
                 int code = 0;
                 stack.Pop(out code, top);
                 return code;

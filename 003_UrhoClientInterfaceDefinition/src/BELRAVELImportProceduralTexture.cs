@@ -47,7 +47,7 @@ namespace UrhoClientInterfaceDefinition
                 // swaps the dimensions.
                 stack.Push(ref width);
                 stack.Push(ref height);
-                stack.Call((Action)Create_Import, top);
+                stack.Call(Create_Import, top);
                 long id = 0;
                 stack.Pop(out id, top);
                 return id;
@@ -69,7 +69,7 @@ namespace UrhoClientInterfaceDefinition
                 // The payload bytes go onto the stack after the id, so the frame holds the id
                 // first, then the bytes.
                 stack.Push(payload);
-                stack.Call((Action)Submit_Import, top);
+                stack.Call(Submit_Import, top);
                 int result = 0;
                 // The int result is passed back as the host gave it, without any check here.
                 stack.Pop(out result, top);
@@ -94,7 +94,7 @@ namespace UrhoClientInterfaceDefinition
                 // The frame order is id, material, unit. Reordering these pushes changes what the
                 // host reads.
                 stack.Push(ref unit);
-                stack.Call((Action)BindMaterial_Import, top);
+                stack.Call(BindMaterial_Import, top);
                 bool ok = false;
                 stack.Pop(out ok, top);
                 return ok;
@@ -113,7 +113,7 @@ namespace UrhoClientInterfaceDefinition
             try
             {
                 stack.Push(ref id);
-                stack.Call((Action)Release_Import, top);
+                stack.Call(Release_Import, top);
                 bool ok = false;
                 stack.Pop(out ok, top);
                 return ok;
@@ -135,7 +135,7 @@ namespace UrhoClientInterfaceDefinition
             try
             {
                 stack.Push(ref id);
-                stack.Call((Action)GetContentVersion_Import, top);
+                stack.Call(GetContentVersion_Import, top);
                 ulong v = 0;
                 stack.Pop(out v, top);
                 return v;

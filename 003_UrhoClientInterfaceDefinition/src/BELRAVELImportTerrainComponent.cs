@@ -202,8 +202,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((Int32)(size));
+                stack.Push(terrain);
+                stack.Push(size);
                 // The import gets the frame base, not the current Top. For this method the frame
                 // holds exactly the terrain pointer followed by the Int32 size.
                 stack.Call(Terrain_SetPatchSize_Import, top);
@@ -222,9 +222,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetPatchSize_Import, top);
-                { Int32 result = (Int32)(0); stack.Pop(out result, top); return result; }
+                { Int32 result = 0; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -237,8 +237,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((System.Numerics.Vector3)(spacing));
+                stack.Push(terrain);
+                stack.Push(spacing);
                 stack.Call(Terrain_SetSpacing_Import, top);
             }
             finally
@@ -252,7 +252,7 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetSpacing_Import, top);
                 { System.Numerics.Vector3 result = default; stack.Pop(out result, top); return result; }
             }
@@ -267,7 +267,7 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetNumVertices_Import, top);
                 { UrhoClientInterfaceDefinition.IntVector2 result = default; stack.Pop(out result, top); return result; }
             }
@@ -282,7 +282,7 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetNumPatches_Import, top);
                 { UrhoClientInterfaceDefinition.IntVector2 result = default; stack.Pop(out result, top); return result; }
             }
@@ -297,8 +297,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((UInt32)(levels));
+                stack.Push(terrain);
+                stack.Push(levels);
                 stack.Call(Terrain_SetMaxLodLevels_Import, top);
             }
             finally
@@ -312,9 +312,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetMaxLodLevels_Import, top);
-                { UInt32 result = (UInt32)(0); stack.Pop(out result, top); return result; }
+                { UInt32 result = 0; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -327,8 +327,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((UInt32)(level));
+                stack.Push(terrain);
+                stack.Push(level);
                 stack.Call(Terrain_SetOcclusionLodLevel_Import, top);
             }
             finally
@@ -342,9 +342,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetOcclusionLodLevel_Import, top);
-                { UInt32 result = (UInt32)(0); stack.Pop(out result, top); return result; }
+                { UInt32 result = 0; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -357,10 +357,10 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 // The bool is pushed as Boolean. The native side has to read the same width that
                 // the stack uses for Boolean, or the next value in the frame would be misread.
-                stack.Push((Boolean)(enable));
+                stack.Push(enable);
                 stack.Call(Terrain_SetSmoothing_Import, top);
             }
             finally
@@ -374,9 +374,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetSmoothing_Import, top);
-                { Boolean result = (Boolean)(false); stack.Pop(out result, top); return result; }
+                { Boolean result = false; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -394,10 +394,10 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((EngineCommon.NativePtr)(image));
+                stack.Push(terrain);
+                stack.Push(image);
                 stack.Call(Terrain_SetHeightMap_Import, top);
-                { bool result = (bool)(false); stack.Pop(out result, top); return result; }
+                { bool result = false; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -415,7 +415,7 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetHeightMap_Import, top);
                 { EngineCommon.NativePtr result = default; stack.Pop(out result, top); return result; }
             }
@@ -434,8 +434,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((EngineCommon.NativePtr)(material));
+                stack.Push(terrain);
+                stack.Push(material);
                 stack.Call(Terrain_SetMaterial_Import, top);
             }
             finally
@@ -450,7 +450,7 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetMaterial_Import, top);
                 { EngineCommon.NativePtr result = default; stack.Pop(out result, top); return result; }
             }
@@ -469,8 +469,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((EngineCommon.NativePtr)(neighbor));
+                stack.Push(terrain);
+                stack.Push(neighbor);
                 stack.Call(Terrain_SetNorthNeighbor_Import, top);
             }
             finally
@@ -484,8 +484,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((EngineCommon.NativePtr)(neighbor));
+                stack.Push(terrain);
+                stack.Push(neighbor);
                 stack.Call(Terrain_SetSouthNeighbor_Import, top);
             }
             finally
@@ -499,8 +499,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((EngineCommon.NativePtr)(neighbor));
+                stack.Push(terrain);
+                stack.Push(neighbor);
                 stack.Call(Terrain_SetWestNeighbor_Import, top);
             }
             finally
@@ -514,8 +514,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((EngineCommon.NativePtr)(neighbor));
+                stack.Push(terrain);
+                stack.Push(neighbor);
                 stack.Call(Terrain_SetEastNeighbor_Import, top);
             }
             finally
@@ -536,11 +536,11 @@ namespace UrhoClientInterfaceDefinition
             {
                 // The terrain goes first, as in every other wrapper, and the four neighbours
                 // follow in the order of the signature.
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((EngineCommon.NativePtr)(north));
-                stack.Push((EngineCommon.NativePtr)(south));
-                stack.Push((EngineCommon.NativePtr)(west));
-                stack.Push((EngineCommon.NativePtr)(east));
+                stack.Push(terrain);
+                stack.Push(north);
+                stack.Push(south);
+                stack.Push(west);
+                stack.Push(east);
                 stack.Call(Terrain_SetNeighbors_Import, top);
             }
             finally
@@ -559,7 +559,7 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetNorthNeighbor_Import, top);
                 { EngineCommon.NativePtr result = default; stack.Pop(out result, top); return result; }
             }
@@ -575,7 +575,7 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetSouthNeighbor_Import, top);
                 { EngineCommon.NativePtr result = default; stack.Pop(out result, top); return result; }
             }
@@ -591,7 +591,7 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetWestNeighbor_Import, top);
                 { EngineCommon.NativePtr result = default; stack.Pop(out result, top); return result; }
             }
@@ -607,7 +607,7 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetEastNeighbor_Import, top);
                 { EngineCommon.NativePtr result = default; stack.Pop(out result, top); return result; }
             }
@@ -626,10 +626,10 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((System.Numerics.Vector3)(worldPosition));
+                stack.Push(terrain);
+                stack.Push(worldPosition);
                 stack.Call(Terrain_GetHeight_Import, top);
-                { float result = (float)(0); stack.Pop(out result, top); return result; }
+                { float result = 0; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -646,8 +646,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((System.Numerics.Vector3)(worldPosition));
+                stack.Push(terrain);
+                stack.Push(worldPosition);
                 stack.Call(Terrain_GetNormal_Import, top);
                 { System.Numerics.Vector3 result = default; stack.Pop(out result, top); return result; }
             }
@@ -666,11 +666,11 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((Int32)(x));
-                stack.Push((Int32)(y));
+                stack.Push(terrain);
+                stack.Push(x);
+                stack.Push(y);
                 stack.Call(Terrain_IsSplineRoad_Import, top);
-                { Boolean result = (Boolean)(false); stack.Pop(out result, top); return result; }
+                { Boolean result = false; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -683,11 +683,11 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((Int32)(x));
-                stack.Push((Int32)(y));
+                stack.Push(terrain);
+                stack.Push(x);
+                stack.Push(y);
                 stack.Call(Terrain_IsBeach_Import, top);
-                { Boolean result = (Boolean)(false); stack.Pop(out result, top); return result; }
+                { Boolean result = false; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -700,11 +700,11 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((Int32)(x));
-                stack.Push((Int32)(y));
+                stack.Push(terrain);
+                stack.Push(x);
+                stack.Push(y);
                 stack.Call(Terrain_IsSplitStyle_Import, top);
-                { Boolean result = (Boolean)(false); stack.Pop(out result, top); return result; }
+                { Boolean result = false; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -721,8 +721,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((System.Numerics.Vector3)(worldPosition));
+                stack.Push(terrain);
+                stack.Push(worldPosition);
                 stack.Call(Terrain_WorldToHeightMap_Import, top);
                 { UrhoClientInterfaceDefinition.IntVector2 result = default; stack.Pop(out result, top); return result; }
             }
@@ -741,8 +741,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((UrhoClientInterfaceDefinition.IntVector2)(pixelPosition));
+                stack.Push(terrain);
+                stack.Push(pixelPosition);
                 stack.Call(Terrain_HeightMapToWorld_Import, top);
                 { System.Numerics.Vector3 result = default; stack.Pop(out result, top); return result; }
             }
@@ -762,8 +762,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((UInt32)(index));
+                stack.Push(terrain);
+                stack.Push(index);
                 stack.Call(Terrain_GetPatch_Import, top);
                 { EngineCommon.NativePtr result = default; stack.Pop(out result, top); return result; }
             }
@@ -786,9 +786,9 @@ namespace UrhoClientInterfaceDefinition
             {
                 // The frame holds the terrain pointer followed by x and then z as Int32. The
                 // native overload must read them in the same order.
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((Int32)(x));
-                stack.Push((Int32)(z));
+                stack.Push(terrain);
+                stack.Push(x);
+                stack.Push(z);
                 stack.Call(Terrain_GetPatchAt_Import, top);
                 { EngineCommon.NativePtr result = default; stack.Pop(out result, top); return result; }
             }
@@ -808,9 +808,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((Int32)(x));
-                stack.Push((Int32)(z));
+                stack.Push(terrain);
+                stack.Push(x);
+                stack.Push(z);
                 stack.Call(Terrain_GetNeighborPatch_Import, top);
                 { EngineCommon.NativePtr result = default; stack.Pop(out result, top); return result; }
             }
@@ -828,8 +828,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((float)(distance));
+                stack.Push(terrain);
+                stack.Push(distance);
                 stack.Call(Terrain_SetDrawDistance_Import, top);
             }
             finally
@@ -843,9 +843,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetDrawDistance_Import, top);
-                { float result = (float)(0); stack.Pop(out result, top); return result; }
+                { float result = 0; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -858,8 +858,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((float)(distance));
+                stack.Push(terrain);
+                stack.Push(distance);
                 stack.Call(Terrain_SetShadowDistance_Import, top);
             }
             finally
@@ -873,9 +873,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetShadowDistance_Import, top);
-                { float result = (float)(0); stack.Pop(out result, top); return result; }
+                { float result = 0; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -888,8 +888,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((float)(bias));
+                stack.Push(terrain);
+                stack.Push(bias);
                 stack.Call(Terrain_SetLodBias_Import, top);
             }
             finally
@@ -903,9 +903,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetLodBias_Import, top);
-                { float result = (float)(0); stack.Pop(out result, top); return result; }
+                { float result = 0; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -922,8 +922,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((UInt32)(mask));
+                stack.Push(terrain);
+                stack.Push(mask);
                 stack.Call(Terrain_SetViewMask_Import, top);
             }
             finally
@@ -937,9 +937,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetViewMask_Import, top);
-                { UInt32 result = (UInt32)(0); stack.Pop(out result, top); return result; }
+                { UInt32 result = 0; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -952,8 +952,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((UInt32)(mask));
+                stack.Push(terrain);
+                stack.Push(mask);
                 stack.Call(Terrain_SetLightMask_Import, top);
             }
             finally
@@ -967,9 +967,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetLightMask_Import, top);
-                { UInt32 result = (UInt32)(0); stack.Pop(out result, top); return result; }
+                { UInt32 result = 0; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -982,8 +982,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((UInt32)(mask));
+                stack.Push(terrain);
+                stack.Push(mask);
                 stack.Call(Terrain_SetShadowMask_Import, top);
             }
             finally
@@ -997,9 +997,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetShadowMask_Import, top);
-                { UInt32 result = (UInt32)(0); stack.Pop(out result, top); return result; }
+                { UInt32 result = 0; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -1012,8 +1012,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((UInt32)(mask));
+                stack.Push(terrain);
+                stack.Push(mask);
                 stack.Call(Terrain_SetZoneMask_Import, top);
             }
             finally
@@ -1027,9 +1027,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetZoneMask_Import, top);
-                { UInt32 result = (UInt32)(0); stack.Pop(out result, top); return result; }
+                { UInt32 result = 0; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -1046,8 +1046,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((UInt32)(num));
+                stack.Push(terrain);
+                stack.Push(num);
                 stack.Call(Terrain_SetMaxLights_Import, top);
             }
             finally
@@ -1061,9 +1061,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetMaxLights_Import, top);
-                { UInt32 result = (UInt32)(0); stack.Pop(out result, top); return result; }
+                { UInt32 result = 0; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -1080,8 +1080,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((Boolean)(enable));
+                stack.Push(terrain);
+                stack.Push(enable);
                 stack.Call(Terrain_SetCastShadows_Import, top);
             }
             finally
@@ -1095,9 +1095,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_GetCastShadows_Import, top);
-                { Boolean result = (Boolean)(false); stack.Pop(out result, top); return result; }
+                { Boolean result = false; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -1110,8 +1110,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((Boolean)(enable));
+                stack.Push(terrain);
+                stack.Push(enable);
                 stack.Call(Terrain_SetOccluder_Import, top);
             }
             finally
@@ -1125,9 +1125,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_IsOccluder_Import, top);
-                { Boolean result = (Boolean)(false); stack.Pop(out result, top); return result; }
+                { Boolean result = false; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -1140,8 +1140,8 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
-                stack.Push((Boolean)(enable));
+                stack.Push(terrain);
+                stack.Push(enable);
                 stack.Call(Terrain_SetOccludee_Import, top);
             }
             finally
@@ -1155,9 +1155,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_IsOccludee_Import, top);
-                { Boolean result = (Boolean)(false); stack.Pop(out result, top); return result; }
+                { Boolean result = false; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -1173,9 +1173,9 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_IsVisible_Import, top);
-                { Boolean result = (Boolean)(false); stack.Pop(out result, top); return result; }
+                { Boolean result = false; stack.Pop(out result, top); return result; }
             }
             finally
             {
@@ -1192,7 +1192,7 @@ namespace UrhoClientInterfaceDefinition
             int top = stack.Top;
             try
             {
-                stack.Push((EngineCommon.NativePtr)(terrain));
+                stack.Push(terrain);
                 stack.Call(Terrain_ApplyHeightMap_Import, top);
             }
             finally

@@ -118,7 +118,7 @@ namespace UrhoSharedInterfaceDefinition
 				// The import takes no parameters and returns nothing. All of its inputs and
 				// outputs go through the shared memory stack between the restore point and the
 				// current top.
-				__mem_stack.Call(new Action(KinematicCharacterMotor_GetCollisionLayer_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_GetCollisionLayer_Import, __mem_stack_restore_point);
 				// The default value is only a placeholder for the out parameter. Pop overwrites it
 				// with the value the native side left on the stack.
 				UInt32 __ret = default(UInt32);
@@ -143,7 +143,7 @@ namespace UrhoSharedInterfaceDefinition
 			try
 			{
 				__mem_stack.Push(ref motor);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_GetCollisionMask_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_GetCollisionMask_Import, __mem_stack_restore_point);
 				UInt32 __ret = default(UInt32);
 				__mem_stack.Pop(out __ret, __mem_stack_restore_point);
 				return __ret;
@@ -164,7 +164,7 @@ namespace UrhoSharedInterfaceDefinition
 			try
 			{
 				__mem_stack.Push(ref motor);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_GetDesiredVelocity_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_GetDesiredVelocity_Import, __mem_stack_restore_point);
 				// Vector3 comes back as three floats popped in a single read. The layout has to
 				// match on both sides, which gives 12 bytes for this result.
 				Vector3 __ret = default(Vector3);
@@ -183,7 +183,7 @@ namespace UrhoSharedInterfaceDefinition
 			try
 			{
 				__mem_stack.Push(ref motor);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_GetGravity_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_GetGravity_Import, __mem_stack_restore_point);
 				Vector3 __ret = default(Vector3);
 				__mem_stack.Pop(out __ret, __mem_stack_restore_point);
 				return __ret;
@@ -200,7 +200,7 @@ namespace UrhoSharedInterfaceDefinition
 			try
 			{
 				__mem_stack.Push(ref motor);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_GetHeight_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_GetHeight_Import, __mem_stack_restore_point);
 				Single __ret = default(Single);
 				__mem_stack.Pop(out __ret, __mem_stack_restore_point);
 				return __ret;
@@ -217,7 +217,7 @@ namespace UrhoSharedInterfaceDefinition
 			try
 			{
 				__mem_stack.Push(ref motor);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_GetLastStepPosition_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_GetLastStepPosition_Import, __mem_stack_restore_point);
 				Vector3 __ret = default(Vector3);
 				__mem_stack.Pop(out __ret, __mem_stack_restore_point);
 				return __ret;
@@ -234,7 +234,7 @@ namespace UrhoSharedInterfaceDefinition
 			try
 			{
 				__mem_stack.Push(ref motor);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_GetMaxSlopeDegrees_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_GetMaxSlopeDegrees_Import, __mem_stack_restore_point);
 				Single __ret = default(Single);
 				__mem_stack.Pop(out __ret, __mem_stack_restore_point);
 				return __ret;
@@ -251,7 +251,7 @@ namespace UrhoSharedInterfaceDefinition
 			try
 			{
 				__mem_stack.Push(ref motor);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_GetRadius_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_GetRadius_Import, __mem_stack_restore_point);
 				Single __ret = default(Single);
 				__mem_stack.Pop(out __ret, __mem_stack_restore_point);
 				return __ret;
@@ -268,7 +268,7 @@ namespace UrhoSharedInterfaceDefinition
 			try
 			{
 				__mem_stack.Push(ref motor);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_GetStepHeight_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_GetStepHeight_Import, __mem_stack_restore_point);
 				Single __ret = default(Single);
 				__mem_stack.Pop(out __ret, __mem_stack_restore_point);
 				return __ret;
@@ -289,7 +289,7 @@ namespace UrhoSharedInterfaceDefinition
 			try
 			{
 				__mem_stack.Push(ref motor);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_GetUseCharacterCollisionRoles_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_GetUseCharacterCollisionRoles_Import, __mem_stack_restore_point);
 				Boolean __ret = default(Boolean);
 				__mem_stack.Pop(out __ret, __mem_stack_restore_point);
 				return __ret;
@@ -306,7 +306,7 @@ namespace UrhoSharedInterfaceDefinition
 			try
 			{
 				__mem_stack.Push(ref motor);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_GetVelocity_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_GetVelocity_Import, __mem_stack_restore_point);
 				Vector3 __ret = default(Vector3);
 				__mem_stack.Pop(out __ret, __mem_stack_restore_point);
 				return __ret;
@@ -323,7 +323,7 @@ namespace UrhoSharedInterfaceDefinition
 			try
 			{
 				__mem_stack.Push(ref motor);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_IsGrounded_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_IsGrounded_Import, __mem_stack_restore_point);
 				Boolean __ret = default(Boolean);
 				__mem_stack.Pop(out __ret, __mem_stack_restore_point);
 				return __ret;
@@ -347,7 +347,7 @@ namespace UrhoSharedInterfaceDefinition
 				// verticalSpeed is a Single pushed right after the handle. The native side reads
 				// it as the second argument.
 				__mem_stack.Push(ref verticalSpeed);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_Jump_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_Jump_Import, __mem_stack_restore_point);
 			}
 			finally
 			{
@@ -366,7 +366,7 @@ namespace UrhoSharedInterfaceDefinition
 			{
 				__mem_stack.Push(ref motor);
 				__mem_stack.Push(ref desiredVelocity);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_Move_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_Move_Import, __mem_stack_restore_point);
 			}
 			finally
 			{
@@ -381,7 +381,7 @@ namespace UrhoSharedInterfaceDefinition
 			{
 				__mem_stack.Push(ref motor);
 				__mem_stack.Push(ref layer);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_SetCollisionLayer_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_SetCollisionLayer_Import, __mem_stack_restore_point);
 			}
 			finally
 			{
@@ -403,7 +403,7 @@ namespace UrhoSharedInterfaceDefinition
 				__mem_stack.Push(ref motor);
 				__mem_stack.Push(ref layer);
 				__mem_stack.Push(ref mask);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_SetCollisionLayerAndMask_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_SetCollisionLayerAndMask_Import, __mem_stack_restore_point);
 			}
 			finally
 			{
@@ -418,7 +418,7 @@ namespace UrhoSharedInterfaceDefinition
 			{
 				__mem_stack.Push(ref motor);
 				__mem_stack.Push(ref mask);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_SetCollisionMask_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_SetCollisionMask_Import, __mem_stack_restore_point);
 			}
 			finally
 			{
@@ -433,7 +433,7 @@ namespace UrhoSharedInterfaceDefinition
 			{
 				__mem_stack.Push(ref motor);
 				__mem_stack.Push(ref gravity);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_SetGravity_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_SetGravity_Import, __mem_stack_restore_point);
 			}
 			finally
 			{
@@ -448,7 +448,7 @@ namespace UrhoSharedInterfaceDefinition
 			{
 				__mem_stack.Push(ref motor);
 				__mem_stack.Push(ref height);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_SetHeight_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_SetHeight_Import, __mem_stack_restore_point);
 			}
 			finally
 			{
@@ -463,7 +463,7 @@ namespace UrhoSharedInterfaceDefinition
 			{
 				__mem_stack.Push(ref motor);
 				__mem_stack.Push(ref maxSlopeDegrees);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_SetMaxSlopeDegrees_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_SetMaxSlopeDegrees_Import, __mem_stack_restore_point);
 			}
 			finally
 			{
@@ -478,7 +478,7 @@ namespace UrhoSharedInterfaceDefinition
 			{
 				__mem_stack.Push(ref motor);
 				__mem_stack.Push(ref radius);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_SetRadius_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_SetRadius_Import, __mem_stack_restore_point);
 			}
 			finally
 			{
@@ -493,7 +493,7 @@ namespace UrhoSharedInterfaceDefinition
 			{
 				__mem_stack.Push(ref motor);
 				__mem_stack.Push(ref stepHeight);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_SetStepHeight_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_SetStepHeight_Import, __mem_stack_restore_point);
 			}
 			finally
 			{
@@ -508,7 +508,7 @@ namespace UrhoSharedInterfaceDefinition
 			{
 				__mem_stack.Push(ref motor);
 				__mem_stack.Push(ref enable);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_SetUseCharacterCollisionRoles_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_SetUseCharacterCollisionRoles_Import, __mem_stack_restore_point);
 			}
 			finally
 			{
@@ -525,7 +525,7 @@ namespace UrhoSharedInterfaceDefinition
 			try
 			{
 				__mem_stack.Push(ref motor);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_Stop_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_Stop_Import, __mem_stack_restore_point);
 			}
 			finally
 			{
@@ -544,7 +544,7 @@ namespace UrhoSharedInterfaceDefinition
 			{
 				__mem_stack.Push(ref motor);
 				__mem_stack.Push(ref position);
-				__mem_stack.Call(new Action(KinematicCharacterMotor_Warp_Import), __mem_stack_restore_point);
+				__mem_stack.Call(KinematicCharacterMotor_Warp_Import, __mem_stack_restore_point);
 			}
 			finally
 			{

@@ -47,7 +47,7 @@ namespace UrhoSharedInterfaceDefinition
                 // Restoring Top in finally releases every argument and the result slot even when
                 // Push, Call or Pop throws, so a failed call never leaves bytes behind for the
                 // next binding. Without it the shared stack would creep upward on each exception.
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -70,7 +70,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -94,7 +94,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "-$0")]
@@ -113,7 +113,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0 - $1")]
@@ -133,7 +133,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -157,7 +157,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -181,7 +181,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -205,7 +205,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -231,7 +231,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -257,7 +257,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -282,7 +282,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -308,7 +308,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "([&]() { auto result = $0; result.FromRotationMatrix($1); return result; })()")]
@@ -328,7 +328,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -353,7 +353,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -376,7 +376,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.Normalized()")]
@@ -395,7 +395,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.Inverse()")]
@@ -414,7 +414,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -439,7 +439,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.DotProduct($1)")]
@@ -459,7 +459,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -485,7 +485,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -508,7 +508,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.Conjugate()")]
@@ -527,7 +527,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.EulerAngles()")]
@@ -546,7 +546,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.YawAngle()")]
@@ -565,7 +565,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.PitchAngle()")]
@@ -584,7 +584,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.RollAngle()")]
@@ -603,7 +603,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.Axis()")]
@@ -622,7 +622,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.Angle()")]
@@ -641,7 +641,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -664,7 +664,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -689,7 +689,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -715,7 +715,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -738,7 +738,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -760,7 +760,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -783,7 +783,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -809,7 +809,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -832,7 +832,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.Defined()")]
@@ -851,7 +851,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.Center()")]
@@ -870,7 +870,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.Size()")]
@@ -889,7 +889,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.HalfSize()")]
@@ -908,7 +908,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.Equals($1)")]
@@ -928,7 +928,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -954,7 +954,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -977,7 +977,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -1001,7 +1001,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "([&]() { auto result = $0; result.Merge($1); return result; })()")]
@@ -1021,7 +1021,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -1045,7 +1045,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -1068,7 +1068,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.ToVector4()")]
@@ -1087,7 +1087,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         [CppBind(Expression = "$0.ToString()")]
@@ -1106,7 +1106,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -1128,7 +1128,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
         /// <summary>
@@ -1150,7 +1150,7 @@ namespace UrhoSharedInterfaceDefinition
             }
             finally
             {
-                ums.Top = (int)currentOffset;
+                ums.Top = currentOffset;
             }
         }
     }

@@ -32,7 +32,7 @@ namespace UrhoSharedInterfaceDefinition
                 // Pop is given the same saved top as Call, so it reads the result from this call's
                 // frame rather than wherever the top happens to be.
                 stack.Pop(out ret_result, top);
-                return (bool)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -59,7 +59,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToFloat_Import, top);
                 float ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (float)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -83,7 +83,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToDouble_Import, top);
                 double ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (double)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -111,7 +111,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToInt_Import, top);
                 int ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (int)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -136,7 +136,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToUInt_Import, top);
                 uint ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (uint)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -161,7 +161,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToInt64_Import, top);
                 long ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (long)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -186,7 +186,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToUInt64_Import, top);
                 ulong ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (ulong)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -210,7 +210,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToColor_Import, top);
                 Color ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (Color)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -234,7 +234,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToIntRect_Import, top);
                 IntRect ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (IntRect)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -254,7 +254,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToIntVector2_Import, top);
                 IntVector2 ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (IntVector2)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -274,7 +274,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToIntVector3_Import, top);
                 IntVector3 ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (IntVector3)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -298,7 +298,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToQuaternion_Import, top);
                 System.Numerics.Quaternion ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (System.Numerics.Quaternion)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -318,7 +318,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToRect_Import, top);
                 Rect ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (Rect)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -338,7 +338,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToVector2_Import, top);
                 System.Numerics.Vector2 ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (System.Numerics.Vector2)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -358,7 +358,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToVector3_Import, top);
                 System.Numerics.Vector3 ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (System.Numerics.Vector3)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -385,7 +385,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToVector4_Import, top);
                 System.Numerics.Vector4 ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (System.Numerics.Vector4)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -409,7 +409,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToMatrix3_Import, top);
                 Matrix3 ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (Matrix3)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -429,7 +429,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToMatrix3x4_Import, top);
                 Matrix3x4 ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (Matrix3x4)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -449,7 +449,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToMatrix4_Import, top);
                 Matrix4 ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (Matrix4)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -523,7 +523,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_IsAlpha_Import, top);
                 bool ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (bool)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -543,7 +543,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_IsDigit_Import, top);
                 bool ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (bool)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -567,7 +567,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToUpper_Import, top);
                 uint ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (uint)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -591,7 +591,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(StringUtils_ToLower_Import, top);
                 uint ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (uint)ret_result;
+                return ret_result;
             }
             finally
             {

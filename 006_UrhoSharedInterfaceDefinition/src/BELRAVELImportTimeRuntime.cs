@@ -25,7 +25,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(Time_GetFrameNumber_Import, top);
                 uint ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (uint)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -49,7 +49,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(Time_GetTimeStep_Import, top);
                 float ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (float)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -68,7 +68,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(Time_GetTimerPeriod_Import, top);
                 uint ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (uint)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -110,7 +110,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(Time_GetElapsedTime_Import, top);
                 float ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (float)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -129,7 +129,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(Time_GetFramesPerSecond_Import, top);
                 float ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (float)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -152,7 +152,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(Time_GetSystemTime_Import, top);
                 uint ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (uint)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -175,7 +175,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(Time_GetHiresSystemTime_Import, top);
                 double ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (double)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -194,7 +194,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(Time_GetHiresSystemTime2_Import, top);
                 ulong ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (ulong)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -217,7 +217,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(Time_GetTimeSinceEpoch_Import, top);
                 uint ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (uint)ret_result;
+                return ret_result;
             }
             finally
             {
@@ -236,7 +236,7 @@ namespace UrhoSharedInterfaceDefinition
                 stack.Call(Time_GetTimeSinceEpochMs_Import, top);
                 ulong ret_result = default;
                 stack.Pop(out ret_result, top);
-                return (ulong)ret_result;
+                return ret_result;
             }
             finally
             {

@@ -783,8 +783,7 @@ namespace ClientInterfaceDefinition.PhysicsGame
         /// </summary>
         public PhysicsRaycastResult? PhysicsWorldRaycastSingle(NativePtr physicsWorld, Vector3 position, Vector3 direction, float maxDistance, uint collisionMask = uint.MaxValue)
         {
-            var result = BELRAVELImportEngine.physicsworld_raycast_single(physicsWorld, position, direction, maxDistance, collisionMask);
-            return result;
+            return BELRAVELImportEngine.physicsworld_raycast_single(physicsWorld, position, direction, maxDistance, collisionMask);
         }
 
         /// <summary>
@@ -792,15 +791,12 @@ namespace ClientInterfaceDefinition.PhysicsGame
         /// </summary>
         public PhysicsRaycastResult? PhysicsWorldSphereCast(NativePtr physicsWorld, Vector3 origin, float radius, Vector3 direction, float maxDistance, uint collisionMask = uint.MaxValue)
         {
-            var result =  BELRAVELImportEngine.physicsworld_sphere_cast(physicsWorld, origin, radius, direction, maxDistance, collisionMask);
-            return result;
+            return BELRAVELImportEngine.physicsworld_sphere_cast(physicsWorld, origin, radius, direction, maxDistance, collisionMask);
         }
 
         public int CollisionShapeGetShapeType(NativePtr collisionShape)
         {
-            // The native shape type is cast to int for the interface, so callers compare it
-            // against integer shape codes.
-            return (int)BELRAVELImportEngine.collision_shape_get_shape_type(collisionShape);
+            return BELRAVELImportEngine.collision_shape_get_shape_type(collisionShape);
         }
 
         public void CollisionShapeSetShapeType(NativePtr collisionShape, int shapeType)
@@ -810,8 +806,7 @@ namespace ClientInterfaceDefinition.PhysicsGame
 
         public Vector3 CollisionShapeGetSize(NativePtr collisionShape)
         {
-            var vec = BELRAVELImportEngine.collision_shape_get_size(collisionShape);
-            return vec;
+            return BELRAVELImportEngine.collision_shape_get_size(collisionShape);
         }
 
         public void CollisionShapeSetSize(NativePtr collisionShape, Vector3 size)
@@ -1064,8 +1059,7 @@ namespace ClientInterfaceDefinition.PhysicsGame
         /// </summary>
         public PhysicsRaycastResult? PhysicsWorldRaycastSegmented(NativePtr physicsWorld, Vector3 position, Vector3 direction, float maxDistance, float segmentDistance, uint collisionMask, float overlapDistance)
         {
-            var result =  BELRAVELImportEngine.physicsworld_raycast_segmented(physicsWorld, position, direction, maxDistance, segmentDistance, collisionMask, overlapDistance);
-            return result;
+            return BELRAVELImportEngine.physicsworld_raycast_segmented(physicsWorld, position, direction, maxDistance, segmentDistance, collisionMask, overlapDistance);
         }
 
         /// <summary>
@@ -1073,8 +1067,7 @@ namespace ClientInterfaceDefinition.PhysicsGame
         /// </summary>
         public PhysicsRaycastResult? PhysicsWorldConvexCast(NativePtr physicsWorld, NativePtr shape, Vector3 startPos, Quaternion startRot, Vector3 endPos, Quaternion endRot, uint collisionMask)
         {
-            var result =  BELRAVELImportEngine.physicsworld_convex_cast(physicsWorld, shape, startPos, startRot, endPos, endRot, collisionMask);
-            return result;
+            return BELRAVELImportEngine.physicsworld_convex_cast(physicsWorld, shape, startPos, startRot, endPos, endRot, collisionMask);
         }
 
         public NativePtr[] PhysicsWorldGetCollidingBodies(NativePtr physicsWorld, NativePtr body)
@@ -1161,8 +1154,7 @@ namespace ClientInterfaceDefinition.PhysicsGame
 
         public StencilState MaterialGetStencilState(NativePtr material)
         {
-            var state = BELRAVELImportEngine.material_get_stencil_state(material);
-            return state;
+            return BELRAVELImportEngine.material_get_stencil_state(material);
         }
 
         public void MaterialSetCullMode(NativePtr material, CullMode cullMode)

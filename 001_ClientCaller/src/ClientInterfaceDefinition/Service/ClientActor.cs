@@ -349,14 +349,12 @@ public class ClientActor : ClientCoreActor, IViewActor
             playParams.blend_time = (float)param.BlendIn.TotalSeconds;
             playParams.start_offset = (float)param.StartOffset.TotalSeconds;
             playParams.body_part = (int)param.BodyPart;
-            var sendParams = playParams;
-            animId = BELRAVELImportActor.actor_play_anim_params(ActorId, false, animationName, sendParams);
+            animId = BELRAVELImportActor.actor_play_anim_params(ActorId, false, animationName, playParams);
         }
         // An id of 0 means the engine did not start the animation.
         if (animId != 0)
         {
-            IViewAnimation r = new ClientAnimation(ActorId, animId);
-            return r;
+            return new ClientAnimation(ActorId, animId);
         }
 
         return null;
@@ -379,8 +377,7 @@ public class ClientActor : ClientCoreActor, IViewActor
         var animId = BELRAVELImportActor.actor_play_anim_bracket_params(ActorId, false, playParams);
         if (animId != 0)
         {
-            IViewAnimation r = new ClientAnimation(ActorId, animId);
-            return r;
+            return new ClientAnimation(ActorId, animId);
         }
 
         return null;

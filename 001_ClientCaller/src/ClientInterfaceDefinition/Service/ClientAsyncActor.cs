@@ -33,7 +33,7 @@ public class ClientAsyncActor : IViewAsyncActorController, IViewAsyncActor
             // Reading Position is done only for its side effect of filling sceneHash.
             if (!gotScene)
             {
-                var pos1 = Position;
+                _ = Position;
             }
             return ClientScene.GetScene(sceneHash);
         }
@@ -63,7 +63,7 @@ public class ClientAsyncActor : IViewAsyncActorController, IViewAsyncActor
         {
             if (!gotScene)
             {
-                var pos1 = Position;
+                _ = Position;
             }
             // Points from a different scene are rejected: the mismatch is logged and the actor is
             // not moved.
@@ -474,9 +474,7 @@ public class ClientAsyncActor : IViewAsyncActorController, IViewAsyncActor
             boneNameAndWeightPairs_ = new ArrayView<SequentialPair<UTF8StringView, float>>(boneNameAndWeightPairs.ToArray(), null)
         };
 
-        var result = ClientCaller.BELRAVELImportActor.actor_register_bone_chain(ActorId, chainId, chainData);
-
-        return result;
+        return ClientCaller.BELRAVELImportActor.actor_register_bone_chain(ActorId, chainId, chainData);
     }
 
     public bool UnregisterBoneChain(int chainId)

@@ -72,12 +72,11 @@ public class ClientCoreActor : ICoreActor
         }
         foreach (var kv in data)
         {
-            var pair = new PropertyHashKeyValueBytes()
+            yield return new PropertyHashKeyValueBytes()
             {
                 Key = kv.key,
                 Value = kv.value,
             };
-            yield return pair;
         }
     }
 

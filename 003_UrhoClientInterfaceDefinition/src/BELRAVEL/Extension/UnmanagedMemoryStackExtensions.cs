@@ -24,129 +24,129 @@ namespace BELRAVEL.Extension
             // Fields go in declaration order, from layout_version first to land_speed last.
             // Adding, removing or reordering a field here needs the mirror change in Pop, or every
             // later value is read into the wrong field.
-            var uniqueConstPointer = nullable;
+            var value = nullable;
             // Push field: layout_version
-            stack.Push(ref uniqueConstPointer.layout_version);
+            stack.Push(ref value.layout_version);
             // Push field: clip_mask
-            stack.Push(ref uniqueConstPointer.clip_mask);
+            stack.Push(ref value.clip_mask);
             // Push field: enter_move_speed
-            stack.Push(ref uniqueConstPointer.enter_move_speed);
+            stack.Push(ref value.enter_move_speed);
             // Push field: exit_move_speed
-            stack.Push(ref uniqueConstPointer.exit_move_speed);
+            stack.Push(ref value.exit_move_speed);
             // Push field: fall_speed_threshold
-            stack.Push(ref uniqueConstPointer.fall_speed_threshold);
+            stack.Push(ref value.fall_speed_threshold);
             // Push field: min_air_time_for_land
-            stack.Push(ref uniqueConstPointer.min_air_time_for_land);
+            stack.Push(ref value.min_air_time_for_land);
             // Push field: land_speed_threshold
-            stack.Push(ref uniqueConstPointer.land_speed_threshold);
+            stack.Push(ref value.land_speed_threshold);
             // Push field: land_move_interrupt_enabled
-            stack.Push(ref uniqueConstPointer.land_move_interrupt_enabled);
+            stack.Push(ref value.land_move_interrupt_enabled);
             // Push field: min_land_time_for_move_interrupt
-            stack.Push(ref uniqueConstPointer.min_land_time_for_move_interrupt);
+            stack.Push(ref value.min_land_time_for_move_interrupt);
             // Push field: land_move_interrupt_speed
-            stack.Push(ref uniqueConstPointer.land_move_interrupt_speed);
+            stack.Push(ref value.land_move_interrupt_speed);
             // Push field: move_speed_scale_mode
-            stack.Push(ref uniqueConstPointer.move_speed_scale_mode);
+            stack.Push(ref value.move_speed_scale_mode);
             // Push field: movement_animation_speed_ratio
-            stack.Push(ref uniqueConstPointer.movement_animation_speed_ratio);
+            stack.Push(ref value.movement_animation_speed_ratio);
             // Push field: idle_animation
-            stack.Push(uniqueConstPointer.idle_animation);
+            stack.Push(value.idle_animation);
             // Push field: idle_logic_layer
-            stack.Push(ref uniqueConstPointer.idle_logic_layer);
+            stack.Push(ref value.idle_logic_layer);
             // Push field: idle_priority
-            stack.Push(ref uniqueConstPointer.idle_priority);
+            stack.Push(ref value.idle_priority);
             // Push field: idle_body_part
-            stack.Push(ref uniqueConstPointer.idle_body_part);
+            stack.Push(ref value.idle_body_part);
             // Push field: idle_flags
-            stack.Push(ref uniqueConstPointer.idle_flags);
+            stack.Push(ref value.idle_flags);
             // Push field: idle_blend_time
-            stack.Push(ref uniqueConstPointer.idle_blend_time);
+            stack.Push(ref value.idle_blend_time);
             // Push field: idle_speed
-            stack.Push(ref uniqueConstPointer.idle_speed);
+            stack.Push(ref value.idle_speed);
             // Push field: move_animation
-            stack.Push(uniqueConstPointer.move_animation);
+            stack.Push(value.move_animation);
             // Push field: move_logic_layer
-            stack.Push(ref uniqueConstPointer.move_logic_layer);
+            stack.Push(ref value.move_logic_layer);
             // Push field: move_priority
-            stack.Push(ref uniqueConstPointer.move_priority);
+            stack.Push(ref value.move_priority);
             // Push field: move_body_part
-            stack.Push(ref uniqueConstPointer.move_body_part);
+            stack.Push(ref value.move_body_part);
             // Push field: move_flags
-            stack.Push(ref uniqueConstPointer.move_flags);
+            stack.Push(ref value.move_flags);
             // Push field: move_blend_time
-            stack.Push(ref uniqueConstPointer.move_blend_time);
+            stack.Push(ref value.move_blend_time);
             // Push field: move_speed
-            stack.Push(ref uniqueConstPointer.move_speed);
+            stack.Push(ref value.move_speed);
             // Push field: jump_start_animation
-            stack.Push(uniqueConstPointer.jump_start_animation);
+            stack.Push(value.jump_start_animation);
             // Push field: jump_start_logic_layer
-            stack.Push(ref uniqueConstPointer.jump_start_logic_layer);
+            stack.Push(ref value.jump_start_logic_layer);
             // Push field: jump_start_priority
-            stack.Push(ref uniqueConstPointer.jump_start_priority);
+            stack.Push(ref value.jump_start_priority);
             // Push field: jump_start_body_part
-            stack.Push(ref uniqueConstPointer.jump_start_body_part);
+            stack.Push(ref value.jump_start_body_part);
             // Push field: jump_start_flags
-            stack.Push(ref uniqueConstPointer.jump_start_flags);
+            stack.Push(ref value.jump_start_flags);
             // Push field: jump_start_blend_time
-            stack.Push(ref uniqueConstPointer.jump_start_blend_time);
+            stack.Push(ref value.jump_start_blend_time);
             // Push field: jump_start_speed
-            stack.Push(ref uniqueConstPointer.jump_start_speed);
+            stack.Push(ref value.jump_start_speed);
             // Push field: air_jump_start_animation
-            stack.Push(uniqueConstPointer.air_jump_start_animation);
+            stack.Push(value.air_jump_start_animation);
             // Push field: air_jump_start_logic_layer
-            stack.Push(ref uniqueConstPointer.air_jump_start_logic_layer);
+            stack.Push(ref value.air_jump_start_logic_layer);
             // Push field: air_jump_start_priority
-            stack.Push(ref uniqueConstPointer.air_jump_start_priority);
+            stack.Push(ref value.air_jump_start_priority);
             // Push field: air_jump_start_body_part
-            stack.Push(ref uniqueConstPointer.air_jump_start_body_part);
+            stack.Push(ref value.air_jump_start_body_part);
             // Push field: air_jump_start_flags
-            stack.Push(ref uniqueConstPointer.air_jump_start_flags);
+            stack.Push(ref value.air_jump_start_flags);
             // Push field: air_jump_start_blend_time
-            stack.Push(ref uniqueConstPointer.air_jump_start_blend_time);
+            stack.Push(ref value.air_jump_start_blend_time);
             // Push field: air_jump_start_speed
-            stack.Push(ref uniqueConstPointer.air_jump_start_speed);
+            stack.Push(ref value.air_jump_start_speed);
             // Push field: air_rise_animation
-            stack.Push(uniqueConstPointer.air_rise_animation);
+            stack.Push(value.air_rise_animation);
             // Push field: air_rise_logic_layer
-            stack.Push(ref uniqueConstPointer.air_rise_logic_layer);
+            stack.Push(ref value.air_rise_logic_layer);
             // Push field: air_rise_priority
-            stack.Push(ref uniqueConstPointer.air_rise_priority);
+            stack.Push(ref value.air_rise_priority);
             // Push field: air_rise_body_part
-            stack.Push(ref uniqueConstPointer.air_rise_body_part);
+            stack.Push(ref value.air_rise_body_part);
             // Push field: air_rise_flags
-            stack.Push(ref uniqueConstPointer.air_rise_flags);
+            stack.Push(ref value.air_rise_flags);
             // Push field: air_rise_blend_time
-            stack.Push(ref uniqueConstPointer.air_rise_blend_time);
+            stack.Push(ref value.air_rise_blend_time);
             // Push field: air_rise_speed
-            stack.Push(ref uniqueConstPointer.air_rise_speed);
+            stack.Push(ref value.air_rise_speed);
             // Push field: air_fall_animation
-            stack.Push(uniqueConstPointer.air_fall_animation);
+            stack.Push(value.air_fall_animation);
             // Push field: air_fall_logic_layer
-            stack.Push(ref uniqueConstPointer.air_fall_logic_layer);
+            stack.Push(ref value.air_fall_logic_layer);
             // Push field: air_fall_priority
-            stack.Push(ref uniqueConstPointer.air_fall_priority);
+            stack.Push(ref value.air_fall_priority);
             // Push field: air_fall_body_part
-            stack.Push(ref uniqueConstPointer.air_fall_body_part);
+            stack.Push(ref value.air_fall_body_part);
             // Push field: air_fall_flags
-            stack.Push(ref uniqueConstPointer.air_fall_flags);
+            stack.Push(ref value.air_fall_flags);
             // Push field: air_fall_blend_time
-            stack.Push(ref uniqueConstPointer.air_fall_blend_time);
+            stack.Push(ref value.air_fall_blend_time);
             // Push field: air_fall_speed
-            stack.Push(ref uniqueConstPointer.air_fall_speed);
+            stack.Push(ref value.air_fall_speed);
             // Push field: land_animation
-            stack.Push(uniqueConstPointer.land_animation);
+            stack.Push(value.land_animation);
             // Push field: land_logic_layer
-            stack.Push(ref uniqueConstPointer.land_logic_layer);
+            stack.Push(ref value.land_logic_layer);
             // Push field: land_priority
-            stack.Push(ref uniqueConstPointer.land_priority);
+            stack.Push(ref value.land_priority);
             // Push field: land_body_part
-            stack.Push(ref uniqueConstPointer.land_body_part);
+            stack.Push(ref value.land_body_part);
             // Push field: land_flags
-            stack.Push(ref uniqueConstPointer.land_flags);
+            stack.Push(ref value.land_flags);
             // Push field: land_blend_time
-            stack.Push(ref uniqueConstPointer.land_blend_time);
+            stack.Push(ref value.land_blend_time);
             // Push field: land_speed
-            stack.Push(ref uniqueConstPointer.land_speed);
+            stack.Push(ref value.land_speed);
             {
                 // Pushed last on purpose: Pop reads this flag before any field, so moving it above
                 // the fields would make Pop misread the payload.

@@ -15,7 +15,7 @@ namespace UrhoClientInterfaceDefinition
     [CodeGenerator.WasmImportAttribute(Module = "BELRAVELImportSceneEnvironment")]
     class BELRAVELImportSceneEnvironment
     {
-        #region light_group_manager_cksk
+        #region light_group_manager
         [CppManual]
         public static bool LightGroup_IsFading()
         {
@@ -101,7 +101,7 @@ namespace UrhoClientInterfaceDefinition
         [WasmImportLinkage]
         private static extern void LightGroup_StartFade_Import();
         #endregion
-        #region terrain_data_ckrn
+        #region terrain_data
         [CppManual]
         public static bool TerrainData_HasTerrainData()
         {
@@ -306,7 +306,7 @@ namespace UrhoClientInterfaceDefinition
         [WasmImportLinkage]
         private static extern void TerrainData_RefreshCloudShadow_Import();
         #endregion
-        #region fogofwar_ckEY
+        #region fogofwar
         /// <summary>
         /// The bool result is popped from the frame after the enable flag was pushed, so it shares
         /// the frame the argument occupied.
@@ -688,7 +688,7 @@ namespace UrhoClientInterfaceDefinition
     [CodeGenerator.WasmImportAttribute(Module = "BELRAVELImportSceneGraph")]
     class BELRAVELImportSceneGraph
     {
-        #region scene_replication_enabled_ckFs
+        #region scene_replication_enabled
         /// <summary>
         /// No result is popped, so the only effect is the single bool pushed before the call.
         /// </summary>

@@ -77,7 +77,7 @@ namespace ClientCaller.GameConfig
         public float defaultFocusMovingSpeed_;
         public float minFocusMovingSpeed_;
         public float maxFocusMovingSpeed_;
-        // #2926 [新增]鼠标滚轮视角拉进拉出时，视角平移速度占总滚轮速度的比重大小, 数值越大视角平移变化越快
+        // 鼠标滚轮视角拉进拉出时，视角平移速度占总滚轮速度的比重大小, 数值越大视角平移变化越快
         public float focusScrollBorder_;
         // 镜头拉进拉出的范围, [具体实现]通过修改该值以达到拉进拉出视角的效果 (值越大拉出效果越明显、值越小拉入效果越明显)
         public float minDistance_;
@@ -98,13 +98,13 @@ namespace ClientCaller.GameConfig
         public Vector3 maxAngle_;
         // 镜头旋转滚动时的速度
         public Vector3 scrollRotateSpeed_;
-        // #2965 [新增]触控模式下视角平移的最大速度
+        // 触控模式下视角平移的最大速度
         public float touchMoveMaxSpeed_;
-        // #2965 [新增]触控模式下视角平移的增幅
+        // 触控模式下视角平移的增幅
         public float touchMoveMultiplier_;
-        // #2965 [新增]触控模式下视角缩放的最大速度
+        // 触控模式下视角缩放的最大速度
         public float touchScaleMaxSpeed_;
-        // #2965 [新增]触控模式下视角缩放的增幅
+        // 触控模式下视角缩放的增幅
         public float touchScaleMultiplier_;
         // 视角近裁剪面
         public float nearClip_;

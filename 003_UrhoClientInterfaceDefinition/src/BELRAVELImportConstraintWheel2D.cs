@@ -35,7 +35,7 @@ using namespace Urho3D;")]
             var stack = UnmanagedMemoryStack.Instance;
             // Top is captured before any push, so it marks the base of this call's frame. The same
             // value goes to Call and Pop and is restored in finally.
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 // Push order is argument order for the import. The joint pointer always goes first
@@ -43,11 +43,11 @@ using namespace Urho3D;")]
                 // slot.
                 stack.Push(ref constraintWheel2D);
                 // Call is given the frame base captured above, not the current Top.
-                stack.Call(ConstraintWheel2D_GetAnchor_Import, saveStack);
+                stack.Call(ConstraintWheel2D_GetAnchor_Import, savedTop);
                 Vector2 ret;
                 // The popped type must match what the native side leaves on the stack. Here it is
                 // a Vector2, two floats read as X then Y.
-                stack.Pop(out ret, saveStack);
+                stack.Pop(out ret, savedTop);
                 return ret;
             }
             finally
@@ -55,7 +55,7 @@ using namespace Urho3D;")]
                 // Restoring Top in finally means the shared stack does not grow when Call or Pop
                 // throws. It also drops the pushed pointer, so the next wrapper starts from the
                 // same base.
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -66,18 +66,18 @@ using namespace Urho3D;")]
         public static Vector2 ConstraintWheel2D_GetAxis(NativePtr constraintWheel2D)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 stack.Push(ref constraintWheel2D);
-                stack.Call(ConstraintWheel2D_GetAxis_Import, saveStack);
+                stack.Call(ConstraintWheel2D_GetAxis_Import, savedTop);
                 Vector2 ret;
-                stack.Pop(out ret, saveStack);
+                stack.Pop(out ret, savedTop);
                 return ret;
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -88,20 +88,20 @@ using namespace Urho3D;")]
         public static float ConstraintWheel2D_GetDampingRatio(NativePtr constraintWheel2D)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 stack.Push(ref constraintWheel2D);
-                stack.Call(ConstraintWheel2D_GetDampingRatio_Import, saveStack);
+                stack.Call(ConstraintWheel2D_GetDampingRatio_Import, savedTop);
                 // The initial 0 never reaches the caller. Pop must assign the out value, and if
                 // Pop throws the method leaves through finally without returning.
                 float ret = 0;
-                stack.Pop(out ret, saveStack);
+                stack.Pop(out ret, savedTop);
                 return ret;
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -112,18 +112,18 @@ using namespace Urho3D;")]
         public static bool ConstraintWheel2D_GetEnableMotor(NativePtr constraintWheel2D)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 stack.Push(ref constraintWheel2D);
-                stack.Call(ConstraintWheel2D_GetEnableMotor_Import, saveStack);
+                stack.Call(ConstraintWheel2D_GetEnableMotor_Import, savedTop);
                 bool ret = false;
-                stack.Pop(out ret, saveStack);
+                stack.Pop(out ret, savedTop);
                 return ret;
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -134,18 +134,18 @@ using namespace Urho3D;")]
         public static float ConstraintWheel2D_GetFrequencyHz(NativePtr constraintWheel2D)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 stack.Push(ref constraintWheel2D);
-                stack.Call(ConstraintWheel2D_GetFrequencyHz_Import, saveStack);
+                stack.Call(ConstraintWheel2D_GetFrequencyHz_Import, savedTop);
                 float ret = 0;
-                stack.Pop(out ret, saveStack);
+                stack.Pop(out ret, savedTop);
                 return ret;
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -156,18 +156,18 @@ using namespace Urho3D;")]
         public static float ConstraintWheel2D_GetMaxMotorTorque(NativePtr constraintWheel2D)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 stack.Push(ref constraintWheel2D);
-                stack.Call(ConstraintWheel2D_GetMaxMotorTorque_Import, saveStack);
+                stack.Call(ConstraintWheel2D_GetMaxMotorTorque_Import, savedTop);
                 float ret = 0;
-                stack.Pop(out ret, saveStack);
+                stack.Pop(out ret, savedTop);
                 return ret;
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -178,18 +178,18 @@ using namespace Urho3D;")]
         public static float ConstraintWheel2D_GetMotorSpeed(NativePtr constraintWheel2D)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 stack.Push(ref constraintWheel2D);
-                stack.Call(ConstraintWheel2D_GetMotorSpeed_Import, saveStack);
+                stack.Call(ConstraintWheel2D_GetMotorSpeed_Import, savedTop);
                 float ret = 0;
-                stack.Pop(out ret, saveStack);
+                stack.Pop(out ret, savedTop);
                 return ret;
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -204,18 +204,18 @@ using namespace Urho3D;")]
         public static void ConstraintWheel2D_SetAnchor(NativePtr constraintWheel2D, Vector2 anchor)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 stack.Push(ref constraintWheel2D);
                 // The Vector2 is pushed by reference as its X and Y floats, directly after the
                 // pointer.
                 stack.Push(ref anchor);
-                stack.Call(ConstraintWheel2D_SetAnchor_Import, saveStack);
+                stack.Call(ConstraintWheel2D_SetAnchor_Import, savedTop);
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -226,16 +226,16 @@ using namespace Urho3D;")]
         public static void ConstraintWheel2D_SetAxis(NativePtr constraintWheel2D, Vector2 axis)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 stack.Push(ref constraintWheel2D);
                 stack.Push(ref axis);
-                stack.Call(ConstraintWheel2D_SetAxis_Import, saveStack);
+                stack.Call(ConstraintWheel2D_SetAxis_Import, savedTop);
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -246,18 +246,18 @@ using namespace Urho3D;")]
         public static void ConstraintWheel2D_SetDampingRatio(NativePtr constraintWheel2D, float dampingRatio)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 stack.Push(ref constraintWheel2D);
                 // A negative or zero ratio is forwarded unchanged; any clamping happens on the
                 // native side or not at all.
                 stack.Push(ref dampingRatio);
-                stack.Call(ConstraintWheel2D_SetDampingRatio_Import, saveStack);
+                stack.Call(ConstraintWheel2D_SetDampingRatio_Import, savedTop);
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -268,16 +268,16 @@ using namespace Urho3D;")]
         public static void ConstraintWheel2D_SetEnableMotor(NativePtr constraintWheel2D, bool enableMotor)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 stack.Push(ref constraintWheel2D);
                 stack.Push(ref enableMotor);
-                stack.Call(ConstraintWheel2D_SetEnableMotor_Import, saveStack);
+                stack.Call(ConstraintWheel2D_SetEnableMotor_Import, savedTop);
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -288,18 +288,18 @@ using namespace Urho3D;")]
         public static void ConstraintWheel2D_SetFrequencyHz(NativePtr constraintWheel2D, float frequencyHz)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 stack.Push(ref constraintWheel2D);
                 // Frequency is passed in hertz as a raw float with no range check, so 0 is
                 // forwarded as 0.
                 stack.Push(ref frequencyHz);
-                stack.Call(ConstraintWheel2D_SetFrequencyHz_Import, saveStack);
+                stack.Call(ConstraintWheel2D_SetFrequencyHz_Import, savedTop);
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -310,16 +310,16 @@ using namespace Urho3D;")]
         public static void ConstraintWheel2D_SetMaxMotorTorque(NativePtr constraintWheel2D, float maxMotorTorque)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 stack.Push(ref constraintWheel2D);
                 stack.Push(ref maxMotorTorque);
-                stack.Call(ConstraintWheel2D_SetMaxMotorTorque_Import, saveStack);
+                stack.Call(ConstraintWheel2D_SetMaxMotorTorque_Import, savedTop);
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -330,16 +330,16 @@ using namespace Urho3D;")]
         public static void ConstraintWheel2D_SetMotorSpeed(NativePtr constraintWheel2D, float motorSpeed)
         {
             var stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 stack.Push(ref constraintWheel2D);
                 stack.Push(ref motorSpeed);
-                stack.Call(ConstraintWheel2D_SetMotorSpeed_Import, saveStack);
+                stack.Call(ConstraintWheel2D_SetMotorSpeed_Import, savedTop);
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
     }

@@ -24,15 +24,15 @@ namespace UrhoClientInterfaceDefinition
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
             // This uses the same frame pattern as the joint bindings: the frame base is recorded
             // before pushing and restored in finally, even when Call throws.
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 stack.Push(ref visible);
-                stack.Call(Cursor_SetVisible_Import, saveStack);
+                stack.Call(Cursor_SetVisible_Import, savedTop);
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -47,21 +47,21 @@ namespace UrhoClientInterfaceDefinition
         public static bool Cursor_IsVisible()
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 // Getters without arguments push nothing, so the frame holds only the result left
                 // by the call.
-                stack.Call(Cursor_IsVisible_Import, saveStack);
+                stack.Call(Cursor_IsVisible_Import, savedTop);
                 // The initial false is replaced by Pop. It is not a fallback value for a failed
                 // call.
                 bool ret = false;
-                stack.Pop(out ret, saveStack);
+                stack.Pop(out ret, savedTop);
                 return ret;
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -76,15 +76,15 @@ namespace UrhoClientInterfaceDefinition
         public static void Cursor_SetUseSystemShapes(bool enable)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 stack.Push(ref enable);
-                stack.Call(Cursor_SetUseSystemShapes_Import, saveStack);
+                stack.Call(Cursor_SetUseSystemShapes_Import, savedTop);
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -99,17 +99,17 @@ namespace UrhoClientInterfaceDefinition
         public static bool Cursor_GetUseSystemShapes()
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
-                stack.Call(Cursor_GetUseSystemShapes_Import, saveStack);
+                stack.Call(Cursor_GetUseSystemShapes_Import, savedTop);
                 bool ret = false;
-                stack.Pop(out ret, saveStack);
+                stack.Pop(out ret, savedTop);
                 return ret;
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -124,15 +124,15 @@ namespace UrhoClientInterfaceDefinition
         public static void Cursor_SetShape(int shape)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 stack.Push(ref shape);
-                stack.Call(Cursor_SetShape_Import, saveStack);
+                stack.Call(Cursor_SetShape_Import, savedTop);
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -147,17 +147,17 @@ namespace UrhoClientInterfaceDefinition
         public static int Cursor_GetShape()
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
-                stack.Call(Cursor_GetShape_Import, saveStack);
+                stack.Call(Cursor_GetShape_Import, savedTop);
                 int ret = 0;
-                stack.Pop(out ret, saveStack);
+                stack.Pop(out ret, savedTop);
                 return ret;
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -172,21 +172,21 @@ namespace UrhoClientInterfaceDefinition
         public static bool Cursor_SetShapeName(UTF8String shapeName)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 // The name is pushed without ref, through a different Push overload from the
                 // numeric arguments.
                 stack.Push(shapeName);
-                stack.Call(Cursor_SetShapeName_Import, saveStack);
+                stack.Call(Cursor_SetShapeName_Import, savedTop);
                 // The bool is the native result, returned without being acted on here.
                 bool ret = false;
-                stack.Pop(out ret, saveStack);
+                stack.Pop(out ret, savedTop);
                 return ret;
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -201,18 +201,18 @@ namespace UrhoClientInterfaceDefinition
         public static UTF8String Cursor_GetShapeName()
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
-                stack.Call(Cursor_GetShapeName_Import, saveStack);
+                stack.Call(Cursor_GetShapeName_Import, savedTop);
                 // The default value is overwritten by Pop before it is returned.
                 UTF8String ret = default(UTF8String);
-                stack.Pop(out ret, saveStack);
+                stack.Pop(out ret, savedTop);
                 return ret;
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 
@@ -228,7 +228,7 @@ namespace UrhoClientInterfaceDefinition
             int left, int top, int right, int bottom, int hotSpotX, int hotSpotY)
         {
             UnmanagedMemoryStack stack = UnmanagedMemoryStack.Instance;
-            var saveStack = stack.Top;
+            var savedTop = stack.Top;
             try
             {
                 // All eight values are pushed in parameter order: name, image path, then the
@@ -242,16 +242,16 @@ namespace UrhoClientInterfaceDefinition
                 stack.Push(ref bottom);
                 stack.Push(ref hotSpotX);
                 stack.Push(ref hotSpotY);
-                stack.Call(Cursor_DefineShape_Import, saveStack);
+                stack.Call(Cursor_DefineShape_Import, savedTop);
                 bool ret = false;
                 // The bool returned by the native call is passed back unchanged, so callers must
                 // check it themselves.
-                stack.Pop(out ret, saveStack);
+                stack.Pop(out ret, savedTop);
                 return ret;
             }
             finally
             {
-                stack.Top = saveStack;
+                stack.Top = savedTop;
             }
         }
 

@@ -30,26 +30,26 @@ namespace UrhoClientInterfaceDefinition
         {
             // Instance is one stack shared by every binding, so a wrapper owns only the bytes
             // above the Top it found on entry and must not touch anything below it.
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
+            var stack = UnmanagedMemoryStack.Instance;
             // Top is saved before the first push so that the finally block can drop this call's
             // whole frame, arguments and result alike, even when a push or the native call throws.
             // Without the reset, leftover bytes would stay on the shared stack and every later
             // call would start its frame higher.
-            var __stack_offset = __stack_ptr.Top;
+            var __stack_offset = stack.Top;
             try {
                 // Arguments must be pushed in the order the native import reads them. The body
                 // handle always goes first in every wrapper here.
-                __stack_ptr.Push( ref rigidBody );
+                stack.Push( ref rigidBody );
                 // The import takes no parameters, so the native side finds its arguments only
                 // through this offset. They lie from here upward in the order they were pushed.
-                __stack_ptr.Call(RigidBody_Activate_Import, __stack_offset);
+                stack.Call(RigidBody_Activate_Import, __stack_offset);
             }
             finally {
                 // This restores the saved value instead of popping each argument, so the stack
                 // stays balanced whatever the number or size of the pushed values. Every wrapper
                 // in this class ends this way, so no call leaves the stack higher or lower than it
                 // found it.
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -62,16 +62,16 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_ApplyForce (NativePtr rigidBody, Vector3 force)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
+                stack.Push( ref rigidBody );
                 // Force is pushed in Vector3 layout, X, Y, Z, directly after the handle.
-                __stack_ptr.Push( ref force );
-                __stack_ptr.Call(RigidBody_ApplyForce_Import, __stack_offset);
+                stack.Push( ref force );
+                stack.Call(RigidBody_ApplyForce_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -86,18 +86,18 @@ namespace UrhoClientInterfaceDefinition
         [CppBind( MethodName = "ApplyForce" )]
         public static void RigidBody_ApplyForce_Vector3Vector3 (NativePtr rigidBody, Vector3 force, Vector3 position)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref force );
+                stack.Push( ref rigidBody );
+                stack.Push( ref force );
                 // Force must precede position. Both are Vector3, so swapping them still compiles
                 // and runs, but it applies the wrong vector at the wrong point with no error.
-                __stack_ptr.Push( ref position );
-                __stack_ptr.Call(RigidBody_ApplyForce_Vector3Vector3_Import, __stack_offset);
+                stack.Push( ref position );
+                stack.Call(RigidBody_ApplyForce_Vector3Vector3_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -110,15 +110,15 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_ApplyImpulse (NativePtr rigidBody, Vector3 impulse)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref impulse );
-                __stack_ptr.Call(RigidBody_ApplyImpulse_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref impulse );
+                stack.Call(RigidBody_ApplyImpulse_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -132,17 +132,17 @@ namespace UrhoClientInterfaceDefinition
         [CppBind( MethodName = "ApplyImpulse" )]
         public static void RigidBody_ApplyImpulse_Vector3Vector3 (NativePtr rigidBody, Vector3 impulse, Vector3 position)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref impulse );
+                stack.Push( ref rigidBody );
+                stack.Push( ref impulse );
                 // Impulse must precede position. Both are Vector3, so a swap passes silently.
-                __stack_ptr.Push( ref position );
-                __stack_ptr.Call(RigidBody_ApplyImpulse_Vector3Vector3_Import, __stack_offset);
+                stack.Push( ref position );
+                stack.Call(RigidBody_ApplyImpulse_Vector3Vector3_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -154,15 +154,15 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_ApplyTorque (NativePtr rigidBody, Vector3 torque)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref torque );
-                __stack_ptr.Call(RigidBody_ApplyTorque_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref torque );
+                stack.Call(RigidBody_ApplyTorque_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -175,15 +175,15 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_ApplyTorqueImpulse (NativePtr rigidBody, Vector3 torque)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref torque );
-                __stack_ptr.Call(RigidBody_ApplyTorqueImpulse_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref torque );
+                stack.Call(RigidBody_ApplyTorqueImpulse_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -196,14 +196,14 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_DisableMassUpdate (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_DisableMassUpdate_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_DisableMassUpdate_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -215,14 +215,14 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_EnableMassUpdate (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_EnableMassUpdate_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_EnableMassUpdate_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -234,22 +234,22 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static float RigidBody_GetAngularDamping (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetAngularDamping_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetAngularDamping_Import, __stack_offset);
                 float __ret = 0.0f;
                 // The result is read at the saved offset, the start of this call's frame, not at
                 // the current top. The native side therefore writes it back where the arguments
                 // began.
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 // The value is already in a managed local when the finally block resets Top. The
                 // reset cannot change what the caller receives.
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -258,19 +258,19 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetAngularFactor_Import ();
         public static Vector3 RigidBody_GetAngularFactor (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetAngularFactor_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetAngularFactor_Import, __stack_offset);
                 Vector3 __ret = new();
                 // System.Numerics.Vector3 is three floats in X, Y, Z order. The native side must
                 // write the result in that layout.
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -279,17 +279,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetAngularRestThreshold_Import ();
         public static float RigidBody_GetAngularRestThreshold (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetAngularRestThreshold_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetAngularRestThreshold_Import, __stack_offset);
                 float __ret = 0.0f;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -298,17 +298,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetAngularVelocity_Import ();
         public static Vector3 RigidBody_GetAngularVelocity (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetAngularVelocity_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetAngularVelocity_Import, __stack_offset);
                 Vector3 __ret = new();
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -317,17 +317,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetAnisotropicFriction_Import ();
         public static Vector3 RigidBody_GetAnisotropicFriction (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetAnisotropicFriction_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetAnisotropicFriction_Import, __stack_offset);
                 Vector3 __ret = new();
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -336,17 +336,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetCcdMotionThreshold_Import ();
         public static float RigidBody_GetCcdMotionThreshold (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetCcdMotionThreshold_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetCcdMotionThreshold_Import, __stack_offset);
                 float __ret = 0.0f;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -355,17 +355,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetCcdRadius_Import ();
         public static float RigidBody_GetCcdRadius (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetCcdRadius_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetCcdRadius_Import, __stack_offset);
                 float __ret = 0.0f;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -374,17 +374,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetCenterOfMass_Import ();
         public static Vector3 RigidBody_GetCenterOfMass (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetCenterOfMass_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetCenterOfMass_Import, __stack_offset);
                 Vector3 __ret = new();
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -396,17 +396,17 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static CollisionEventMode RigidBody_GetCollisionEventMode (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetCollisionEventMode_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetCollisionEventMode_Import, __stack_offset);
                 CollisionEventMode __ret = CollisionEventMode.COLLISION_NEVER;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -419,17 +419,17 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static uint RigidBody_GetCollisionLayer (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetCollisionLayer_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetCollisionLayer_Import, __stack_offset);
                 uint __ret = 0;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -438,17 +438,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetCollisionMask_Import ();
         public static uint RigidBody_GetCollisionMask (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetCollisionMask_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetCollisionMask_Import, __stack_offset);
                 uint __ret = 0;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -457,17 +457,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetContactProcessingThreshold_Import ();
         public static float RigidBody_GetContactProcessingThreshold (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetContactProcessingThreshold_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetContactProcessingThreshold_Import, __stack_offset);
                 float __ret = 0.0f;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -476,17 +476,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetFriction_Import ();
         public static float RigidBody_GetFriction (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetFriction_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetFriction_Import, __stack_offset);
                 float __ret = 0.0f;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -495,17 +495,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetGravityOverride_Import ();
         public static Vector3 RigidBody_GetGravityOverride (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetGravityOverride_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetGravityOverride_Import, __stack_offset);
                 Vector3 __ret = new();
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -514,17 +514,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetLinearDamping_Import ();
         public static float RigidBody_GetLinearDamping (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetLinearDamping_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetLinearDamping_Import, __stack_offset);
                 float __ret = 0.0f;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -533,17 +533,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetLinearFactor_Import ();
         public static Vector3 RigidBody_GetLinearFactor (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetLinearFactor_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetLinearFactor_Import, __stack_offset);
                 Vector3 __ret = new();
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -552,17 +552,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetLinearRestThreshold_Import ();
         public static float RigidBody_GetLinearRestThreshold (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetLinearRestThreshold_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetLinearRestThreshold_Import, __stack_offset);
                 float __ret = 0.0f;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -571,17 +571,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetLinearVelocity_Import ();
         public static Vector3 RigidBody_GetLinearVelocity (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetLinearVelocity_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetLinearVelocity_Import, __stack_offset);
                 Vector3 __ret = new();
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -590,17 +590,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetMass_Import ();
         public static float RigidBody_GetMass (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetMass_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetMass_Import, __stack_offset);
                 float __ret = 0.0f;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -614,19 +614,19 @@ namespace UrhoClientInterfaceDefinition
         [return: CppType( "PhysicsWorld*" )]
         public static NativePtr RigidBody_GetPhysicsWorld (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetPhysicsWorld_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetPhysicsWorld_Import, __stack_offset);
                 NativePtr __ret = new();
                 // Only the pointer value is copied out. The world it points to stays owned on the
                 // native side.
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -635,17 +635,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetPosition_Import ();
         public static Vector3 RigidBody_GetPosition (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetPosition_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetPosition_Import, __stack_offset);
                 Vector3 __ret = new();
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -654,17 +654,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetRestitution_Import ();
         public static float RigidBody_GetRestitution (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetRestitution_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetRestitution_Import, __stack_offset);
                 float __ret = 0.0f;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -673,17 +673,17 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetRollingFriction_Import ();
         public static float RigidBody_GetRollingFriction (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetRollingFriction_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetRollingFriction_Import, __stack_offset);
                 float __ret = 0.0f;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -692,19 +692,19 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_GetRotation_Import ();
         public static Quaternion RigidBody_GetRotation (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetRotation_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetRotation_Import, __stack_offset);
                 Quaternion __ret = new();
                 // System.Numerics.Quaternion lays out X, Y, Z, W. Whatever writes this result on
                 // the native side must use that order.
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -716,17 +716,17 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static bool RigidBody_GetUseGravity (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_GetUseGravity_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_GetUseGravity_Import, __stack_offset);
                 bool __ret = false;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -739,20 +739,20 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static Vector3 RigidBody_GetVelocityAtPoint (NativePtr rigidBody, Vector3 position)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref position );
+                stack.Push( ref rigidBody );
+                stack.Push( ref position );
                 // The only argument after the handle is the position. The returned velocity is
                 // then read from the frame start, where the handle was pushed.
-                __stack_ptr.Call(RigidBody_GetVelocityAtPoint_Import, __stack_offset);
+                stack.Call(RigidBody_GetVelocityAtPoint_Import, __stack_offset);
                 Vector3 __ret = new();
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -764,17 +764,17 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static bool RigidBody_IsActive (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_IsActive_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_IsActive_Import, __stack_offset);
                 bool __ret = false;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -786,17 +786,17 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static bool RigidBody_IsKinematic (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_IsKinematic_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_IsKinematic_Import, __stack_offset);
                 bool __ret = false;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -808,17 +808,17 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static bool RigidBody_IsTrigger (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_IsTrigger_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_IsTrigger_Import, __stack_offset);
                 bool __ret = false;
-                __stack_ptr.Pop( out __ret, __stack_offset );
+                stack.Pop( out __ret, __stack_offset );
                 return __ret;
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -830,14 +830,14 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_ReAddBodyToWorld (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_ReAddBodyToWorld_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_ReAddBodyToWorld_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -849,14 +849,14 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_ResetForces (NativePtr rigidBody)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Call(RigidBody_ResetForces_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Call(RigidBody_ResetForces_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -868,15 +868,15 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_SetAngularDamping (NativePtr rigidBody, float factor)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref factor );
-                __stack_ptr.Call(RigidBody_SetAngularDamping_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref factor );
+                stack.Call(RigidBody_SetAngularDamping_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -888,15 +888,15 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_SetAngularFactor (NativePtr rigidBody, Vector3 factor)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref factor );
-                __stack_ptr.Call(RigidBody_SetAngularFactor_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref factor );
+                stack.Call(RigidBody_SetAngularFactor_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -905,15 +905,15 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_SetAngularRestThreshold_Import ();
         public static void RigidBody_SetAngularRestThreshold (NativePtr rigidBody, float threshold)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref threshold );
-                __stack_ptr.Call(RigidBody_SetAngularRestThreshold_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref threshold );
+                stack.Call(RigidBody_SetAngularRestThreshold_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -925,15 +925,15 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_SetAngularVelocity (NativePtr rigidBody, Vector3 angularVelocity)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref angularVelocity );
-                __stack_ptr.Call(RigidBody_SetAngularVelocity_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref angularVelocity );
+                stack.Call(RigidBody_SetAngularVelocity_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -942,15 +942,15 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_SetAnisotropicFriction_Import ();
         public static void RigidBody_SetAnisotropicFriction (NativePtr rigidBody, Vector3 friction)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref friction );
-                __stack_ptr.Call(RigidBody_SetAnisotropicFriction_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref friction );
+                stack.Call(RigidBody_SetAnisotropicFriction_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -959,15 +959,15 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_SetCcdMotionThreshold_Import ();
         public static void RigidBody_SetCcdMotionThreshold (NativePtr rigidBody, float threshold)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref threshold );
-                __stack_ptr.Call(RigidBody_SetCcdMotionThreshold_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref threshold );
+                stack.Call(RigidBody_SetCcdMotionThreshold_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -976,15 +976,15 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_SetCcdRadius_Import ();
         public static void RigidBody_SetCcdRadius (NativePtr rigidBody, float radius)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref radius );
-                __stack_ptr.Call(RigidBody_SetCcdRadius_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref radius );
+                stack.Call(RigidBody_SetCcdRadius_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -996,15 +996,15 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_SetCollisionEventMode (NativePtr rigidBody, CollisionEventMode mode)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref mode );
-                __stack_ptr.Call(RigidBody_SetCollisionEventMode_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref mode );
+                stack.Call(RigidBody_SetCollisionEventMode_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1017,15 +1017,15 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_SetCollisionLayer (NativePtr rigidBody, uint layer)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref layer );
-                __stack_ptr.Call(RigidBody_SetCollisionLayer_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref layer );
+                stack.Call(RigidBody_SetCollisionLayer_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1038,18 +1038,18 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_SetCollisionLayerAndMask (NativePtr rigidBody, uint layer, uint mask)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref layer );
+                stack.Push( ref rigidBody );
+                stack.Push( ref layer );
                 // Layer must precede mask. Both are uint, so swapping them compiles and runs but
                 // sets the two values the wrong way round.
-                __stack_ptr.Push( ref mask );
-                __stack_ptr.Call(RigidBody_SetCollisionLayerAndMask_Import, __stack_offset);
+                stack.Push( ref mask );
+                stack.Call(RigidBody_SetCollisionLayerAndMask_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1061,15 +1061,15 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_SetCollisionMask (NativePtr rigidBody, uint mask)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref mask );
-                __stack_ptr.Call(RigidBody_SetCollisionMask_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref mask );
+                stack.Call(RigidBody_SetCollisionMask_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1078,15 +1078,15 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_SetContactProcessingThreshold_Import ();
         public static void RigidBody_SetContactProcessingThreshold (NativePtr rigidBody, float threshold)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref threshold );
-                __stack_ptr.Call(RigidBody_SetContactProcessingThreshold_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref threshold );
+                stack.Call(RigidBody_SetContactProcessingThreshold_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1095,15 +1095,15 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_SetFriction_Import ();
         public static void RigidBody_SetFriction (NativePtr rigidBody, float friction)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref friction );
-                __stack_ptr.Call(RigidBody_SetFriction_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref friction );
+                stack.Call(RigidBody_SetFriction_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1115,15 +1115,15 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_SetGravityOverride (NativePtr rigidBody, Vector3 gravity)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref gravity );
-                __stack_ptr.Call(RigidBody_SetGravityOverride_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref gravity );
+                stack.Call(RigidBody_SetGravityOverride_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1135,15 +1135,15 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_SetKinematic (NativePtr rigidBody, bool enable)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref enable );
-                __stack_ptr.Call(RigidBody_SetKinematic_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref enable );
+                stack.Call(RigidBody_SetKinematic_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1152,15 +1152,15 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_SetLinearDamping_Import ();
         public static void RigidBody_SetLinearDamping (NativePtr rigidBody, float damping)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref damping );
-                __stack_ptr.Call(RigidBody_SetLinearDamping_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref damping );
+                stack.Call(RigidBody_SetLinearDamping_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1169,15 +1169,15 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_SetLinearFactor_Import ();
         public static void RigidBody_SetLinearFactor (NativePtr rigidBody, Vector3 factor)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref factor );
-                __stack_ptr.Call(RigidBody_SetLinearFactor_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref factor );
+                stack.Call(RigidBody_SetLinearFactor_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1186,15 +1186,15 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_SetLinearRestThreshold_Import ();
         public static void RigidBody_SetLinearRestThreshold (NativePtr rigidBody, float threshold)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref threshold );
-                __stack_ptr.Call(RigidBody_SetLinearRestThreshold_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref threshold );
+                stack.Call(RigidBody_SetLinearRestThreshold_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1206,15 +1206,15 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_SetLinearVelocity (NativePtr rigidBody, Vector3 velocity)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref velocity );
-                __stack_ptr.Call(RigidBody_SetLinearVelocity_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref velocity );
+                stack.Call(RigidBody_SetLinearVelocity_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1226,15 +1226,15 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_SetMass (NativePtr rigidBody, float mass)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref mass );
-                __stack_ptr.Call(RigidBody_SetMass_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref mass );
+                stack.Call(RigidBody_SetMass_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1247,15 +1247,15 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_SetPosition (NativePtr rigidBody, Vector3 position)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref position );
-                __stack_ptr.Call(RigidBody_SetPosition_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref position );
+                stack.Call(RigidBody_SetPosition_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1264,15 +1264,15 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_SetRestitution_Import ();
         public static void RigidBody_SetRestitution (NativePtr rigidBody, float restitution)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref restitution );
-                __stack_ptr.Call(RigidBody_SetRestitution_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref restitution );
+                stack.Call(RigidBody_SetRestitution_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1281,15 +1281,15 @@ namespace UrhoClientInterfaceDefinition
         private extern static void RigidBody_SetRollingFriction_Import ();
         public static void RigidBody_SetRollingFriction (NativePtr rigidBody, float friction)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref friction );
-                __stack_ptr.Call(RigidBody_SetRollingFriction_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref friction );
+                stack.Call(RigidBody_SetRollingFriction_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1301,16 +1301,16 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_SetRotation (NativePtr rigidBody, Quaternion rotation)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
+                stack.Push( ref rigidBody );
                 // The rotation is sent in System.Numerics order, X, Y, Z, W.
-                __stack_ptr.Push( ref rotation );
-                __stack_ptr.Call(RigidBody_SetRotation_Import, __stack_offset);
+                stack.Push( ref rotation );
+                stack.Call(RigidBody_SetRotation_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1323,18 +1323,18 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_SetTransform (NativePtr rigidBody, Vector3 position, Quaternion rotation)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref position );
+                stack.Push( ref rigidBody );
+                stack.Push( ref position );
                 // Position comes before rotation. Push accepts either type, so swapping them
                 // compiles, but the native side would then read quaternion bytes as the position.
-                __stack_ptr.Push( ref rotation );
-                __stack_ptr.Call(RigidBody_SetTransform_Import, __stack_offset);
+                stack.Push( ref rotation );
+                stack.Call(RigidBody_SetTransform_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1346,15 +1346,15 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_SetTrigger (NativePtr rigidBody, bool enable)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref enable );
-                __stack_ptr.Call(RigidBody_SetTrigger_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref enable );
+                stack.Call(RigidBody_SetTrigger_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
 
@@ -1366,15 +1366,15 @@ namespace UrhoClientInterfaceDefinition
         /// </summary>
         public static void RigidBody_SetUseGravity (NativePtr rigidBody, bool enable)
         {
-            var __stack_ptr = UnmanagedMemoryStack.Instance;
-            var __stack_offset = __stack_ptr.Top;
+            var stack = UnmanagedMemoryStack.Instance;
+            var __stack_offset = stack.Top;
             try {
-                __stack_ptr.Push( ref rigidBody );
-                __stack_ptr.Push( ref enable );
-                __stack_ptr.Call(RigidBody_SetUseGravity_Import, __stack_offset);
+                stack.Push( ref rigidBody );
+                stack.Push( ref enable );
+                stack.Call(RigidBody_SetUseGravity_Import, __stack_offset);
             }
             finally {
-                __stack_ptr.Top = __stack_offset;
+                stack.Top = __stack_offset;
             }
         }
     }

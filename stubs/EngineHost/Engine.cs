@@ -51,7 +51,7 @@ public static unsafe class Engine
         "UrhoSharedInterfaceDefinition", "EngineDataProvider", "EngineInterface"];
     public static readonly List<Assembly> Loaded = [];
     /// <summary>
-    /// Handlers only where a job needs a real answer. None answers a payment or a rewarded video:
+    /// Handlers only where a test or the host needs a real answer. None answers a payment or a rewarded video:
     /// their zeros read as not paid / not completed.
     /// </summary>
     public static readonly Dictionary<string, Action<ImportArgs>> Handlers = [];

@@ -55,11 +55,11 @@ public unsafe class GameConfigTests
     [Fact]
     public void UnitAnswersWithStatusBarsPropertiesFootprintAndModel()
     {
-        var bar = new GameLink<GameDataStatusBar>("j8.unit.bar");
-        var model = Add(new GameDataModel { Link = new("j8.unit.model"), Asset = "u.mdl", SimpleBoundingCylinder = new() { Height = 3, Radius = 1 } });
+        var bar = new GameLink<GameDataStatusBar>("config.unit.bar");
+        var model = Add(new GameDataModel { Link = new("config.unit.model"), Asset = "u.mdl", SimpleBoundingCylinder = new() { Height = 3, Radius = 1 } });
         var unit = Add(new GameDataUnit
         {
-            Link = new("j8.unit"), ViewActorType = ViewActorType.Building, CollisionRadius = 2, Model = model,
+            Link = new("config.unit"), ViewActorType = ViewActorType.Building, CollisionRadius = 2, Model = model,
             StatusBarSetting = new() { OverrideByRelationShip = new() { [PlayerUnitRelationShip.Ally] = bar }, DefaultStatusBar = bar, DefaultOn = true },
             Properties = new() { [new GameLink<GameDataUnitProperty>(2)] = 100, [new GameLink<GameDataUnitProperty>(7)] = 5, [new GameLink<GameDataUnitProperty>(3)] = 9 },
             Footprint = new() { Blocks = [new() { X = 1, Y = -2 }], Offset = new(0.5f, 1.5f) },
@@ -67,7 +67,7 @@ public unsafe class GameConfigTests
         });
         var e = Get<UnitTableEntry>("get_unit", H(unit));
         Assert.Equal((H(unit), "建筑", 2f, true), (e.unitTypeID_, e.unitClassId_.ToString(), e.collisionRadius_, e.bloodStrip_.show_));
-        Assert.Equal([(0, "j8.unit.bar"), (-10, "j8.unit.bar")], e.bloodStrip_.templates_.AsSpan().ToArray().Select(p => (p.Key, p.Value.ToString())));
+        Assert.Equal([(0, "config.unit.bar"), (-10, "config.unit.bar")], e.bloodStrip_.templates_.AsSpan().ToArray().Select(p => (p.Key, p.Value.ToString())));
         Assert.Equal([(1L, 100d), (2L, 100d), (7L, 5d)], e.attributeMap_.AsSpan().ToArray().Select(p => (p.Key, p.Value)));
         Assert.Equal([((short)1, (short)-2)], e.block_.AsSpan().ToArray().Select(b => (b.Key, b.Value)));
         Assert.Equal((0.5f, 1.5f), (e.blockX_, e.blockY_));
@@ -80,7 +80,7 @@ public unsafe class GameConfigTests
     [Fact]
     public void UnitQueryFallsBackToActorScope()
     {
-        var scope = Add(new GameDataActorScope { Link = new("j8.scope") });
+        var scope = Add(new GameDataActorScope { Link = new("config.scope") });
         var e = Get<UnitTableEntry>("get_unit", H(scope));
         Assert.Equal(("可破坏物体", ActorShadowType.NO_SHADOW), (e.unitClassId_.ToString(), e.shadowType_));
     }
@@ -88,18 +88,18 @@ public unsafe class GameConfigTests
     [Fact]
     public void BaseActorOfEachKindCarriesItsDerivedEntry()
     {
-        var model = new GameLink<GameDataModel>("j8.actor.model");
+        var model = new GameLink<GameDataModel>("config.actor.model");
         GameDataActor[] kinds =
         [
-            new GameDataActorModel { Link = new("j8.actor.1"), ViewActorAsyncType = K.Model, Model = model },
-            new GameDataActorSound { Link = new("j8.actor.2"), ViewActorAsyncType = K.Sound },
-            new GameDataActorParticle { Link = new("j8.actor.3"), ViewActorAsyncType = K.Particle },
-            new GameDataActorMaterial { Link = new("j8.actor.4"), ViewActorAsyncType = K.Material, Material = "m" },
-            new GameDataActorAdditionModel { Link = new("j8.actor.5"), ViewActorAsyncType = K.AdditionModel },
-            new GameDataActorAction { Link = new("j8.actor.6"), ViewActorAsyncType = K.Action },
-            new GameDataActorBeam { Link = new("j8.actor.7"), ViewActorAsyncType = K.Beam },
-            new GameDataActorGrid { Link = new("j8.actor.8"), ViewActorAsyncType = K.Grid },
-            new GameDataActorText { Link = new("j8.actor.9"), ViewActorAsyncType = K.Text, Text = "t", Font = "f" },
+            new GameDataActorModel { Link = new("config.actor.1"), ViewActorAsyncType = K.Model, Model = model },
+            new GameDataActorSound { Link = new("config.actor.2"), ViewActorAsyncType = K.Sound },
+            new GameDataActorParticle { Link = new("config.actor.3"), ViewActorAsyncType = K.Particle },
+            new GameDataActorMaterial { Link = new("config.actor.4"), ViewActorAsyncType = K.Material, Material = "m" },
+            new GameDataActorAdditionModel { Link = new("config.actor.5"), ViewActorAsyncType = K.AdditionModel },
+            new GameDataActorAction { Link = new("config.actor.6"), ViewActorAsyncType = K.Action },
+            new GameDataActorBeam { Link = new("config.actor.7"), ViewActorAsyncType = K.Beam },
+            new GameDataActorGrid { Link = new("config.actor.8"), ViewActorAsyncType = K.Grid },
+            new GameDataActorText { Link = new("config.actor.9"), ViewActorAsyncType = K.Text, Text = "t", Font = "f" },
         ];
         foreach (GameDataActor kind in kinds)
         {
@@ -110,7 +110,7 @@ public unsafe class GameConfigTests
         Assert.Equal(model.HashCodeLocal, Hash(((ModelActorEntry*)Get<ActorTableEntry>("get_base_actor", H(kinds[0].Link)).derivedData_.ptr_)->model_));
 
         // A kind its class does not match packs no derived entry.
-        var bad = Add(new GameDataActor { Link = new("j8.actor.mismatch"), ViewActorAsyncType = K.Beam });
+        var bad = Add(new GameDataActor { Link = new("config.actor.mismatch"), ViewActorAsyncType = K.Beam });
         Assert.Equal(0UL, Get<ActorTableEntry>("get_base_actor", H(bad)).derivedData_.ptr_);
     }
 
@@ -119,7 +119,7 @@ public unsafe class GameConfigTests
     {
         var model = Add(new GameDataModel
         {
-            Link = new("j8.model"), Asset = "a.mdl", AssetLayerScale = 2,
+            Link = new("config.model"), Asset = "a.mdl", AssetLayerScale = 2,
             Events = [new TimedAssetEventAnimation { StartingTime = TimeSpan.FromMilliseconds(500), EventName = "step", Animation = "walk" }],
             AnimationMappings = [new AnimationMapping { AnimationAlias = "run", AnimationRaw = "run_01" }],
             Outline = new() { OuterOutlineThickness = 0.3f },
@@ -130,11 +130,11 @@ public unsafe class GameConfigTests
         Assert.Equal((0.5f, "step", "walk", "run", "run_01"), (ev.time_, ev.args_.ToString(), ev.name_.ToString(), map.Key.ToString(), map.Value.ToString()));
         Assert.Equal((false, true, 0.3f), (m.innerstrokeEnable_, m.outstrokeEnable_, m.outstrokeThickness_));
 
-        var effect = Add(new GameDataParticle { Link = new("j8.effect"), Asset = "e.prt", ApplyAssetLayerScaleToChildren = true });
+        var effect = Add(new GameDataParticle { Link = new("config.effect"), Asset = "e.prt", ApplyAssetLayerScaleToChildren = true });
         var f = Get<ActorEffectTableEntry>("get_actor_effect", H(effect));
         Assert.Equal(("e.prt", true), (f.asset_.ToString(), f.inheritAssetScaleToChildren_));
 
-        var sound = Add(new GameDataSound { Link = new("j8.sound"), Asset = "s/hit.OGG", VolumeFactor = 0.5f, Category = SoundCategory.Voice });
+        var sound = Add(new GameDataSound { Link = new("config.sound"), Asset = "s/hit.OGG", VolumeFactor = 0.5f, Category = SoundCategory.Voice });
         GC.Collect();
         long pinned = GC.GetGCMemoryInfo().PinnedObjectsCount;
         var s = Get<ActorSoundTableEntry>("get_actor_sound", H(sound));
@@ -147,11 +147,11 @@ public unsafe class GameConfigTests
     [Fact]
     public void AdvancedAnimationSlicesEachClipByItsMode()
     {
-        var actor = new GameLink<GameDataActor>("j8.anim.actor");
+        var actor = new GameLink<GameDataActor>("config.anim.actor");
         TimeSpan S(double s) => TimeSpan.FromSeconds(s);
         var anim = Add<GameDataAnimation>(new GameDataAnimationSequence
         {
-            Link = new("j8.anim"),
+            Link = new("config.anim"),
             Playbacks =
             [
                 new() { AnimationRaw = "a", Mode = SliceMode.StartToEnd, StartOffset = S(1), EndOffset = S(3), PlaybackDuration = S(2) },
@@ -186,7 +186,7 @@ public unsafe class GameConfigTests
         Assert.Equal((10f, 50f, camera.HashCodeLocal, float.MinValue, float.MaxValue),
             (byName.minDistance_, byName.maxDistance_, Hash(byName.link_), byName.minFocusPosition_.x_, byName.maxFocusPosition_.y_));
 
-        var scene = new GameLink<GameDataScene>("j8.camera.scene");
+        var scene = new GameLink<GameDataScene>("config.camera.scene");
         Add(new GameDataScene { Link = scene, DefaultCamera = camera });
         _ = new Scene(scene);
         Assert.Equal(camera.HashCodeLocal, Hash(Get<CameraTableEntry>("get_camera_from_scene", H(scene)).link_));
@@ -201,7 +201,7 @@ public unsafe class GameConfigTests
     public void SceneConfigAndTerrainEditingFlagFollowTheScene()
     {
         const string Terrain = "get_scene_terrain_texture_editing_enabled";
-        var link = new GameLink<GameDataScene>("j8.scene");
+        var link = new GameLink<GameDataScene>("config.scene");
         Add(new GameDataScene { Link = link, SpaceModel = SceneSpaceModel.Space3D, EnableRuntimeTerrainTextureEditing = true, Vision = new() { Mode = 2, ObserverPolicy = 1 } });
         _ = new Scene(link);
         var c = Get<SceneRuntimeConfig>("get_scene_config_from_scene", H(link));
@@ -219,19 +219,19 @@ public unsafe class GameConfigTests
     {
         var render = Add(new GameDataRenderConfig
         {
-            Link = new("j8.render"), ScenePartitionDepth = 8, RenderDistance = 300, TerrainDataEnabled = true,
+            Link = new("config.render"), ScenePartitionDepth = 8, RenderDistance = 300, TerrainDataEnabled = true,
             OcclusionCullingMode = OcclusionCullingMode.TerrainRaycast, CustomRenderPath = "rp.xml", OffscreenFpsThreshold = 0.5f,
         });
         try
         {
-            Game.GameModeLink = Add(new GameDataGameMode { Link = new("j8.mode"), RenderConfig = render });
+            Game.GameModeLink = Add(new GameDataGameMode { Link = new("config.mode"), RenderConfig = render });
             var e = Get<MapInfoTableEntry>("get_map_info");
             Assert.Equal((8, 300f, 2, "rp.xml", 0.5f), (e.octreeDepth_, e.maxDrawDistance_, e.occludingCameraClipMode_, e.customRenderPath_.ToString(), e.lowFpsOutScreenRange_));
             // Terrain data enabled is sent as its disable flag.
             Assert.Equal((false, false), (e.disableTerrainData_, e.bakedShadowMap_));
 
             // A mode without render config leaves the entry at its defaults.
-            Game.GameModeLink = Add(new GameDataGameMode { Link = new("j8.mode.bare") });
+            Game.GameModeLink = Add(new GameDataGameMode { Link = new("config.mode.bare") });
             var d = Get<MapInfoTableEntry>("get_map_info");
             Assert.Equal((16, true, false, true), (d.octreeDepth_, d.bakedShadowMap_, d.disableTerrainData_, d.useNavigation_));
         }
@@ -244,22 +244,22 @@ public unsafe class GameConfigTests
     [Fact]
     public void StatusBarAndFloatingTextTemplatesAreJson()
     {
-        var text = Add<GameDataWidget>(new GameDataWidgetText { Link = new("j8.w.text"), Text = "hp", Value = new() { Vital = 3 } });
-        var image = Add<GameDataWidget>(new GameDataWidgetImage { Link = new("j8.w.image"), Texture = "i.png" });
-        Add(new GameDataStatusBar { Link = new("j8.bar"), Widgets = [text], Priority = 2 });
-        Add(new GameDataStatusBar { Link = new("j8.bar.empty") });
-        Add(new GameDataFloatingText { Link = new("j8.float"), Widgets = [image], OverlayWindow = TimeSpan.FromSeconds(0.5) });
+        var text = Add<GameDataWidget>(new GameDataWidgetText { Link = new("config.w.text"), Text = "hp", Value = new() { Vital = 3 } });
+        var image = Add<GameDataWidget>(new GameDataWidgetImage { Link = new("config.w.image"), Texture = "i.png" });
+        Add(new GameDataStatusBar { Link = new("config.bar"), Widgets = [text], Priority = 2 });
+        Add(new GameDataStatusBar { Link = new("config.bar.empty") });
+        Add(new GameDataFloatingText { Link = new("config.float"), Widgets = [image], OverlayWindow = TimeSpan.FromSeconds(0.5) });
 
         JsonElement[] Templates(string query) => JsonDocument.Parse(Get<WidgetTemplateConfig>(query).json_.AsSpan().ToArray())
             .RootElement.GetProperty("Templates").EnumerateArray().ToArray();
         string? P(JsonElement e, string name) => e.GetProperty(name).GetString();
         var bars = Templates("get_status_bar_templates");
-        Assert.DoesNotContain(bars, t => P(t, "TemplateName") == "j8.bar.empty");
-        var bar = bars.Single(t => P(t, "TemplateName") == "j8.bar");
+        Assert.DoesNotContain(bars, t => P(t, "TemplateName") == "config.bar.empty");
+        var bar = bars.Single(t => P(t, "TemplateName") == "config.bar");
         var widget = bar.GetProperty("Layout")[0];
         Assert.Equal((2, "TEXT", "hp", 3), (bar.GetProperty("Priority").GetInt32(), P(widget, "Type"), P(widget, "Text"), widget.GetProperty("Value").GetInt32()));
 
-        var floating = Templates("get_floating_text_templates").Single(t => P(t, "TemplateName") == "j8.float");
+        var floating = Templates("get_floating_text_templates").Single(t => P(t, "TemplateName") == "config.float");
         var image0 = floating.GetProperty("Layout")[0];
         Assert.Equal((0.5, "IMAGE", "i.png"), (floating.GetProperty("AddTimeLimit").GetDouble(), P(image0, "Type"), P(image0, "TexturePath")));
     }

@@ -8,7 +8,9 @@ root, out = sys.argv[1], sys.argv[2]
 dll = re.compile(r'\bDllImport(?:Attribute)?\s*\(([^\]]*)\)\s*[\],]')
 decl = re.compile(r'(?:\b(?:static|extern|unsafe|partial|private|internal|public)\s+)+([\w.<>\[\]*?]+)\s+(\w+)\s*\(([^)]*)\)\s*;')
 names = set()
-for f in glob.glob(os.path.join(root, '00[1-6]_*', '**', '*.cs'), recursive=True):
+parts = ['ClientCaller', 'CodeGenerator', 'UrhoClientInterfaceDefinition', 'EngineInterface', 'EngineDataProvider',
+         'UrhoSharedInterfaceDefinition']
+for f in (f for p in parts for f in glob.glob(os.path.join(root, p, '**', '*.cs'), recursive=True)):
     src = re.sub(r'//[^\n]*', '', open(f, encoding='utf-8-sig', errors='replace').read())
     for d in dll.finditer(src):
         m = decl.search(src, d.end())

@@ -88,6 +88,26 @@ public class MemoryStackTests
     }
 
     [Fact]
+    public unsafe void PushedArrayStaysReadableWhenACollectionRunsDuringTheCall()
+    {
+        using var stack = new UnmanagedMemoryStack(64);
+        byte[] data = Enumerable.Range(1, 64).Select(i => (byte)i).ToArray(), seen = [];
+        stack.Push(data);
+        stack.Call(() =>
+        {
+            // The array moves and its old place is given back before the engine reads it.
+            for (int i = 0; i < 2; i++)
+            {
+                GC.Collect(2, GCCollectionMode.Forced, true, true);
+                _ = Enumerable.Range(0, 100000).Select(_ => new byte[64]).ToArray();
+            }
+            byte* bottom = (byte*)stack.info_->bottomPtr_;
+            seen = new ReadOnlySpan<byte>((void*)*(ulong*)bottom, *(int*)(bottom + sizeof(ulong))).ToArray();
+        }, 0);
+        Assert.Equal(data, seen);
+    }
+
+    [Fact]
     public void PopBelowBottomThrows()
     {
         using var stack = new UnmanagedMemoryStack(64);

@@ -72,6 +72,11 @@ namespace BELRAVEL.Extension
         private int capacity_;
         unsafe private readonly byte* bottomPtr_;
         unsafe public UnmanagedMemoryStackInfo* info_;
+        /// <summary>
+        /// Pinned copies of pushed spans, with the offset of the descriptor that points at each; a
+        /// copy stays until the Call of its frame returns, as the engine reads it during that call.
+        /// </summary>
+        private readonly List<(int offset, byte[] copy)> spanCopies_ = new();
 
         [UnmanagedCallersOnly(EntryPoint = "BELRAVEL_get_shared_memory_export")]
         public static ulong BELRAVEL_get_shared_memory_export()
@@ -155,7 +160,12 @@ namespace BELRAVEL.Extension
                 throw new InvalidOperationException("UnmanagedMemoryStack overflow: not enough memory available.");
             }
             var byteCount = span.Length * sizeof(T);
-            fixed (T* ptr = &span.GetPinnableReference())
+            // A managed array or string may move once a fixed block ends, so the engine is handed
+            // the address of a pinned copy.
+            byte[] copy = GC.AllocateUninitializedArray<byte>(byteCount, pinned: true);
+            MemoryMarshal.AsBytes((ReadOnlySpan<T>)span).CopyTo(copy);
+            spanCopies_.Add((info_->top_, copy));
+            fixed (byte* ptr = copy)
             {
                 *(ulong*)(bottomPtr_ + info_->top_) = (ulong)ptr;
                 info_->top_ += sizeof(ulong);
@@ -170,7 +180,12 @@ namespace BELRAVEL.Extension
                 throw new InvalidOperationException("UnmanagedMemoryStack overflow: not enough memory available.");
             }
             var byteCount = span.Length * sizeof(T);
-            fixed (T* ptr = &span.GetPinnableReference())
+            // A managed array or string may move once a fixed block ends, so the engine is handed
+            // the address of a pinned copy.
+            byte[] copy = GC.AllocateUninitializedArray<byte>(byteCount, pinned: true);
+            MemoryMarshal.AsBytes((ReadOnlySpan<T>)span).CopyTo(copy);
+            spanCopies_.Add((info_->top_, copy));
+            fixed (byte* ptr = copy)
             {
                 *(ulong*)(bottomPtr_ + info_->top_) = (ulong)ptr;
                 info_->top_ += sizeof(ulong);
@@ -316,6 +331,10 @@ namespace BELRAVEL.Extension
             // between start and capacity, or Call throws.
             info_->start_ = start;
             func();
+            while (spanCopies_.Count > 0 && spanCopies_[^1].offset >= start)
+            {
+                spanCopies_.RemoveAt(spanCopies_.Count - 1);
+            }
             if (info_->top_ < start || info_->top_ > capacity_)
             {
                 throw new InvalidOperationException("UnmanagedMemoryStack Call overflow.");

@@ -65,6 +65,11 @@ internal unsafe partial class UnmanagedMemoryStack : IDisposable
     private readonly byte* bottomPtr_;
     public UnmanagedMemoryStackInfo* info_;
     /// <summary>
+    /// Pinned copies of pushed spans, with the offset of the descriptor that points at each; a
+    /// copy stays until the Call of its frame returns, as the engine reads it during that call.
+    /// </summary>
+    private readonly List<(int offset, byte[] copy)> spanCopies_ = new();
+    /// <summary>
     /// Default capacity is 8 &lt;&lt; 10 &lt;&lt; 10 = 8 MiB of data, after the header.
     /// </summary>
     public UnmanagedMemoryStack(int capacity = (8 << 10) << 10)
@@ -172,7 +177,7 @@ internal unsafe partial class UnmanagedMemoryStack : IDisposable
     /// </summary>
     public void Push<T>(ReadOnlySpan<T> span) where T : unmanaged
     {
-        // Only the 12-byte descriptor goes on the stack; the elements stay where they are.
+        // Only the 12-byte descriptor goes on the stack; the elements stay off it.
         if (info_->top_ + sizeof(ulong) + sizeof(int) > capacity_)
         {
             throw new InvalidOperationException("UnmanagedMemoryStack overflow: not enough memory available.");
@@ -181,8 +186,13 @@ internal unsafe partial class UnmanagedMemoryStack : IDisposable
         // Byte count, not element count; e.g. three ints give 12.
         int byteCount = span.Length * sizeof(T);
 
+        // A managed array or string may move once a fixed block ends, so the engine is handed
+        // the address of a pinned copy.
+        byte[] copy = GC.AllocateUninitializedArray<byte>(byteCount, pinned: true);
+        MemoryMarshal.AsBytes(span).CopyTo(copy);
+        spanCopies_.Add((info_->top_, copy));
         // 存储指向数据的指针
-        fixed (T* ptr = &span.GetPinnableReference())
+        fixed (byte* ptr = copy)
         {
             (*(ulong*)(bottomPtr_ + info_->top_)) = (ulong)ptr;
         }
@@ -350,6 +360,10 @@ internal unsafe partial class UnmanagedMemoryStack : IDisposable
         // start_ lets the other side know where the arguments for this call begin.
         info_->start_ = start;
         func();
+        while (spanCopies_.Count > 0 && spanCopies_[^1].offset >= start)
+        {
+            spanCopies_.RemoveAt(spanCopies_.Count - 1);
+        }
         // After the call, top must stay between start and capacity_; otherwise the call consumed
         // data below its own frame.
         if (info_->top_ < start || info_->top_ > capacity_)

@@ -163,7 +163,7 @@ namespace BELRAVEL.Extension
             // A managed array or string may move once a fixed block ends, so the engine is handed
             // the address of a pinned copy.
             byte[] copy = GC.AllocateUninitializedArray<byte>(byteCount, pinned: true);
-            MemoryMarshal.AsBytes((ReadOnlySpan<T>)span).CopyTo(copy);
+            MemoryMarshal.AsBytes(span).CopyTo(copy);
             spanCopies_.Add((info_->top_, copy));
             fixed (byte* ptr = copy)
             {
@@ -183,7 +183,7 @@ namespace BELRAVEL.Extension
             // A managed array or string may move once a fixed block ends, so the engine is handed
             // the address of a pinned copy.
             byte[] copy = GC.AllocateUninitializedArray<byte>(byteCount, pinned: true);
-            MemoryMarshal.AsBytes((ReadOnlySpan<T>)span).CopyTo(copy);
+            MemoryMarshal.AsBytes(span).CopyTo(copy);
             spanCopies_.Add((info_->top_, copy));
             fixed (byte* ptr = copy)
             {
